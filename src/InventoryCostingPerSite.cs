@@ -1,0 +1,7 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+using SysMath = System.Math;
+
+namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
+{
+}

@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
+using InventoryCostingPerSiteDictionary = Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
+using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Bridge;
+namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
+    /// <summary>
+    /// Provides access to the NORVENOR_IV_Item_History_IV_SUM_HIST_Period_READ procedure
+    /// </summary>
+    public class NorvenorIvItemHistoryIvSumHistPeriodReadProcedure : ProcedureBase {
+        /// <summary>
+        /// Lazily created by _Instance; stays null until first requested, and the check there is
+        /// not locked.
+        /// </summary>
+        private static NorvenorIvItemHistoryIvSumHistPeriodReadProcedure instance;
+        
+        private Dictionary<string, string> userProperties;
+        private string documentation;
+        /// <summary>
+        /// Private so that _Instance is the only way to obtain an object of this class.
+        /// </summary>
+        private NorvenorIvItemHistoryIvSumHistPeriodReadProcedure() {
+        }
+        
+        /// <summary>
+        /// The procedure is looked up by name on every access, so the name must match the one in
+        /// the dictionary.
+        /// </summary>
+        protected override Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["NORVENOR_IV_Item_History_IV_SUM_HIST_Period_READ"];
+            }
+        }
+        
+        [CLSCompliant(false)]
+        public static NorvenorIvItemHistoryIvSumHistPeriodReadProcedure _Instance {
+            get {
+                // Not synchronized: concurrent first calls could each build an instance.
+                if ((instance == null)) {
+                    instance = new NorvenorIvItemHistoryIvSumHistPeriodReadProcedure();
+                }
+                return instance;
+            }
+        }
+        
+        /// <summary>
+        /// Handlers added here run before the procedure, and they see the table buffer and
+        /// operation code it was called with.
+        /// </summary>
+        public event NorvenorIvItemHistoryIvSumHistPeriodReadProcedure.InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                this.AddEventHandler(((Delegate)(value)), AttachType.BeforeOriginal);
+            }
+            remove {
+                // Removal does not take the attach type, so the same handler is removed whichever
+                // event it was added through.
+                this.RemoveEventHandler(((Delegate)(value)));
+            }
+        }
+        
+        /// <summary>
+        /// Handlers added here run after the procedure has finished with the table buffer.
+        /// </summary>
+        public event NorvenorIvItemHistoryIvSumHistPeriodReadProcedure.InvokeEventHandler InvokeAfterOriginal {
+            add {
+                this.AddEventHandler(((Delegate)(value)), AttachType.AfterOriginal);
+            }
+            remove {
+                this.RemoveEventHandler(((Delegate)(value)));
+            }
+        }
+        
+        public Dictionary<string, string> UserProperties {
+            get {
+                // Created on first read, so callers always get a non-null dictionary.
+                if ((this.userProperties == null)) {
+                    Dictionary<string, string> temp =
+  new Dictionary<string, string>();
+                    this.userProperties = temp;
+                }
+                return this.userProperties;
+            }
+        }
+        
+        public string Documentation {
+            get {
+                // Nothing assigns this field, so the property always returns an empty string.
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+        
+        /// <summary>
+        /// The cast throws if a handler of another delegate type was registered; the add accessors
+        /// only accept InvokeEventHandler.
+        /// </summary>
+        protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
+            NorvenorIvItemHistoryIvSumHistPeriodReadProcedure.InvokeEventHandler typedHandler = ((NorvenorIvItemHistoryIvSumHistPeriodReadProcedure.InvokeEventHandler)(handler));
+            typedHandler(this, new NorvenorIvItemHistoryIvSumHistPeriodReadProcedure.InvokeEventArgs(args));
+        }
+        
+        /// <summary>
+        /// Invoke the procedure.
+        /// </summary>
+        public void Invoke(IvSumHistPeriodTable IvSumHistPeriod, FieldReadOnly<short> InOperation) {
+            // The order must match the procedure's parameter list: the table first, then the
+            // operation code.
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
+            // The table goes in as a table reference argument, not as separate field values.
+            args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvSumHistPeriod);
+            // The operation code is read from the field at call time, so its value at this moment
+            // is what gets sent.
+            args[1] = base.PrimitiveToArgument<short>(InOperation);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+        }
+        
+        public class InvokeEventArgs : ProcedureEventArgs {
+            
+            private IvSumHistPeriodTable _IvSumHistPeriod;
+            
+            private short _InOperation;
+            
+            internal InvokeEventArgs(Argument[] args) : 
+                    base(args) {
+                    // args[0] must hold a TableReferenceValue, otherwise the cast throws; handlers
+                    // work on a clone that is tied to that reference.
+                    this._IvSumHistPeriod = Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.IvSumHistPeriodTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
+                // Convert.ChangeType throws if the value cannot be converted to a short or is out
+                // of the short range.
+                this._InOperation = ((short)(Convert.ChangeType(args[1].Value, typeof(short))));
+            }
+            
+            /// <summary>
+            /// The name follows parameter position: the first parameter is passed in and out.
+            /// </summary>
+            public virtual IvSumHistPeriodTable inoutParam1 {
+                get {
+                    return this._IvSumHistPeriod;
+                }
+            }
+            
+            /// <summary>
+            /// The second parameter is input only, so this is a plain copy of the value taken when
+            /// the arguments were built.
+            /// </summary>
+            public virtual short inParam2 {
+                get {
+                    return this._InOperation;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Delegate for NorvenorIvItemHistoryIvSumHistPeriodReadProcedure events
+        /// </summary>
+        public delegate void InvokeEventHandler(object sender, NorvenorIvItemHistoryIvSumHistPeriodReadProcedure.InvokeEventArgs e);
+    }
+}

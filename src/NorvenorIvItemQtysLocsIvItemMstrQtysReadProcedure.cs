@@ -1,0 +1,155 @@
+using Microsoft.Dexterity.Bridge;
+using System;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using MDA = Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
+
+namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
+    /// <summary>
+    /// Wraps one host procedure so add-in code can call it directly or attach handlers that run
+    /// before or after the host's own script.
+    /// </summary>
+    public class NorvenorIvItemQtysLocsIvItemMstrQtysReadProcedure : ProcedureBase {
+        /// <summary>
+        /// One shared instance per process; the lazy check below has no lock, so two threads
+        /// reaching it first could each build one.
+        /// </summary>
+        private static NorvenorIvItemQtysLocsIvItemMstrQtysReadProcedure instance;
+        private Dictionary<string, string> userProperties;
+        private String documentation;
+        /// <summary>
+        /// NORVENOR_IV_Item_Qtys_Locs_IV_Item_MSTR_QTYS_READ.
+        /// 
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            // Handlers added here run before the host script, so they see the record before the
+            // procedure has read into it.
+            add { AddEventHandler(value, AttachType.ProcedureBefore); }
+            remove { RemoveEventHandler(value); }
+        }
+        
+        public event InvokeEventHandler InvokeAfterOriginal {
+            // Handlers added here run after the host script, so they see whatever the procedure
+            // left in the table buffer.
+            add { AddEventHandler(value, AttachType.ProcedureAfter); }
+            remove { RemoveEventHandler(value); }
+        }
+        
+        /// <summary>
+        /// Private so that callers go through _Instance and all handlers attach to the same
+        /// wrapper.
+        /// </summary>
+        private NorvenorIvItemQtysLocsIvItemMstrQtysReadProcedure() {
+        }
+        
+        protected override Script WrappedScript {
+            get {
+                // Looked up by name on every access, so the name must match the host dictionary
+                // exactly or the lookup fails at call time.
+                return root.Dictionary.Procedures[@"NORVENOR_IV_Item_Qtys_Locs_IV_Item_MSTR_QTYS_READ"];
+            }
+        }
+        
+        /// <summary>
+        /// Marked non-compliant because a leading underscore on a public member breaks the common
+        /// language rules.
+        /// </summary>
+        [CLSCompliant(false)]
+        public static NorvenorIvItemQtysLocsIvItemMstrQtysReadProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new NorvenorIvItemQtysLocsIvItemMstrQtysReadProcedure();
+                }
+                return instance;
+            }
+        }
+        
+        /// <summary>
+        /// The mapping of user properties for this procedure as defined in Dynamics GP.
+        /// </summary>
+        public Dictionary<string, string> UserProperties {
+            get {
+                if ((userProperties == null)) {
+                    // Starts empty; nothing in this class fills it, so callers get an empty map
+                    // unless they add to it.
+                    Dictionary<string, string> init = new Dictionary<string, string>();
+                    userProperties = init;
+                }
+                return userProperties;
+            }
+        }
+        /// <summary>
+        /// Procedure documentation for this procedure as defined in Dynamics GP.
+        /// </summary>
+        public string Documentation {
+            get {
+                if ((documentation == null)) {
+                    // Never null: an absent text reads as an empty string.
+                    documentation = "";
+                }
+                return documentation;
+            }
+        }
+        
+        /// <summary>
+        /// Invoke procedure event handlers.
+        /// </summary>
+        protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
+            // The cast throws if a handler of another delegate type was registered for this
+            // procedure.
+            InvokeEventHandler casted = ((InvokeEventHandler)(handler));
+            casted(this, new InvokeEventArgs(args));
+        }
+        
+        /// <summary>
+        /// NORVENOR_IV_Item_Qtys_Locs_IV_Item_MSTR_QTYS_READ.
+        /// 
+        /// </summary>
+        public void Invoke(IvItemMstrQtysTable IvItemMstrQtys, FieldReadOnly<short> InOperation) {
+            // Argument order must match the host procedure's parameter list: table first,
+            // operation second.
+            Argument[] invokeArgs = new Argument[2];
+            invokeArgs[0] = Table.ToArgument(IvItemMstrQtys);
+            invokeArgs[1] = PrimitiveToArgument<short>(InOperation);
+            // Void because the host procedure returns nothing; results come back only through the
+            // table buffer.
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.Void);
+        }
+        
+        public class InvokeEventArgs : ProcedureEventArgs {
+            private IvItemMstrQtysTable _IvItemMstrQtys;
+
+            private short _InOperation;
+            
+            internal InvokeEventArgs(Argument[] args) : 
+                    base(args) {
+                // Handlers get a clone bound to the passed table reference, so they see the
+                // caller's buffer rather than the shared table instance.
+                _IvItemMstrQtys = IvItemMstrQtysTable._Instance.Clone(((TableReferenceValue)(args[0].Value)));
+                // The converter accepts any numeric boxed value, but one outside the short range
+                // throws an overflow instead of wrapping.
+                _InOperation = ((short)(Convert.ChangeType(args[1].Value, typeof(short))));
+            }
+            
+            /// <summary>
+            /// Named in-out because changes a before-handler makes to this buffer are what the host
+            /// script then works on.
+            /// </summary>
+            public virtual IvItemMstrQtysTable inoutParam1 {
+                get {
+                    return _IvItemMstrQtys;
+                }
+            }
+            
+            public virtual short inParam2 {
+                get {
+                    return _InOperation;
+                }
+            }
+        }
+        
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Windows.Forms;
+using System.Windows.Markup;
+using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
+    public class NorvenorPopInquiryInvoiceEntryFormPreProcedure : ProcedureBase {
+        private static NorvenorPopInquiryInvoiceEntryFormPreProcedure instance;
+        private Dictionary<string,string> userProperties;
+        private string documentation;
+      public class InvokeEventArgs : ProcedureEventArgs
+         {
+         internal InvokeEventArgs(Argument[] args) : base(args) {  }
+         }
+      public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+      public event InvokeEventHandler InvokeBeforeOriginal
+         {
+         add { AddEventHandler(value, AttachType.Before); }
+         remove { RemoveEventHandler(value); }
+         }
+      public event InvokeEventHandler InvokeAfterOriginal
+         {
+         add { AddEventHandler(value, AttachType.After); }
+         remove { RemoveEventHandler(value); }
+         }
+        private NorvenorPopInquiryInvoiceEntryFormPreProcedure()
+        {
+        }
+      protected override Script WrappedScript
+        {
+        get { return root.Dictionary.Procedures["NORVENOR_POP_Inquiry_Invoice_Entry_FORM_PRE"]; }
+        }
+      [CLSCompliant(false)]
+        public static NorvenorPopInquiryInvoiceEntryFormPreProcedure _Instance
+        {
+        get
+            {
+                if(instance == null) { instance = new NorvenorPopInquiryInvoiceEntryFormPreProcedure(); }
+                return instance;
+            }
+        }
+      public Dictionary<string,string> UserProperties
+        {
+        get
+            {
+                if (userProperties == null) { Dictionary<string,string> props = new Dictionary<string,string>() ; userProperties = props; }
+            return userProperties;
+            }
+        }
+      public string Documentation
+        {
+        get
+            {
+                    if(documentation == null) { documentation = ""; }
+        return documentation;
+            }
+        }
+      protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+      {
+         InvokeEventHandler h = (InvokeEventHandler) handler;
+         h(this, new InvokeEventArgs(args));
+      }
+       public void Invoke()
+        {
+        Argument[] args = new Argument[0];
+        WrappedScript.Invoke(args, InvokeOptions.None);
+        }
+      }
+}

@@ -1,0 +1,178 @@
+namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
+    using System;
+    using System.Collections.Generic;
+    using Dynamics = Microsoft.Dexterity.Bridge.Dynamics;
+    using DexDataView = Microsoft.Dexterity.Bridge.DataView;
+    using DexDictionary = Microsoft.Dexterity.Bridge.Dictionary;
+    using DexField = Microsoft.Dexterity.Bridge.Field;
+    using FieldStatics = Microsoft.Dexterity.Bridge.FieldStatics;
+    using DexRecord = Microsoft.Dexterity.Bridge.Record;
+    using DexWindow = Microsoft.Dexterity.Bridge.Window;
+    using DexReport = Microsoft.Dexterity.Bridge.Report;
+    
+    
+    /// <summary>
+    /// Wraps the host dictionary's NORVENOR_rw_ReportEnd_POST script so .NET code can call it and
+    /// hook in before or after it runs. Unlike the other wrappers, it returns a status string
+    /// rather than a flag.
+    /// </summary>
+    public class NorvenorRwReportEndPostFunction : Microsoft.Dexterity.Bridge.FunctionBase {
+        
+        private static NorvenorRwReportEndPostFunction instance;
+        
+        private Dictionary<string, string> userProperties;
+        
+        private string documentation;
+
+        /// <summary>
+        /// Handlers added here run before the script and can preset the status string.
+        /// </summary>
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+
+        /// <summary>
+        /// Handlers added here run after the script and can replace the status string it reports.
+        /// </summary>
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+
+        /// <summary>Initializes a new instance of the <see cref="NorvenorRwReportEndPostFunction" /> class.</summary>
+        private NorvenorRwReportEndPostFunction() {
+        }
+
+        /// <summary>Gets the script object that will be invoked by this Function.</summary>
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                // The script is resolved by name on every access, so a rename in the dictionary
+                // fails only at run time.
+                return this.root.Dictionary.Functions["NORVENOR_rw_ReportEnd_POST"];
+            }
+        }
+
+        /// <summary>Gets the singleton instance of the <see cref="NorvenorRwReportEndPostFunction" /> class.</summary>
+        [CLSCompliant(false)]
+        public static NorvenorRwReportEndPostFunction _Instance {
+            get {
+                // The instance is created lazily, and the null check is not locked.
+                if ((instance == null)) {
+                    instance = new NorvenorRwReportEndPostFunction();
+                }
+                return instance;
+            }
+        }
+
+        /// <summary>
+        /// Gets properties that have been defined for the <see cref="NorvenorRwReportEndPostFunction" /> instance.
+        /// </summary>
+        public Dictionary<string, string> UserProperties {
+            get {
+                if ((this.userProperties == null)) {
+                    Dictionary<string, string> tmp = new Dictionary<string, string>();
+                    this.userProperties = tmp;
+                }
+                return this.userProperties;
+            }
+        }
+
+        /// <summary>Gets documentation that explains what the function does.</summary>
+        public string Documentation {
+            get {
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+
+        /// <summary>Raises the InvokeEventHandler event.</summary>
+        /// <param name="args">The arguments to this Function.</param>
+        /// <param name="returnValue">The return value of the Function or action.</param>
+        /// <param name="handler">One of the event handlers registered on the function.</param>
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue, Delegate handler) {
+            // The cast assumes handlers only arrive through the events above.
+            InvokeEventHandler invokeHandler = ((InvokeEventHandler)(handler));
+            invokeHandler(this, new NorvenorRwReportEndPostFunction.InvokeEventArgs(args, returnValue));
+        }
+
+        public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> DictId, Microsoft.Dexterity.Bridge.FieldReadOnly<string> ReportName) {
+            // Slot 0 carries the returned string, then the dictionary id and the report name.
+            global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[3];
+            // The return starts as null. If the script leaves slot 0 unset, callers can receive
+            // null rather than an empty string.
+            Microsoft.Dexterity.Bridge.Field<string> result = ((string)(null));
+            args[0] = this.PrimitiveToArgument(result);
+            args[1] = this.PrimitiveToArgument(DictId);
+            args[2] = this.PrimitiveToArgument(ReportName);
+            this.WrappedScript.Invoke(args);
+            // When result is unanchored, the status is read back from slot 0 after the script
+            // finishes.
+            if ((result.IsAnchored == false)) {
+                result.Value = ((string)(args[0].Value));
+            }
+            return ((string)(result));
+        }
+
+        /// <summary>Provides access to arguments passed to and from a function.</summary>
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.FunctionEventArgs {
+            
+            private string _Status;
+
+            private short _DictId;
+
+            private string _ReportName;
+
+            /// <summary>Creates a <see cref="InvokeEventArgs" /> for the given function arguments.</summary>
+            /// <param name="args">The arguments passed to this function.</param>
+            /// <param name="returnValue">The method return value.</param>
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue) : 
+                    base(args, returnValue) {
+                this._Status = ((string)(System.Convert.ChangeType(returnValue.Value, typeof(string))));
+                // These indexes assume args excludes the return value, so the dictionary id sits
+                // at index 0.
+                this._DictId = ((short)(System.Convert.ChangeType(args[0].Value, typeof(short))));
+                this._ReportName = ((string)(System.Convert.ChangeType(args[1].Value, typeof(string))));
+            }
+
+            /// <summary>The outcome  of executing the function Invoke.</summary>
+            public virtual string result {
+                get {
+                    return this._Status;
+                }
+                set {
+                    this._Status = value;
+                    // The value is kept in both places so the getter and the returned status stay
+                    // equal.
+                    this._returnValue.Value = value;
+                }
+            }
+
+            /// <summary>Input short parameter for the function Invoke.</summary>
+            public virtual short inParam1 {
+                get {
+                    return this._DictId;
+                }
+            }
+
+            /// <summary>Input string parameter for the function Invoke.</summary>
+            public virtual string inParam2 {
+                get {
+                    return this._ReportName;
+                }
+            }
+        }
+
+        public delegate void InvokeEventHandler(object sender, NorvenorRwReportEndPostFunction.InvokeEventArgs e);
+    }
+}

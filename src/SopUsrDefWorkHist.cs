@@ -1,0 +1,19 @@
+using Microsoft.Dexterity.Bridge;using System;namespace Microsoft.Dexterity.Applications.
+InventoryCostingPerSiteDictionary{public class SopUsrDefWorkHistTable:TableProxy{private
+string formName;private static SopUsrDefWorkHistTable instance;private Table wrappedTable;
+/// <summary>
+/// Each proxy resolves its table lazily: with no form name it binds to the dictionary-level table,
+/// otherwise to that form's own table buffer. Clone copies only the wrapped table and leaves
+/// formName unset, so the copy never re-resolves against a form. Field getters cast on every call;
+/// a field whose dictionary type differs from the generic argument fails only when read. _Instance
+/// is created without a lock, so the check-then-create is not thread-safe, and each instance caches
+/// its table on first use.
+/// </summary>
+public SopUsrDefWorkHistTable Clone(){SopUsrDefWorkHistTable copy=new SopUsrDefWorkHistTable
+();copy.wrappedTable=WrappedTable.Clone();return copy;}public SopUsrDefWorkHistTable Clone(
+TableReferenceValue arg){SopUsrDefWorkHistTable copy=new SopUsrDefWorkHistTable();copy.wrappedTable=WrappedTable.Clone(arg);return copy;}internal SopUsrDefWorkHistTable(string formName){this.formName=formName;}private SopUsrDefWorkHistTable(){}protected override Table WrappedTable{get{if (wrappedTable==null){if (formName==null){wrappedTable=root.Dictionary.Tables["sopUsrDefWorkHist"];
+}else{wrappedTable=root.Dictionary.Forms[formName].Tables["sopUsrDefWorkHist"];}}return wrappedTable;}}[CLSCompliant(false)]public static SopUsrDefWorkHistTable _Instance{get{if (instance==null){instance=new SopUsrDefWorkHistTable();
+}return instance;}}[OriginalName("SOP Type")]public FieldReadWrite<System.Int16> SopType{get{return(FieldReadWrite<System.Int16>)WrappedTable.Fields["SOP Type"];}}[OriginalName(@"SOP Number")]public FieldReadWrite<string> SopNumber{get{return(FieldReadWrite<string>)WrappedTable.Fields["SOP Number"];}}[OriginalName("User Defined Date 1")]public FieldReadWrite<System.DateTime> UserDefinedDate1{get{return(FieldReadWrite<System.DateTime>)WrappedTable.Fields["User Defined Date 1"];}}[OriginalName("User Defined Date 2")]public FieldReadWrite<System.DateTime> UserDefinedDate2{get{return(FieldReadWrite<System.DateTime>)WrappedTable.Fields["User Defined Date 2"];}}[OriginalName(
+@"User Defined Table 1")]public FieldReadWrite<string> UserDefinedTable1{get{return(FieldReadWrite<string>)WrappedTable.Fields["User Defined Table 1"];}}[OriginalName(@"User Defined Table 2")]public FieldReadWrite<string> UserDefinedTable2{get{return(FieldReadWrite<string>)WrappedTable.Fields["User Defined Table 2"];}}[OriginalName(@"User Defined Table 3")]public FieldReadWrite<string> UserDefinedTable3{get{return(FieldReadWrite<string>)WrappedTable.Fields["User Defined Table 3"];}}[OriginalName(@"User Defined 1")]public FieldReadWrite<string> UserDefined1{get{return(FieldReadWrite<string>)WrappedTable.Fields["User Defined 1"];}}[OriginalName(
+@"User Defined 2")]public FieldReadWrite<string> UserDefined2{get{return(FieldReadWrite<string>)WrappedTable.Fields["User Defined 2"];}}[OriginalName(@"User Defined 3")]public FieldReadWrite<string> UserDefined3{get{return(FieldReadWrite<string>)WrappedTable.Fields["User Defined 3"];}}[OriginalName(@"User Defined 4")]public FieldReadWrite<string> UserDefined4{get{return(FieldReadWrite<string>)WrappedTable.Fields["User Defined 4"];}}[OriginalName(@"User Defined 5")]public FieldReadWrite<string> UserDefined5{get{return(FieldReadWrite<string>)WrappedTable.Fields["User Defined 5"];}}[OriginalName(@"Comment")]public FieldArrayReadWrite<
+string> Comment{get{return new FieldArrayReadWrite<string>((ArrayField)WrappedTable.Fields["Comment"]);}}[OriginalName(@"Comment Text")]public FieldReadWrite<string> CommentText{get{return(FieldReadWrite<string>)WrappedTable.Fields["Comment Text"];}}}}

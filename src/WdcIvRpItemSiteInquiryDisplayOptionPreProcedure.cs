@@ -1,0 +1,115 @@
+namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
+    
+    
+    /// <summary>
+    /// Wraps the dictionary procedure WDC_ivRPItemSiteInquiry_Display_Option_PRE so add-on code can
+    /// attach before or after it or call it. The procedure has no parameters, so the event args
+    /// expose no named values.
+    /// </summary>
+    public class WdcIvRpItemSiteInquiryDisplayOptionPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+        
+        private static WdcIvRpItemSiteInquiryDisplayOptionPreProcedure instance;
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+        private string documentation;
+        /// <summary>
+        /// Called before the procedure logic has been executed.
+        /// The default action is to continue processing the procedure.
+        /// Setting the PreventInvoke property of the e:WdcIvRpItemSiteInquiryDisplayOptionPreProcedure.InvokeEventArgs to true will prevent the procedure logic from executing.
+        /// </summary>
+        public event WdcIvRpItemSiteInquiryDisplayOptionPreProcedure.InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        /// <summary>
+        /// Called after the procedure logic has been executed.
+        /// </summary>
+        public event WdcIvRpItemSiteInquiryDisplayOptionPreProcedure.InvokeEventHandler InvokeAfterOriginal {
+            add {
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        private WdcIvRpItemSiteInquiryDisplayOptionPreProcedure() {
+        }
+        
+        /// <summary>
+        /// Resolved by name on each access; the string must exactly match the procedure name in the
+        /// dictionary.
+        /// </summary>
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["WDC_ivRPItemSiteInquiry_Display_Option_PRE"];
+            }
+        }
+        
+        [System.CLSCompliant(false)]
+        public static Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvRpItemSiteInquiryDisplayOptionPreProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new WdcIvRpItemSiteInquiryDisplayOptionPreProcedure();
+                }
+                return instance;
+            }
+        }
+
+        /// <summary>
+        /// Created on first read and kept for the life of the instance; callers never see null.
+        /// </summary>
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((userProperties == null)) {
+                    System.Collections.Generic.Dictionary<string, string> userProperties1 = new System.Collections.Generic.Dictionary<string, string>();
+                    userProperties = userProperties1;
+                }
+                return userProperties;
+            }
+        }
+        
+        /// <summary>
+        /// Never returns null; an empty string is returned when nothing has been set.
+        /// </summary>
+        public string Documentation {
+            get {
+                if ((documentation == null)) {
+                    documentation = "";
+                }
+                return documentation;
+            }
+        }
+        
+        /// <summary>
+        /// The bridge calls this once per attached handler, and each call builds new event args
+        /// around the same argument array.
+        /// </summary>
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            WdcIvRpItemSiteInquiryDisplayOptionPreProcedure.InvokeEventHandler eventHandler = ((WdcIvRpItemSiteInquiryDisplayOptionPreProcedure.InvokeEventHandler)(handler));
+            eventHandler(this, new WdcIvRpItemSiteInquiryDisplayOptionPreProcedure.InvokeEventArgs(args));
+        }
+        
+        /// <summary>
+        /// Zero arguments match the procedure's empty parameter list.
+        /// </summary>
+        public void Invoke() {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
+            this.WrappedScript.Invoke(args);
+        }
+        
+        /// <summary>Encapsulates the Argument array and allows slot based named access to the arguments.</summary>
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+                    base(args) {
+            }
+        }
+        
+        /// <summary>Represents the method that will handle the event itself</summary>
+        public delegate void InvokeEventHandler(object sender, Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvRpItemSiteInquiryDisplayOptionPreProcedure.InvokeEventArgs e);
+    }
+}

@@ -1,0 +1,113 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+using System.Collections.Generic;
+
+namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
+{
+	/// <summary>
+	/// Wraps the invoice entry procedure named below so an add-in can hook before or after it, or
+	/// call it directly.
+	/// </summary>
+	public class WdcPopInvoiceEntryLookupButton6PreProcedure : ProcedureBase
+	{
+		private static WdcPopInvoiceEntryLookupButton6PreProcedure instance;
+
+		public event InvokeEventHandler InvokeBeforeOriginal
+		{
+			add
+			{
+				this.AddEventHandler(value, AttachType.Before);
+			}
+			remove
+			{
+				this.RemoveEventHandler(value);
+			}
+		}
+
+		public event InvokeEventHandler InvokeAfterOriginal
+		{
+			add
+			{
+				this.AddEventHandler(value, AttachType.After);
+			}
+			remove
+			{
+				this.RemoveEventHandler(value);
+			}
+		}
+
+		private WdcPopInvoiceEntryLookupButton6PreProcedure()
+		{
+		}
+
+		protected override Script WrappedScript
+		{
+			get
+			{
+				// Looked up by exact name on each access; a renamed procedure breaks this wrapper.
+				return root.Dictionary.Procedures["WDC_POP_Invoice_Entry_Lookup_Button_6_PRE"];
+			}
+		}
+
+		/// <summary>
+		/// Instance class for WDC_POP_Invoice_Entry_Lookup_Button_6_PRE
+		/// </summary>
+		[CLSCompliant(false)]
+		public static WdcPopInvoiceEntryLookupButton6PreProcedure _Instance
+		{
+			get
+			{
+				// Lazy creation without a lock: concurrent first reads could each build an
+				// instance.
+				if (instance == null)
+				{
+					instance = new WdcPopInvoiceEntryLookupButton6PreProcedure();
+				}
+				return instance;
+			}
+		}
+
+		private Dictionary<string, string> userProperties;
+		public Dictionary<string, string> UserProperties
+		{
+            get
+            {
+                // Created on first read so callers never see null; contents live as long as the
+                // single instance.
+                if (this.userProperties == null) this.userProperties = new Dictionary<string, string>();
+                return this.userProperties;
+            }
+		}
+		private string documentation;
+		public string Documentation
+		{
+            get
+            {
+                // Never null; an unset value reads as an empty string.
+                if (this.documentation == null) this.documentation = "";
+                return this.documentation;
+            }
+		}
+
+		protected override void FireInvokeEvent(Argument[] args, System.Delegate handler)
+		{
+			// The cast holds because the events only accept this delegate type.
+			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcPopInvoiceEntryLookupButton6PreProcedure.InvokeEventHandler)handler);
+			h(this, new InvokeEventArgs(args));
+		}
+
+		public void Invoke()
+		{
+			// The procedure takes no parameters, so an empty argument array is passed.
+			var args = new Argument[0];
+			WrappedScript.Invoke(args);
+		}
+
+		public class InvokeEventArgs : ProcedureEventArgs
+		{
+			internal InvokeEventArgs(Argument[] args) : base(args) {}
+		}
+
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);		
+	}
+}
