@@ -1,0 +1,176 @@
+// Stand-in for the host's Microsoft.Dexterity.Bridge assembly (not available from any registry).
+// In memory only: the dictionary root, its named collections and the field typing learnt from the
+// assembly handed to ValidateVersion.
+namespace Microsoft.Dexterity.Bridge
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Reflection;
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
+    public sealed class OriginalNameAttribute : Attribute
+    {
+        public OriginalNameAttribute(string name) { Name = name; }
+        public string Name { get; }
+    }
+
+    public enum AttachType { Before, After }
+
+    public enum InvokeOptions { None = 0 }
+
+    /// <summary>A collection whose members are made on their first lookup by name.</summary>
+    public class BaseNamedCollection<T>
+    {
+        private readonly Dictionary<string, T> items = new Dictionary<string, T>(StringComparer.OrdinalIgnoreCase);
+        private readonly Func<string, T> create;
+
+        internal BaseNamedCollection(Func<string, T> create) { this.create = create; }
+
+        public T this[string name]
+        {
+            get
+            {
+                if (name == null) throw new ArgumentNullException(nameof(name));
+                T item;
+                if (!items.TryGetValue(name, out item))
+                {
+                    item = create(name);
+                    items[name] = item;
+                }
+                return item;
+            }
+        }
+
+        internal IEnumerable<KeyValuePair<string, T>> Items => items;
+
+        internal bool RemoveItem(T item)
+        {
+            foreach (var pair in items)
+            {
+                if (ReferenceEquals(pair.Value, item)) { items.Remove(pair.Key); return true; }
+            }
+            return false;
+        }
+    }
+
+    public class DictionaryFormCollection : BaseNamedCollection<DictionaryForm>
+    {
+        internal DictionaryFormCollection(DictionaryRoot root) : base(name => new DictionaryForm(root, name)) { }
+
+        /// <summary>Closes the form: the next lookup by its name makes a new one.</summary>
+        public void Remove(DictionaryForm form) { RemoveItem(form); }
+    }
+
+    public class DictionaryRoot
+    {
+        private readonly FieldTypes types = new FieldTypes();
+
+        public DictionaryRoot(int productId, bool unused)
+        {
+            ProductId = productId;
+            Forms = new DictionaryFormCollection(this);
+            Tables = new BaseNamedCollection<Table>(name => new Table(this, name));
+            Procedures = new BaseNamedCollection<Script>(name => new Script(name));
+            Functions = new BaseNamedCollection<Script>(name => new Script(name));
+            Globals = new FieldCollection(this, null);
+        }
+
+        internal int ProductId { get; }
+        internal FieldTypes Types => types;
+
+        public DictionaryFormCollection Forms { get; }
+        public BaseNamedCollection<Table> Tables { get; }
+        public BaseNamedCollection<Script> Procedures { get; }
+        public BaseNamedCollection<Script> Functions { get; }
+        public FieldCollection Globals { get; }
+
+        /// <summary>
+        /// Checks the wrapper assembly against this dictionary and learns the field types from it:
+        /// each property marked [OriginalName] whose type is a field gives that field its type.
+        /// </summary>
+        public void ValidateVersion(Assembly assembly)
+        {
+            if (assembly == null) throw new ArgumentNullException(nameof(assembly));
+            types.Learn(assembly);
+            foreach (AssemblyName reference in assembly.GetReferencedAssemblies())
+            {
+                Assembly other;
+                try { other = Assembly.Load(reference); } catch (Exception) { continue; }
+                if (other.GetName().Name != typeof(DictionaryRoot).Assembly.GetName().Name) types.Learn(other);
+            }
+        }
+    }
+
+    /// <summary>The field types of the dictionary, as the validated assembly declares them.</summary>
+    internal class FieldTypes
+    {
+        private readonly Dictionary<string, List<Type>> byName = new Dictionary<string, List<Type>>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, List<Type>> byContext = new Dictionary<string, List<Type>>(StringComparer.OrdinalIgnoreCase);
+
+        internal void Learn(Assembly assembly)
+        {
+            Type[] all;
+            try { all = assembly.GetTypes(); } catch (ReflectionTypeLoadException e) { all = Array.FindAll(e.Types, t => t != null); }
+            foreach (Type type in all)
+            {
+                OriginalNameAttribute context = type.GetCustomAttribute<OriginalNameAttribute>(false);
+                foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly))
+                {
+                    OriginalNameAttribute name = property.GetCustomAttribute<OriginalNameAttribute>(false);
+                    Type kind = name == null ? null : FieldKind(property.PropertyType);
+                    if (kind == null) continue;
+                    Add(byName, name.Name, kind);
+                    if (context != null) Add(byContext, context.Name + "\n" + name.Name, kind);
+                }
+            }
+        }
+
+        private static void Add(Dictionary<string, List<Type>> map, string key, Type kind)
+        {
+            List<Type> kinds;
+            if (!map.TryGetValue(key, out kinds)) map[key] = kinds = new List<Type>();
+            if (!kinds.Contains(kind)) kinds.Add(kind);
+        }
+
+        /// <summary>The class of field that a property of this type wraps, or null for no field.</summary>
+        internal static Type FieldKind(Type type)
+        {
+            if (typeof(FieldBase).IsAssignableFrom(type) && !type.IsAbstract) return type;
+            if (type.IsGenericType)
+            {
+                string name = type.GetGenericTypeDefinition().Name;
+                if (name.StartsWith("FieldArray", StringComparison.Ordinal))
+                    return typeof(ArrayField<>).MakeGenericType(type.GetGenericArguments()[0]);
+            }
+            if (type.Name.Contains("Composite") && !typeof(FieldBase).IsAssignableFrom(type)) return typeof(CompositeField);
+            return null;
+        }
+
+        /// <summary>Makes the field "name" with the most derived type declared for it.</summary>
+        internal FieldBase Create(string context, string name)
+        {
+            List<Type> kinds = null;
+            if (context == null || !byContext.TryGetValue(context + "\n" + name, out kinds))
+                byName.TryGetValue(name, out kinds);
+            if (kinds == null)
+                throw new KeyNotFoundException("The dictionary declares no field named '" + name + "'.");
+            Type best = kinds[0];
+            foreach (Type kind in kinds)
+                if (best.IsAssignableFrom(kind)) best = kind;
+            FieldBase field = (FieldBase)Activator.CreateInstance(best, true);
+            field.Anchor(name);
+            return field;
+        }
+    }
+
+    /// <summary>The fields of one container (a table buffer, a window, the globals), each keeping its own value.</summary>
+    public class FieldCollection : BaseNamedCollection<FieldBase>
+    {
+        internal FieldCollection(DictionaryRoot root, string context) : base(name => root.Types.Create(context, name)) { }
+
+        internal void CopyFrom(FieldCollection source)
+        {
+            foreach (var pair in source.Items) this[pair.Key].CopyFrom(pair.Value);
+        }
+    }
+}

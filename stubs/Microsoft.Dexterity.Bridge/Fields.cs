@@ -1,0 +1,161 @@
+// Stand-in for the host's Microsoft.Dexterity.Bridge assembly (not available from any registry).
+// The field types: each field object keeps its own value in memory.
+namespace Microsoft.Dexterity.Bridge
+{
+    using System;
+    using System.Collections.Generic;
+
+    public abstract class FieldBase
+    {
+        private bool anchored;
+
+        /// <summary>The field's name in the dictionary; null for a local field made from a value.</summary>
+        public string Name { get; private set; }
+
+        /// <summary>True for a field of the dictionary (table, window, global); false for a local value.</summary>
+        public bool IsAnchored => anchored;
+
+        internal void Anchor(string name)
+        {
+            Name = name;
+            anchored = true;
+        }
+
+        internal abstract object BoxedValue { get; set; }
+
+        internal virtual void CopyFrom(FieldBase source) { BoxedValue = source.BoxedValue; }
+
+        internal static object Default(Type type)
+        {
+            if (type == typeof(string)) return "";
+            if (type == typeof(DateTime)) return DateTime.MinValue;
+            return type.IsValueType ? Activator.CreateInstance(type) : null;
+        }
+    }
+
+    public class FieldReadOnly<T> : FieldBase
+    {
+        private T value = (T)Default(typeof(T));
+
+        internal FieldReadOnly() { }
+
+        public T Value
+        {
+            get { return value; }
+        }
+
+        internal void SetValue(T newValue) { value = newValue; }
+
+        internal override object BoxedValue
+        {
+            get { return value; }
+            set { this.value = value == null ? (T)Default(typeof(T)) : (T)Convert.ChangeType(value, typeof(T)); }
+        }
+
+        public static implicit operator FieldReadOnly<T>(T value)
+        {
+            Field<T> field = new Field<T>();
+            field.SetValue(value);
+            return field;
+        }
+
+        public static implicit operator T(FieldReadOnly<T> field)
+        {
+            return field == null ? default(T) : field.Value;
+        }
+
+        public override string ToString() { return Convert.ToString(value); }
+    }
+
+    /// <summary>A field that can be written: a local value, or one anchored to the dictionary.</summary>
+    public class Field<T> : FieldReadOnly<T>
+    {
+        internal Field() { }
+
+        public Field(T value) { SetValue(value); }
+
+        public new T Value
+        {
+            get { return base.Value; }
+            set { SetValue(value); }
+        }
+
+        public static implicit operator Field<T>(T value)
+        {
+            return new Field<T>(value);
+        }
+    }
+
+    public class FieldReadWrite<T> : Field<T>
+    {
+        internal FieldReadWrite() { }
+    }
+
+    public class FieldWithEvents<T> : FieldReadWrite<T>
+    {
+        internal FieldWithEvents() { }
+    }
+
+    /// <summary>An array field of the dictionary: its elements are fields of their own.</summary>
+    public abstract class ArrayField : FieldBase
+    {
+        internal abstract Type ElementType { get; }
+        internal abstract FieldBase Element(int index);
+    }
+
+    public class ArrayField<T> : ArrayField
+    {
+        private readonly List<FieldReadWrite<T>> elements = new List<FieldReadWrite<T>>();
+
+        internal ArrayField() { }
+
+        internal override Type ElementType => typeof(T);
+
+        internal override FieldBase Element(int index)
+        {
+            if (index < 0) throw new IndexOutOfRangeException();
+            while (elements.Count <= index)
+            {
+                FieldReadWrite<T> element = new FieldReadWrite<T>();
+                element.Anchor(Name);
+                elements.Add(element);
+            }
+            return elements[index];
+        }
+
+        internal override object BoxedValue
+        {
+            get
+            {
+                object[] values = new object[elements.Count];
+                for (int i = 0; i < values.Length; i++) values[i] = elements[i].Value;
+                return values;
+            }
+            set
+            {
+                object[] values = (object[])value;
+                for (int i = 0; i < values.Length; i++) Element(i).BoxedValue = values[i];
+            }
+        }
+    }
+
+    /// <summary>A composite field of the dictionary: named components, each a field of its own.</summary>
+    public class CompositeField : FieldBase
+    {
+        private readonly Dictionary<string, object> components = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+
+        internal CompositeField() { }
+
+        internal Dictionary<string, object> Components => components;
+
+        internal override object BoxedValue
+        {
+            get { return new Dictionary<string, object>(components, StringComparer.OrdinalIgnoreCase); }
+            set
+            {
+                components.Clear();
+                if (value != null) foreach (var pair in (Dictionary<string, object>)value) components[pair.Key] = pair.Value;
+            }
+        }
+    }
+}
