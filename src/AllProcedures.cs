@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Prefix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             // Removal passes only the delegate, so the base class finds the handler whatever
             // attach type it was added with.
             remove { RemoveEventHandler(value); }
@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Postfix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         /// <summary>
@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             };
             // Any error raised by the procedure script surfaces from this call on the calling
             // thread.
-            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.NoResults);
+            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         /// <summary>
         /// The procedure has no parameters, so these args expose nothing beyond the base class.
@@ -86,12 +86,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         private string documentation;
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Prefix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Postfix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         private NorvenorSopCustomerItemMntDisplayExistingRecordPostProcedure()
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             Microsoft.Dexterity.Bridge.Argument[] __args = new Microsoft.Dexterity.Bridge.Argument[]
             {
             };
-            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.NoResults);
+            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
         {
@@ -133,12 +133,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         private string documentation;
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Prefix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Postfix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         private NorvenorSopItemInquiryScrollFillPostProcedure()
@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             Microsoft.Dexterity.Bridge.Argument[] __args = new Microsoft.Dexterity.Bridge.Argument[]
             {
             };
-            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.NoResults);
+            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
         {
@@ -179,12 +179,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         private string documentation;
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Prefix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Postfix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         private NorvenorTableSopCustomerItemSubstituteSaveDelProcedure()
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             };
             // NoResults is used because the procedure returns nothing; changes to the table come
             // back through the buffer itself.
-            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.NoResults);
+            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
         {
@@ -256,12 +256,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         private string documentation;
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Prefix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Postfix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         private NorvenorTableSopCustomerItemXrefSaveDelProcedure()
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 Microsoft.Dexterity.Bridge.Table.ToArgument(SopCustomerItemXref),
                 PrimitiveToArgument(InOperation)
             };
-            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.NoResults);
+            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
         {
@@ -319,12 +319,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         private string documentation;
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Prefix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Postfix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         private NorvenorBelvalioIvItemCreateActivePostProcedure()
@@ -349,7 +349,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             Microsoft.Dexterity.Bridge.Argument[] __args = new Microsoft.Dexterity.Bridge.Argument[]
             {
             };
-            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.NoResults);
+            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
         {
@@ -366,12 +366,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         private string documentation;
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Prefix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Postfix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         private NorvenorBelvalioIvItemCreateActivePreProcedure()
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             Microsoft.Dexterity.Bridge.Argument[] __args = new Microsoft.Dexterity.Bridge.Argument[]
             {
             };
-            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.NoResults);
+            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
         {
@@ -413,12 +413,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         private string documentation;
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Prefix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Postfix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         private StartupCustomBelvalioInventory2Procedure()
@@ -443,7 +443,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             Microsoft.Dexterity.Bridge.Argument[] __args = new Microsoft.Dexterity.Bridge.Argument[]
             {
             };
-            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.NoResults);
+            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
         {
@@ -460,12 +460,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         private string documentation;
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Prefix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Postfix); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         private NorvenorBelvalioIvItemSiteBinMstrBuildRangeStatementActivePostProcedure()
@@ -491,7 +491,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
             };
             // No arguments are passed in and no results are read back.
-            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.NoResults);
+            WrappedScript.Invoke(__args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
         {

@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 args[1] = PrimitiveToArgument(InPassword);
                 // The call runs with default options and returns only after the script finishes.
                 // Any error the script raises comes back from this line before the copy below.
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field gets its value from its anchor. Only an unanchored field needs
                 // the script's result copied back from the argument array, so the returned value
                 // is whatever args[0] holds after the call.
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 // only parameter unchanged.
                 Field<bool> result = ((Field<bool>)(false));
                 args[0] = PrimitiveToArgument(result);
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // This follows the same rule as the password function: only an unanchored field is
                 // refreshed from args[0].
                 if ((result.IsAnchored == false)) {

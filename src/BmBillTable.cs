@@ -54,11 +54,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["bmBill"];
+						this.wrappedTable = root.Dictionary.Tables["bmBill"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["bmBill"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["bmBill"];
 					}
 				}
 

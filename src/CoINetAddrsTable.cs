@@ -32,12 +32,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 // table object for its lifetime.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["coINetAddrs"];
+                        this.wrappedTable = root.Dictionary.Tables["coINetAddrs"];
                     }
                     else {
                         // Throws or fails inside the Bridge if the named form does not own a table
                         // called coINetAddrs; nothing here checks for that.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["coINetAddrs"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["coINetAddrs"];
                     }
                 }
                 return this.wrappedTable;

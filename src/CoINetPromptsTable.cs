@@ -23,10 +23,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 // Cached after the first lookup; a later change to formName would have no effect.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["coINetPrompts"];
+                        this.wrappedTable = root.Dictionary.Tables["coINetPrompts"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["coINetPrompts"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["coINetPrompts"];
                     }
                 }
                 return this.wrappedTable;

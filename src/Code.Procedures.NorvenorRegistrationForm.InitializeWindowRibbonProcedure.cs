@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     // The attach type is fixed when the handler is added. Remove takes only the
                     // delegate, so one handler registered both before and after is told apart by
                     // the base class, not here.
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 arguments[2] = base.PrimitiveToArgument<short>(WindowId);
                 arguments[3] = base.PrimitiveToArgument<short>(WindowType);
                 arguments[4] = base.PrimitiveToArgument<short>(RibbonTag);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // An anchored field is bound to a live Dexterity field, so only an unanchored
                 // field needs the script's result copied back from slot 4.
                 if (!RibbonTag.IsAnchored) RibbonTag.Value = (short)arguments[4].Value;

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 // The table is passed by reference. The script fills the caller's buffer directly,
                 // so there is no copy-back step as with primitive in/out arguments.
                 arguments[0] = Table.ToArgument(NorvenorRegistrationProduct);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
 
             /// <summary>

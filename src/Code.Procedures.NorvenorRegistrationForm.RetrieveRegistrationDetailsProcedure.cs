@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 // The success flag goes in as an argument too, because Dexterity passes out
                 // parameters through the same array that the result is read from.
                 arguments[3] = base.PrimitiveToArgument<bool>(OutSuccess);
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
                 // Only an unanchored field takes the result from slot 3. An anchored field is tied
                 // to a Dexterity field that the script updates itself.
                 if (!OutSuccess.IsAnchored) OutSuccess.Value = (bool)arguments[3].Value;

@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 add
                 {
-                    base.AddEventHandler(value, AttachType.AfterOriginal);
+                    base.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 arguments[2] = base.PrimitiveToArgument<string>(InWindow);
                 // There is no primitive-value overload for this procedure. Callers pass fields, or
                 // values that convert implicitly to FieldReadOnly.
-                this.WrappedScript.Invoke(arguments, InvokeOptions.Default);
+                this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             }
 
             /// <summary>

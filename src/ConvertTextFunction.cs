@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			args[1] = PrimitiveToArgument(InText);
 			args[2] = PrimitiveToArgument(InFrom);
 			args[3] = PrimitiveToArgument(InTo);
-			this.WrappedScript.Invoke(args, new Bridge.InvokeOptions());
+			this.WrappedScript.Invoke(args, Bridge.InvokeOptions.None);
 			// The result is read back from slot 0 only when the field is not anchored to a window
 			// field.
 			if (!result.IsAnchored)

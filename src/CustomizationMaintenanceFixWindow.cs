@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             /// <summary>
             /// Creates a new Window object.
             /// </summary>
-            protected internal CustomizationMaintenanceFixWindow() : base(DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Windows["CustomizationMaintenanceFix"])
+            protected internal CustomizationMaintenanceFixWindow() : base(root.Dictionary.Forms["NORVENOR_Command_Form"].Windows["CustomizationMaintenanceFix"])
             {
             }
 
@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // The field name includes the "(L) " prefix used for local fields; the cast
                     // assumes the field really is a push button.
-                    return (PushButton)DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Windows["CustomizationMaintenanceFix"].Fields["(L) PackageImported"];
+                    return (PushButton)root.Dictionary.Forms["NORVENOR_Command_Form"].Windows["CustomizationMaintenanceFix"].Fields["(L) PackageImported"];
                 }
             }
         }

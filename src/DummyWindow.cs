@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             /// <summary>
             /// Creates a new Window object.
             /// </summary>
-            protected internal DummyWindow() : base(DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"])
+            protected internal DummyWindow() : base(root.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"])
             {
             }
 
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     // Each getter re-resolves the field by its dictionary name and casts it to the
                     // expected type; a mismatch between the dictionary field type and the cast
                     // throws when the property is read.
-                    return (FieldWithEvents<string>)DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["NORVENOR Location Code"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["NORVENOR Location Code"];
                 }
             }
 
@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["NORVENOR Temp Item Number"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["NORVENOR Temp Item Number"];
                 }
             }
 
@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["NORVENOR Temp Location Code"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["NORVENOR Temp Location Code"];
                 }
             }
 
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["NORVENOR Item Number"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["NORVENOR Item Number"];
                 }
             }
 
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // List fields are read as short values, so the selected entry comes back as
                     // its numeric position rather than its text.
-                    return (SingleSelectList<short>)DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["NORVENOR Item Type"];
+                    return (SingleSelectList<short>)root.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["NORVENOR Item Type"];
                 }
             }
 
@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (SingleSelectList<short>)DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["NORVENOR Costing Item Status"];
+                    return (SingleSelectList<short>)root.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["NORVENOR Costing Item Status"];
                 }
             }
 
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["Script Name"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["Script Name"];
                 }
             }
 
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // DictID is read as a short, which bounds the values this field can hold to
                     // the short range.
-                    return (FieldWithEvents<short>)DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["DictID"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["DictID"];
                 }
             }
 
@@ -137,7 +137,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // Cost fields are exposed as decimal, so currency amounts keep their exact
                     // value rather than going through floating point.
-                    return (FieldWithEvents<decimal>)DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["Current Cost"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["Current Cost"];
                 }
             }
 
@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<decimal>)DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["Standard Cost"];
+                    return (FieldWithEvents<decimal>)root.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["Standard Cost"];
                 }
             }
 
@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["Location Code"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["NORVENOR_Command_Form"].Windows["Dummy"].Fields["Location Code"];
                 }
             }
         }

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         public event InvokeEventHandler InvokeBeforeOriginal
         {
             // Before-original handlers run before the script has filled in the user ID.
-            add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         public event InvokeEventHandler InvokeAfterOriginal
         {
             // After-original handlers can read the user ID and substitute another.
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         /// </summary>
         protected override Script WrappedScript
         {
-            get { return Dynamics::Dexterity.Dictionary.Functions["GetUserName"]; }
+            get { return root.Dictionary.Functions["GetUserName"]; }
         }
 
         /// <summary>

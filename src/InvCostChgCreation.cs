@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			   args[1] = this.PrimitiveToArgument<Boolean>(InExpression);
 			   args[2] = this.PrimitiveToArgument<String>(InFieldTrue);
 			   args[3] = this.PrimitiveToArgument<String>(InFieldFalse);
-			   this.WrappedScript.Invoke(args, default(InvokeOptions));
+			   this.WrappedScript.Invoke(args, InvokeOptions.None);
 			   // The result is copied out of args[0] only when OutField is not anchored. An
 			   // anchored field is left as the script set it.
 			   if (!OutField.IsAnchored)
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			   args[1] = this.PrimitiveToArgument<Boolean>(InExpression);
 			   args[2] = this.PrimitiveToArgument<DateTime>(InFieldTrue);
 			   args[3] = this.PrimitiveToArgument<DateTime>(InFieldFalse);
-			   this.WrappedScript.Invoke(args, default(InvokeOptions));
+			   this.WrappedScript.Invoke(args, InvokeOptions.None);
 			   // The value is copied back from args[0] only for a field that is not anchored.
 			   if (!OutField.IsAnchored)
 			   {
@@ -459,7 +459,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			   args[1] = this.PrimitiveToArgument<Boolean>(InExpression);
 			   args[2] = this.PrimitiveToArgument<Int16>(InFieldTrue);
 			   args[3] = this.PrimitiveToArgument<Int16>(InFieldFalse);
-			   this.WrappedScript.Invoke(args, default(InvokeOptions));
+			   this.WrappedScript.Invoke(args, InvokeOptions.None);
 			   // Only a field that is not anchored needs the result copied from args[0].
 			   if (!OutField.IsAnchored)
 			   {
@@ -641,7 +641,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			   args[1] = this.PrimitiveToArgument<Boolean>(InExpression);
 			   args[2] = this.PrimitiveToArgument<Int32>(InFieldTrue);
 			   args[3] = this.PrimitiveToArgument<Int32>(InFieldFalse);
-			   this.WrappedScript.Invoke(args, default(InvokeOptions));
+			   this.WrappedScript.Invoke(args, InvokeOptions.None);
 			   // The result is copied from args[0] only when the field is not anchored.
 			   if (!OutField.IsAnchored)
 			   {
@@ -819,7 +819,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			   args[1] = this.PrimitiveToArgument<Boolean>(InExpression);
 			   args[2] = this.PrimitiveToArgument<Decimal>(InFieldTrue);
 			   args[3] = this.PrimitiveToArgument<Decimal>(InFieldFalse);
-			   this.WrappedScript.Invoke(args, default(InvokeOptions));
+			   this.WrappedScript.Invoke(args, InvokeOptions.None);
 			   // The result is copied back from args[0] only for a field that is not anchored.
 			   if (!OutField.IsAnchored)
 			   {
@@ -1001,7 +1001,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			   args[2] = this.PrimitiveToArgument<Int16>(LRestype);
 			   args[3] = this.PrimitiveToArgument<String>(LResname);
 			   args[4] = this.PrimitiveToArgument<Boolean>(InVerbose);
-			   this.WrappedScript.Invoke(args, default(InvokeOptions));
+			   this.WrappedScript.Invoke(args, InvokeOptions.None);
 			   // Only a field that is not anchored needs the value copied from args[0].
 			   if (!OutAlternate.IsAnchored)
 			   {

@@ -45,10 +45,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["IV_Distribution_HIST"];
+						this.wrappedTable = root.Dictionary.Tables["IV_Distribution_HIST"];
 					}
 					else {
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Distribution_HIST"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Distribution_HIST"];
 					}
 				}
 				return this.wrappedTable;

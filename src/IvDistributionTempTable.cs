@@ -44,10 +44,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Distribution_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Distribution_TEMP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Distribution_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Distribution_TEMP"];
                     }
                 }
                 return this.wrappedTable;

@@ -27,10 +27,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 // themselves rather than rely on formName.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ivExtPricingGroupWork"];
+                        this.wrappedTable = root.Dictionary.Tables["ivExtPricingGroupWork"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ivExtPricingGroupWork"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ivExtPricingGroupWork"];
                     }
                 }
                 return this.wrappedTable;

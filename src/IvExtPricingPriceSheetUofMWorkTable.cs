@@ -24,12 +24,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 // own copy.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ivExtPricingPriceSheetUofMWork"];
+                        this.wrappedTable = root.Dictionary.Tables["ivExtPricingPriceSheetUofMWork"];
                     }
                     else {
                         // The named form must carry a table called ivExtPricingPriceSheetUofMWork,
                         // or the lookup fails here on first field access.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ivExtPricingPriceSheetUofMWork"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ivExtPricingPriceSheetUofMWork"];
                     }
                 }
                 return this.wrappedTable;

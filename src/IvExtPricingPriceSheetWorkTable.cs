@@ -24,12 +24,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 // form-local copy.
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["ivExtPricingPriceSheetWork"];
+                        this.wrappedTable = root.Dictionary.Tables["ivExtPricingPriceSheetWork"];
                     }
                     else {
                         // Throws inside the Bridge if the named form has no table called
                         // ivExtPricingPriceSheetWork.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ivExtPricingPriceSheetWork"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ivExtPricingPriceSheetWork"];
                     }
                 }
                 return this.wrappedTable;

@@ -52,11 +52,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["IV_Item_MSTR_KIT"];
+						this.wrappedTable = root.Dictionary.Tables["IV_Item_MSTR_KIT"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Item_MSTR_KIT"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Item_MSTR_KIT"];
 					}
 				}
 

@@ -53,11 +53,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["ivItemPriceListOpt"];
+						this.wrappedTable = root.Dictionary.Tables["ivItemPriceListOpt"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ivItemPriceListOpt"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ivItemPriceListOpt"];
 					}
 				}
 

@@ -51,11 +51,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				{
 					if ((this.formName == null))
 					{
-						this.wrappedTable = this.root.Dictionary.Tables["ivItemPriceList"];
+						this.wrappedTable = root.Dictionary.Tables["ivItemPriceList"];
 					}
 					else
 					{
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["ivItemPriceList"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["ivItemPriceList"];
 					}
 				}
 

@@ -49,10 +49,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["IV_Lot_Attributes"];
+                        this.wrappedTable = root.Dictionary.Tables["IV_Lot_Attributes"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Lot_Attributes"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Lot_Attributes"];
                     }
                 }
                 return this.wrappedTable;

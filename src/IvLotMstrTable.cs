@@ -55,10 +55,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 					// A null form name means the dictionary-level table; otherwise the table
 					// buffer that belongs to the named form.
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["IV_Lot_MSTR"];
+						this.wrappedTable = root.Dictionary.Tables["IV_Lot_MSTR"];
 					}
 					else {
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_Lot_MSTR"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_Lot_MSTR"];
 					}
 				}
 				return this.wrappedTable;

@@ -56,11 +56,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     // not visible in the other.
                     if (this.formName == null)
                     {
-                        wrappedTable = Microsoft.Dexterity.Applications.InventoryCostingPerSite.Dictionary.Tables["IV_SUM_HIST_Period"];
+                        wrappedTable = root.Dictionary.Tables["IV_SUM_HIST_Period"];
                     }
                     else
                     {
-                        wrappedTable = Microsoft.Dexterity.Applications.InventoryCostingPerSite.Dictionary.Forms[this.formName].Tables["IV_SUM_HIST_Period"];
+                        wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_SUM_HIST_Period"];
                     }
                 }
                 return wrappedTable;

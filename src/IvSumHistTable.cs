@@ -56,11 +56,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     // buffer is used.
                     if (this.formName == null)
                     {
-                        wrappedTable = Microsoft.Dexterity.Applications.InventoryCostingPerSite.Dictionary.Tables["IV_SUM_HIST"];
+                        wrappedTable = root.Dictionary.Tables["IV_SUM_HIST"];
                     }
                     else
                     {
-                        wrappedTable = Microsoft.Dexterity.Applications.InventoryCostingPerSite.Dictionary.Forms[this.formName].Tables["IV_SUM_HIST"];
+                        wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_SUM_HIST"];
                     }
                 }
                 return wrappedTable;

@@ -45,10 +45,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			get {
 				if ((this.wrappedTable == null)) {
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["IV_TRX_HIST_HDR"];
+						this.wrappedTable = root.Dictionary.Tables["IV_TRX_HIST_HDR"];
 					}
 					else {
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["IV_TRX_HIST_HDR"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["IV_TRX_HIST_HDR"];
 					}
 				}
 				return this.wrappedTable;

@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 // The procedure is looked up by name on every access rather than cached. A name
                 // that does not match the dictionary procedure breaks every call and every event
                 // hookup.
-                return this.root.Dictionary.Procedures[@"NORVENOR_IV_Post_Line_Item_PRE"];
+                return root.Dictionary.Procedures[@"NORVENOR_IV_Post_Line_Item_PRE"];
             }
         }
         
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             args[30] = Microsoft.Dexterity.Bridge.Table.ToArgument(GlAccountMstr);
             // Before and After handlers run as part of this call. The values read back below
             // include any changes made by those handlers and by the procedure.
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.DefaultConvention);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Results are copied back in reverse slot order, from 24 down to 10. Each slot is
             // independent, so the order does not change the outcome. The index used for each
             // parameter must match the index used when packing.

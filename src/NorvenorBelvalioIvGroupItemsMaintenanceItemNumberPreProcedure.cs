@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 // Looked up by exact name on each read; it must match the procedure in the
                 // dictionary.
-                return this.root.Dictionary.Procedures["NORVENOR_BELVALIO_ivGroupItemsMaintenance_Item_Number_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_BELVALIO_ivGroupItemsMaintenance_Item_Number_PRE"];
             }
         }
         
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         public void Invoke() {
             // The procedure is called with an empty argument array and default options.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -80,14 +80,14 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         public event InvokeEventHandler InvokeBeforeOriginal
         {
             // Before handlers run ahead of the script.
-            add { AddEventHandler(value, AttachType.PreEvent); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
             // After handlers run once the script finishes.
-            add { AddEventHandler(value, AttachType.PostEvent); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

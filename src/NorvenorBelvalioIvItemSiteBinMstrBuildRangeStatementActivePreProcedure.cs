@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 // Looked up by name on every read; the string must match the dictionary's
                 // procedure name exactly.
-                return this.root.Dictionary.Procedures["NORVENOR_BELVALIO_ivItemSiteBinMstr_BuildRangeStatement_Active_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_BELVALIO_ivItemSiteBinMstr_BuildRangeStatement_Active_PRE"];
             }
         }
         
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         public void Invoke() {
             // The procedure is called with an empty argument array, so no parameters are passed.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 add
                 {
                     // Predecessor handlers run before the script's own code on each call.
-                    this.AddEventHandler(value, AttachType.Predecessor);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 add
                 {
                     // Successor handlers run after the script's own code on each call.
-                    this.AddEventHandler(value, AttachType.Successor);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.Predecessor);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
                 remove
                 {
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, AttachType.Successor);
+                    this.AddEventHandler(value, AttachType.After);
                 }
                 remove
                 {

@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 // The script is resolved by name on every access, so a rename in the dictionary
                 // fails only at run time.
-                return this.root.Dictionary.Functions["NORVENOR_Check_Installed_Company"];
+                return root.Dictionary.Functions["NORVENOR_Check_Installed_Company"];
             }
         }
 

@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			args[2] = PrimitiveToArgument(InoutText);
 			args[3] = PrimitiveToArgument(InTableName);
 			args[4] = PrimitiveToArgument(InLogging);
-			this.WrappedScript.Invoke(args, new Bridge.InvokeOptions());
+			this.WrappedScript.Invoke(args, Bridge.InvokeOptions.None);
 			// An anchored field is already bound to a live Dexterity field; writing back would
 			// overwrite that field, so only unanchored locals take the result.
 			if (!InoutText.IsAnchored)

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         public event InvokeEventHandler InvokeBeforeOriginal
         {
             // Before-original handlers see the four version numbers before the script checks them.
-            add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         public event InvokeEventHandler InvokeAfterOriginal
         {
             // After-original handlers can read the script's Int16 result and overwrite it.
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         /// </summary>
         protected override Script WrappedScript
         {
-            get { return Dynamics::Dexterity.Dictionary.Functions["NORVENOR_Check_Installed_Version"]; }
+            get { return root.Dictionary.Functions["NORVENOR_Check_Installed_Version"]; }
         }
 
         /// <summary>

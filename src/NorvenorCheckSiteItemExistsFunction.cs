@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 // The name must match the dictionary function exactly; it is looked up again on
                 // each access.
-                return this.root.Dictionary.Functions["NORVENOR_Check_Site_Item_Exists"];
+                return root.Dictionary.Functions["NORVENOR_Check_Site_Item_Exists"];
             }
         }
         
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             args[0] = this.PrimitiveToArgument(OutExists);
             args[1] = this.PrimitiveToArgument(InItem);
             args[2] = this.PrimitiveToArgument(InSite);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field is refreshed from slot 0; an anchored one is returned
             // unchanged.
             if ((OutExists.IsAnchored == false)) {

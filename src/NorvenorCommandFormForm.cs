@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 // The form is looked up by its dictionary name again here, so it must still be
                 // registered when Dispose runs, or the lookup happens before the removal can
                 // succeed.
-                DynamicsApp.Dictionary.Forms.Remove(DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["NORVENOR_Command_Form"]);
                 this.Disposed_ = true;
                 // Clearing the cached singleton lets the next Instance call build a fresh proxy
                 // instead of handing back a disposed one.
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         /// <summary>
         /// Initialize a new instance of the NorvenorCommandFormForm class.
         /// </summary>
-        protected NorvenorCommandFormForm() : base(DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"])
+        protected NorvenorCommandFormForm() : base(root.Dictionary.Forms["NORVENOR_Command_Form"])
         {
         }
 
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     // Each command getter looks the form and command up by name on every call
                     // rather than caching, so a renamed command in the dictionary breaks only at
                     // the point of use.
-                    return DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_About_Box"];
+                    return root.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_About_Box"];
                 }
             }
 
@@ -231,7 +231,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_Template_Inquiry"];
+                    return root.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_Template_Inquiry"];
                 }
             }
 
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_Template_Maintenance"];
+                    return root.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_Template_Maintenance"];
                 }
             }
 
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_Template_Setup"];
+                    return root.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_Template_Setup"];
                 }
             }
 
@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // The separator is exposed like any other command so menu code can address it
                     // by name alongside the real entries.
-                    return DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Commands["Separator"];
+                    return root.Dictionary.Forms["NORVENOR_Command_Form"].Commands["Separator"];
                 }
             }
 
@@ -281,7 +281,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_Costing_Setup"];
+                    return root.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_Costing_Setup"];
                 }
             }
 
@@ -293,7 +293,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_Costing_Location_Setup"];
+                    return root.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_Costing_Location_Setup"];
                 }
             }
 
@@ -305,7 +305,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_Costing_Item_Location_Maintenance"];
+                    return root.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_Costing_Item_Location_Maintenance"];
                 }
             }
 
@@ -317,7 +317,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_Registration"];
+                    return root.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_Registration"];
                 }
             }
 
@@ -329,7 +329,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_UpdateCheck"];
+                    return root.Dictionary.Forms["NORVENOR_Command_Form"].Commands["NORVENOR_UpdateCheck"];
                 }
             }
         }
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // Before handlers are attached first, so they run ahead of the procedure's own
                     // script body.
-                    this.AddEventHandler(value, AttachType.First);
+                    this.AddEventHandler(value, AttachType.Before);
                 }
 
                 remove
@@ -370,7 +370,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // After handlers are attached last, so they run once the procedure's own
                     // script body has finished.
-                    this.AddEventHandler(value, AttachType.Last);
+                    this.AddEventHandler(value, AttachType.After);
                 }
 
                 remove
@@ -398,7 +398,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // Resolved by name on each access, so the script always comes from the
                     // currently loaded dictionary form.
-                    return DynamicsApp.Dictionary.Forms["NORVENOR_Command_Form"].Procedures["Set_Menu_State"];
+                    return root.Dictionary.Forms["NORVENOR_Command_Form"].Procedures["Set_Menu_State"];
                 }
             }
 

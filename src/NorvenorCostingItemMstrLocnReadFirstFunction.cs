@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         public event InvokeEventHandler InvokeBeforeOriginal
         {
             // Runs before the script with only the input item populated.
-            add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             // Runs after the script, when the site and the substitute item are set and either can
             // be overwritten.
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         /// </summary>
         protected override Script WrappedScript
         {
-            get { return Dynamics::Dexterity.Dictionary.Functions["NORVENOR_Costing_Item_MSTR_LOCN_Read_First"]; }
+            get { return root.Dictionary.Functions["NORVENOR_Costing_Item_MSTR_LOCN_Read_First"]; }
         }
 
         /// <summary>

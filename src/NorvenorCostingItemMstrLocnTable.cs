@@ -47,10 +47,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                     // Null form name selects the global table, otherwise the copy owned by the
                     // named form, which must exist in the dictionary or the indexer fails.
                     if ((this.formName == null)) {
-                        this.wrappedTable = InventoryCostingPerSite.Dictionary.Tables["NORVENOR_Costing_Item_MSTR_LOCN"];
+                        this.wrappedTable = root.Dictionary.Tables["NORVENOR_Costing_Item_MSTR_LOCN"];
                     }
                     else {
-                        this.wrappedTable = InventoryCostingPerSite.Dictionary.Forms[this.formName].Tables["NORVENOR_Costing_Item_MSTR_LOCN"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["NORVENOR_Costing_Item_MSTR_LOCN"];
                     }
                 }
                 return this.wrappedTable;

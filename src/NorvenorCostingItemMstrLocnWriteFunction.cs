@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 // The lookup is by exact function name on every access, so the text must match the
                 // dictionary's function name character for character.
-                return this.root.Dictionary.Functions["NORVENOR_Costing_Item_MSTR_LOCN_Write"];
+                return root.Dictionary.Functions["NORVENOR_Costing_Item_MSTR_LOCN_Write"];
             }
         }
         
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             args[1] = this.PrimitiveToArgument(InItem);
             args[2] = this.PrimitiveToArgument(InSite);
             args[3] = this.PrimitiveToArgument(InSubstituteItem);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is bound to a dictionary field and is returned as it is; only an
             // unanchored field takes the value copied back from slot 0.
             if ((OutErr.IsAnchored == false)) {

@@ -48,10 +48,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                     // A null form name means the global table; otherwise the table is the one
                     // attached to that form, whose buffer is separate from the global one.
                     if ((this.formName == null)) {
-                        this.wrappedTable = InventoryCostingPerSite.Dictionary.Tables["NORVENOR_Costing_Item_MSTR"];
+                        this.wrappedTable = root.Dictionary.Tables["NORVENOR_Costing_Item_MSTR"];
                     }
                     else {
-                        this.wrappedTable = InventoryCostingPerSite.Dictionary.Forms[this.formName].Tables["NORVENOR_Costing_Item_MSTR"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["NORVENOR_Costing_Item_MSTR"];
                     }
                 }
                 return this.wrappedTable;

@@ -47,10 +47,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                     // A null form name means the global table; a form name gives that form's own
                     // table buffer instead.
                     if ((this.formName == null)) {
-                        this.wrappedTable = InventoryCostingPerSite.Dictionary.Tables["NORVENOR_Costing_SETP_LOCN"];
+                        this.wrappedTable = root.Dictionary.Tables["NORVENOR_Costing_SETP_LOCN"];
                     }
                     else {
-                        this.wrappedTable = InventoryCostingPerSite.Dictionary.Forms[this.formName].Tables["NORVENOR_Costing_SETP_LOCN"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["NORVENOR_Costing_SETP_LOCN"];
                     }
                 }
                 return this.wrappedTable;

@@ -56,10 +56,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 if ((wrappedTable == null)) {
                     if ((formName == null)) {
-                        wrappedTable = global::root.Dictionary.Tables["NORVENOR_Costing_SETP"];
+                        wrappedTable = root.Dictionary.Tables["NORVENOR_Costing_SETP"];
                     }
                     else {
-                        wrappedTable = global::root.Dictionary.Forms[formName].Tables["NORVENOR_Costing_SETP"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["NORVENOR_Costing_SETP"];
                     }
                 }
                 return wrappedTable;

@@ -47,10 +47,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                     // Null form name selects the global table; otherwise the temporary table
                     // belonging to the named form is used.
                     if ((this.formName == null)) {
-                        this.wrappedTable = InventoryCostingPerSite.Dictionary.Tables["NORVENOR_Costing_Transaction_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["NORVENOR_Costing_Transaction_TEMP"];
                     }
                     else {
-                        this.wrappedTable = InventoryCostingPerSite.Dictionary.Forms[this.formName].Tables["NORVENOR_Costing_Transaction_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["NORVENOR_Costing_Transaction_TEMP"];
                     }
                 }
                 return this.wrappedTable;

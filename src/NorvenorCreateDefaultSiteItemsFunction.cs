@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Looked up by exact name each time the script is needed.
-                return this.root.Dictionary.Functions["NORVENOR_Create_Default_Site_Items"];
+                return root.Dictionary.Functions["NORVENOR_Create_Default_Site_Items"];
             }
         }
         
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             Microsoft.Dexterity.Bridge.Field<bool> OutCreated = ((bool)(false));
             args[0] = this.PrimitiveToArgument(OutCreated);
             args[1] = this.PrimitiveToArgument(InItem);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field keeps its own value; only an unanchored one is refreshed from slot
             // 0.
             if ((OutCreated.IsAnchored == false)) {

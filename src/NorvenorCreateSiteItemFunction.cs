@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 // The function name must match the dictionary exactly; it is resolved on each
                 // access.
-                return this.root.Dictionary.Functions["NORVENOR_Create_Site_Item"];
+                return root.Dictionary.Functions["NORVENOR_Create_Site_Item"];
             }
         }
         
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             args[0] = this.PrimitiveToArgument(OutCreated);
             args[1] = this.PrimitiveToArgument(InItem);
             args[2] = this.PrimitiveToArgument(InSite);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Copied back from slot 0 only when the field is not anchored.
             if ((OutCreated.IsAnchored == false)) {
                 OutCreated.Value = ((bool)(args[0].Value));

@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Looked up by exact name each time.
-                return this.root.Dictionary.Functions["NORVENOR_Delete_Site_Item_Check"];
+                return root.Dictionary.Functions["NORVENOR_Delete_Site_Item_Check"];
             }
         }
         
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             args[0] = this.PrimitiveToArgument(OutDeletable);
             args[1] = this.PrimitiveToArgument(InItem);
             args[2] = this.PrimitiveToArgument(InVerbose);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is returned as is; otherwise its value is refreshed from slot 0.
             if ((OutDeletable.IsAnchored == false)) {
                 OutDeletable.Value = ((bool)(args[0].Value));

@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Resolved by exact function name on every access.
-                return this.root.Dictionary.Functions["NORVENOR_Delete_Site_Item"];
+                return root.Dictionary.Functions["NORVENOR_Delete_Site_Item"];
             }
         }
         
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             args[0] = this.PrimitiveToArgument(OutDeleted);
             args[1] = this.PrimitiveToArgument(InItem);
             args[2] = this.PrimitiveToArgument(InVerbose);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Only an unanchored field takes the value the script wrote to slot 0.
             if ((OutDeleted.IsAnchored == false)) {
                 OutDeleted.Value = ((bool)(args[0].Value));

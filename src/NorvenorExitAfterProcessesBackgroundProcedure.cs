@@ -18,11 +18,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 		/// returns.
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal {
-			add { AddEventHandler(value, AttachType.BeforeOriginal); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal {
-			add { AddEventHandler(value, AttachType.AfterOriginal); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 

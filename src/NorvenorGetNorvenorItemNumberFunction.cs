@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             // Handlers attached here run before the dictionary script and receive the argument
             // values as they stand at that moment.
-            add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             // Handlers attached here run after the dictionary script, so they can read and
             // overwrite the value it produced.
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         /// </summary>
         protected override Script WrappedScript
         {
-            get { return Dynamics::Dexterity.Dictionary.Functions["NORVENOR_Get_NORVENOR_Item_Number"]; }
+            get { return root.Dictionary.Functions["NORVENOR_Get_NORVENOR_Item_Number"]; }
         }
 
         /// <summary>

@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 // The script is looked up by name on every access. Renaming the script in the
                 // dictionary breaks this lookup at run time, not at compile time.
-                return this.root.Dictionary.Functions["NORVENOR_Grant_Table_Access"];
+                return root.Dictionary.Functions["NORVENOR_Grant_Table_Access"];
             }
         }
 

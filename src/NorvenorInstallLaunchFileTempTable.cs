@@ -55,11 +55,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     // one used by _Instance.
                     if (this.formName == null)
                     {
-                        wrappedTable = Microsoft.Dexterity.Applications.InventoryCostingPerSite.Dictionary.Tables["NORVENOR_InstallLaunchFile_TEMP"];
+                        wrappedTable = root.Dictionary.Tables["NORVENOR_InstallLaunchFile_TEMP"];
                     }
                     else
                     {
-                        wrappedTable = Microsoft.Dexterity.Applications.InventoryCostingPerSite.Dictionary.Forms[this.formName].Tables["NORVENOR_InstallLaunchFile_TEMP"];
+                        wrappedTable = root.Dictionary.Forms[this.formName].Tables["NORVENOR_InstallLaunchFile_TEMP"];
                     }
                 }
                 return wrappedTable;

@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             args[1] = this.PrimitiveToArgument(LRemove);
             args[2] = this.PrimitiveToArgument(LAltDictId);
             args[3] = this.PrimitiveToArgument(NLoadMode);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

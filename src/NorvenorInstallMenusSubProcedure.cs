@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             args[8] = this.PrimitiveToArgument(NCmdId);
             args[9] = this.PrimitiveToArgument(NLoadMode);
             // Runs synchronously; a changed sequence is in args[5] when this returns.
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
             // The sequence is written back only when the field is not anchored; an anchored field
             // keeps its bound value.

@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
            if (this.Disposed_ == false)
            {
                // Remove the current instance from the list and invalidate the singleton instance.
-               var forms = global::root.Dictionary.Forms;
+               var forms = root.Dictionary.Forms;
                // The form is looked up by its dictionary name at removal time rather than through
                // a stored reference. The name must match the attribute on the class exactly.
                forms.Remove(forms["NORVENOR_Install_Progress"]);
@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 		/// Made protected to implement singleton pattern.
 		/// </remarks>
 		protected NorvenorInstallProgressForm() : 
-				base(global::root.Dictionary.Forms["NORVENOR_Install_Progress"]) {
+				base(root.Dictionary.Forms["NORVENOR_Install_Progress"]) {
 		}
 		
 		/// <summary>
@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			/// internal access constructor
 			/// </summary>
 			protected internal DummyWindow() : 
-					base(global::root.Dictionary.Forms["NORVENOR_Install_Progress"].Windows["Dummy"]) {
+					base(root.Dictionary.Forms["NORVENOR_Install_Progress"].Windows["Dummy"]) {
 			}
 		}
 
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			/// internal access constructor
 			/// </summary>
 			protected internal NorvenorInstallProgressWindow() : 
-					base(global::root.Dictionary.Forms["NORVENOR_Install_Progress"].Windows["NORVENOR_Install_Progress"]) {
+					base(root.Dictionary.Forms["NORVENOR_Install_Progress"].Windows["NORVENOR_Install_Progress"]) {
 			}
 			
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) System")]
@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 					// The field is resolved by its dictionary name on every read, not cached. The
 					// "(L) System" string must match the dictionary exactly, or the indexer lookup
 					// fails when the property is read.
-					return global::root.Dictionary.Forms["NORVENOR_Install_Progress"].Windows["NORVENOR_Install_Progress"].Fields["(L) System"];
+					return root.Dictionary.Forms["NORVENOR_Install_Progress"].Windows["NORVENOR_Install_Progress"].Fields["(L) System"];
 				}
 			}
 			
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 				get {
 					// Resolved by name on every read, like LocalSystem. The field holds an Int16
 					// company value.
-					return global::root.Dictionary.Forms["NORVENOR_Install_Progress"].Windows["NORVENOR_Install_Progress"].Fields["(L) Company"];
+					return root.Dictionary.Forms["NORVENOR_Install_Progress"].Windows["NORVENOR_Install_Progress"].Fields["(L) Company"];
 				}
 			}
 			
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 				get {
 					// Resolved by name on every read. The Boolean field is exposed with events, so
 					// callers can attach to its changes as well as read it.
-					return global::root.Dictionary.Forms["NORVENOR_Install_Progress"].Windows["NORVENOR_Install_Progress"].Fields["(L) Uninstall Mode"];
+					return root.Dictionary.Forms["NORVENOR_Install_Progress"].Windows["NORVENOR_Install_Progress"].Fields["(L) Uninstall Mode"];
 				}
 			}
 		}
@@ -262,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 				get {
 					// The script is looked up by name on each access, so a renamed dictionary
 					// procedure fails here at call time, not at construction.
-					return global::root.Dictionary.Forms["NORVENOR_Install_Progress"].Procedures["InitializeWindowRibbon"];
+					return root.Dictionary.Forms["NORVENOR_Install_Progress"].Procedures["InitializeWindowRibbon"];
 				}
 			}
 			
@@ -586,7 +586,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 				get {
 					// The function is resolved by name from the form on each access, so a
 					// dictionary rename surfaces only when it is invoked.
-					return global::root.Dictionary.Forms["NORVENOR_Install_Progress"].Functions["Execute_SQL_Script"];
+					return root.Dictionary.Forms["NORVENOR_Install_Progress"].Functions["Execute_SQL_Script"];
 				}
 			}
 			
@@ -805,7 +805,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			/// </summary>
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return global::root.Dictionary.Forms["NORVENOR_Install_Progress"].Functions["Recreate_Table"];
+					return root.Dictionary.Forms["NORVENOR_Install_Progress"].Functions["Recreate_Table"];
 				}
 			}
 			
@@ -1049,7 +1049,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			/// </summary>
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
-					return global::root.Dictionary.Forms["NORVENOR_Install_Progress"].Functions["Recreate_Table_With_Data"];
+					return root.Dictionary.Forms["NORVENOR_Install_Progress"].Functions["Recreate_Table_With_Data"];
 				}
 			}
 			
@@ -1288,7 +1288,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
 				get {
 					// The script is resolved by name on each access.
-					return global::root.Dictionary.Forms["NORVENOR_Install_Progress"].Functions["Remove_Table"];
+					return root.Dictionary.Forms["NORVENOR_Install_Progress"].Functions["Remove_Table"];
 				}
 			}
 			

@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             args[3] = this.PrimitiveToArgument(InCompanyMax);
             // Runs synchronously; any value the procedure or a Before handler changes is in args
             // when this returns.
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
             // Anchored fields are bound to a window or table field and are left untouched; only
             // unanchored ones get the returned value. The copy-back order does not matter because

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// </summary>
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return this.root.Dictionary.Procedures["NORVENOR_Install_Security_Alternate_Forms"];
+                return root.Dictionary.Procedures["NORVENOR_Install_Security_Alternate_Forms"];
             }
         }
 
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             arguments[1] = this.PrimitiveToArgument(LRemove);
             arguments[2] = this.PrimitiveToArgument(LModAltId);
             // All three arguments are read-only, so nothing is copied back after the call returns.
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

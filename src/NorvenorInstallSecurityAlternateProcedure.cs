@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The name is resolved on each access and must match the dictionary exactly.
-                return this.root.Dictionary.Procedures["NORVENOR_Install_Security_Alternate"];
+                return root.Dictionary.Procedures["NORVENOR_Install_Security_Alternate"];
             }
         }
 
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
             arguments[0] = this.PrimitiveToArgument(LInstall);
             arguments[1] = this.PrimitiveToArgument(LRemove);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 // Looked up by name on each access, so this string must match the dictionary's
                 // procedure name exactly.
-                return this.root.Dictionary.Procedures["NORVENOR_Install_Security_Role_Cleanup"];
+                return root.Dictionary.Procedures["NORVENOR_Install_Security_Role_Cleanup"];
             }
         }
 
@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
             // The single slot holds the role id and is read back as args[0] in InvokeEventArgs.
             arguments[0] = this.PrimitiveToArgument(LRoleId);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The name is resolved on each access and must match the dictionary exactly.
-                return this.root.Dictionary.Procedures["NORVENOR_Install_Security_Task_Cleanup"];
+                return root.Dictionary.Procedures["NORVENOR_Install_Security_Task_Cleanup"];
             }
         }
 
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
             // The single slot holds the task id and is read back as args[0] in InvokeEventArgs.
             arguments[0] = this.PrimitiveToArgument(LTaskId);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

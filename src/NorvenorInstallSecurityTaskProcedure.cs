@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The name is resolved on each access and must match the dictionary exactly.
-                return this.root.Dictionary.Procedures["NORVENOR_Install_Security_Task"];
+                return root.Dictionary.Procedures["NORVENOR_Install_Security_Task"];
             }
         }
 
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             arguments[1] = this.PrimitiveToArgument(LRemove);
             // An omitted optional argument is still converted and placed in slot 2.
             arguments[2] = this.PrimitiveToArgument(LCleanup);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

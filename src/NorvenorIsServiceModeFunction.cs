@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			Argument[] args = new Argument[1];
 			Field<System.Boolean> result = false;
 			args[0] = PrimitiveToArgument(result);
-			this.WrappedScript.Invoke(args, new Bridge.InvokeOptions());
+			this.WrappedScript.Invoke(args, Bridge.InvokeOptions.None);
 			if (!result.IsAnchored)
 			{
 				result.Value = (System.Boolean)args[0].Value;

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 // The name is resolved against the dictionary on each read and must match the
                 // procedure name exactly.
-                return this.root.Dictionary.Procedures["NORVENOR_ivBinQuantityEntry_Display_POST"];
+                return root.Dictionary.Procedures["NORVENOR_ivBinQuantityEntry_Display_POST"];
             }
         }
         
@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         public void Invoke() {
             // An empty array: the procedure runs with no arguments.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

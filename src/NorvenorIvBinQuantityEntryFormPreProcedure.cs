@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 // Looked up on every access; any mismatch with the dictionary's procedure name
                 // breaks the lookup.
-                return this.root.Dictionary.Procedures["NORVENOR_ivBinQuantityEntry_FORM_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_ivBinQuantityEntry_FORM_PRE"];
             }
         }
         
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         public void Invoke() {
             // No arguments are passed to the procedure.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             // An empty argument array matches the procedure's empty parameter list.
             var args = new Argument[0];
-            WrappedScript.Invoke(args, 0);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs

@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             // The procedure takes no arguments, so the array has zero length.
             var args = new Argument[0];
-            WrappedScript.Invoke(args, 0);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs

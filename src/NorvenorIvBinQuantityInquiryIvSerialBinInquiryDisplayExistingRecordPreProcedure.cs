@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             // A zero-length array is used because the procedure declares no parameters.
             var args = new Argument[0];
-            WrappedScript.Invoke(args, 0);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs

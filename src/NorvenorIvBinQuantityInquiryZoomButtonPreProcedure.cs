@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             // A zero-length argument array matches a parameterless procedure.
             var args = new Argument[0];
-            WrappedScript.Invoke(args, 0);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs

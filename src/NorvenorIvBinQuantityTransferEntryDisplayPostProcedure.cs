@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 // The procedure is fetched by name each time this is read; the string must match
                 // the dictionary exactly.
-                return this.root.Dictionary.Procedures["NORVENOR_ivBinQuantityTransferEntry_Display_POST"];
+                return root.Dictionary.Procedures["NORVENOR_ivBinQuantityTransferEntry_Display_POST"];
             }
         }
         
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         public void Invoke() {
             // Calls the procedure with an empty argument array and default options.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 // Looked up by this exact name on each access; it must match the procedure in the
                 // dictionary.
-                return this.root.Dictionary.Procedures["NORVENOR_ivBinQuantityTransferEntry_To_Bin_POST"];
+                return root.Dictionary.Procedures["NORVENOR_ivBinQuantityTransferEntry_To_Bin_POST"];
             }
         }
         
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         public void Invoke() {
             // The procedure is invoked with no arguments and default options.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

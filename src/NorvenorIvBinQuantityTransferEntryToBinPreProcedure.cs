@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 // Fetched by name every time; a name that differs from the dictionary's procedure
                 // breaks the lookup.
-                return this.root.Dictionary.Procedures["NORVENOR_ivBinQuantityTransferEntry_To_Bin_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_ivBinQuantityTransferEntry_To_Bin_PRE"];
             }
         }
         
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         public void Invoke() {
             // An empty argument array means the procedure is called with no parameters.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

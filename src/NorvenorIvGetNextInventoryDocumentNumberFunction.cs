@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         public event InvokeEventHandler InvokeBeforeOriginal
         {
             // Runs before the script, with the requested document type available through inParam1.
-            add { this.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { this.AddEventHandler(value, AttachType.Before); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             // Runs after the script, when result already holds the document number, which a
             // handler may replace.
-            add { this.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { this.AddEventHandler(value, AttachType.After); }
             remove { this.RemoveEventHandler(value); }
         }
         
@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         /// </summary>
         protected override Script WrappedScript
         {
-            get { return Dynamics::Dexterity.Dictionary.Functions["NORVENOR_IV_Get_Next_Inventory_DocumentNumber"]; }
+            get { return root.Dictionary.Functions["NORVENOR_IV_Get_Next_Inventory_DocumentNumber"]; }
         }
 
         /// <summary>

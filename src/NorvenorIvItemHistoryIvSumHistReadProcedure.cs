@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// </summary>
         public event NorvenorIvItemHistoryIvSumHistReadProcedure.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(((Delegate)(value)), AttachType.BeforeOriginal);
+                this.AddEventHandler(((Delegate)(value)), AttachType.Before);
             }
             remove {
                 // Removal does not take the attach type, so the same handler is removed whichever
@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// </summary>
         public event NorvenorIvItemHistoryIvSumHistReadProcedure.InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(((Delegate)(value)), AttachType.AfterOriginal);
+                this.AddEventHandler(((Delegate)(value)), AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(((Delegate)(value)));

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             // Handlers added here run before the original procedure body.
             add
             {
-                AddEventHandler(value, AttachType.Pre);
+                AddEventHandler(value, AttachType.Before);
             }
             // Removal passes no attach type, so the same handler is detached whether it was added
             // before or after the original.
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             // Handlers added here run after the original procedure body has finished.
             add
             {
-                AddEventHandler(value, AttachType.Post);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             // The procedure takes no parameters, so an empty argument array is passed; the count
             // must match the procedure's parameter list.
             Argument[] args = new Argument[0];
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             add
             {
                 // Registered as a pre handler, so it runs ahead of the original script.
-                AddEventHandler(value, AttachType.Pre);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             add
             {
                 // Registered as a post handler, so it runs once the original script has returned.
-                AddEventHandler(value, AttachType.Post);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             // No parameters are declared for this procedure, so a zero-length argument array is
             // sent.
             Argument[] args = new Argument[0];
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             add
             {
                 // Pre handlers run ahead of the original procedure.
-                AddEventHandler(value, AttachType.Pre);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             add
             {
                 // Post handlers run after the original procedure returns.
-                AddEventHandler(value, AttachType.Post);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             // Zero arguments are sent, matching the procedure's empty parameter list.
             Argument[] args = new Argument[0];
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         /// <summary>

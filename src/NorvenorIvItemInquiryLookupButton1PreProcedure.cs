@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             add
             {
                 // Attached as a pre handler, so it runs before the original procedure.
-                AddEventHandler(value, AttachType.Pre);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             add
             {
                 // Attached as a post handler, so it runs after the original procedure.
-                AddEventHandler(value, AttachType.Post);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             // The procedure has no parameters, so an empty array is passed.
             Argument[] args = new Argument[0];
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         /// <summary>

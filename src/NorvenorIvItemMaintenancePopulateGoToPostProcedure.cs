@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             // The single argument is in-out: it carries the navigation choice into the script and
             // the script may change it.
             _args[0] = this.PrimitiveToArgument(Goto);
-            WrappedScript.Invoke(_args, InvokeOptions.Default);
+            WrappedScript.Invoke(_args, InvokeOptions.None);
             // An anchored field is tied to a window field and is updated there directly; only an
             // unanchored field needs the value copied back.
             if (!Goto.IsAnchored) 

@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // Resolved by exact function name on each access.
-                return this.root.Dictionary.Functions["NORVENOR_IV_Item_MSTR_QTYS_Check"];
+                return root.Dictionary.Functions["NORVENOR_IV_Item_MSTR_QTYS_Check"];
             }
         }
         
@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             Microsoft.Dexterity.Bridge.Field<bool> OutFound = ((bool)(false));
             args[0] = this.PrimitiveToArgument(OutFound);
             args[1] = this.PrimitiveToArgument(InItem);
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // Refreshed from slot 0 only when the field is not anchored.
             if ((OutFound.IsAnchored == false)) {
                 OutFound.Value = ((bool)(args[0].Value));

@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             // Pre-event handlers run before the procedure's script and see the arguments as passed
             // in.
-            add { AddEventHandler(value, AttachType.PreEvent); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             // Post-event handlers run after the script, so inoutParam1 reflects any changes it
             // made.
-            add { AddEventHandler(value, AttachType.PostEvent); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

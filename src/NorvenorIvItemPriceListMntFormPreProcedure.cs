@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             Dex.Argument[] args = {
             };
 
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.SuppressErrorHandling);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
 
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

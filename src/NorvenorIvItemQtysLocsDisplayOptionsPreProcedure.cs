@@ -25,13 +25,13 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             // Handlers added here run before the host script that opens the options.
-            add { AddEventHandler(value, AttachType.ProcedureBefore); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         
         public event InvokeEventHandler InvokeAfterOriginal {
             // Handlers added here run after the host script for the options has finished.
-            add { AddEventHandler(value, AttachType.ProcedureAfter); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             // Empty because the host procedure takes no parameters; passing any would not match
             // its signature.
             Argument[] invokeArgs = new Argument[0];
-            WrappedScript.Invoke(invokeArgs, InvokeOptions.Void);
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
         }
         
         public class InvokeEventArgs : ProcedureEventArgs {

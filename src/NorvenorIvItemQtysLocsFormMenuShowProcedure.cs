@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			Microsoft.Dexterity.Bridge.Argument[] args = 
 			{
 			};
-			WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		
 	}

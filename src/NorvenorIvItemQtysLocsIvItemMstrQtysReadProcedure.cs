@@ -26,14 +26,14 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         public event InvokeEventHandler InvokeBeforeOriginal {
             // Handlers added here run before the host script, so they see the record before the
             // procedure has read into it.
-            add { AddEventHandler(value, AttachType.ProcedureBefore); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         
         public event InvokeEventHandler InvokeAfterOriginal {
             // Handlers added here run after the host script, so they see whatever the procedure
             // left in the table buffer.
-            add { AddEventHandler(value, AttachType.ProcedureAfter); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             invokeArgs[1] = PrimitiveToArgument<short>(InOperation);
             // Void because the host procedure returns nothing; results come back only through the
             // table buffer.
-            WrappedScript.Invoke(invokeArgs, InvokeOptions.Void);
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
         }
         
         public class InvokeEventArgs : ProcedureEventArgs {

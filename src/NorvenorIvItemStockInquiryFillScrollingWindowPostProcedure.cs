@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         /// </summary>
         public event NorvenorIvItemStockInquiryFillScrollingWindowPostProcedure.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                base.AddEventHandler(value, AttachType.Pre);
+                base.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 base.RemoveEventHandler(value);
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         /// </summary>
         public event NorvenorIvItemStockInquiryFillScrollingWindowPostProcedure.InvokeEventHandler InvokeAfterOriginal {
             add {
-                base.AddEventHandler(value, AttachType.Post);
+                base.AddEventHandler(value, AttachType.After);
             }
             remove {
                 base.RemoveEventHandler(value);

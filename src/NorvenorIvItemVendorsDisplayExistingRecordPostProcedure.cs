@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Handlers added here run before the dictionary procedure's own script each time
                 // it runs.
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Handlers added here run after the dictionary procedure's own script has
                 // finished.
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Looked up by exact name on each access; renaming the procedure in the dictionary
                 // breaks this lookup.
-                return this.root.Dictionary.Procedures["NORVENOR_IV_Item_Vendors_Display_Existing_Record_POST"];
+                return root.Dictionary.Procedures["NORVENOR_IV_Item_Vendors_Display_Existing_Record_POST"];
             }
         }
 

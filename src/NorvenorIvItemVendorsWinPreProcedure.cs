@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             add
             {
                 // Handlers added here run before the dictionary procedure's own script.
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -42,7 +42,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             add
             {
                 // Handlers added here run after the dictionary procedure's own script.
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Looked up by exact name on each access; renaming the procedure breaks this
                 // lookup.
-                return this.root.Dictionary.Procedures["NORVENOR_IV_Item_Vendors_WIN_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_IV_Item_Vendors_WIN_PRE"];
             }
         }
 

@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AttachBeforeOriginal);
+                AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             add
             {
-                AddEventHandler(value, AttachType.AttachAfterOriginal);
+                AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             // The script runs synchronously, and any handlers attached before or after the
             // original run within this call, so the args array already holds the final values when
             // control returns.
-            WrappedScript.Invoke(args, InvokeOptions.InvokeDefault);
+            WrappedScript.Invoke(args, InvokeOptions.None);
 
             // Copy-back runs only for the ref parameters, at indexes 10-14, 16 and 24-27; indexes
             // 0-9 and 15 are read-only inputs and 17-23 are table references that are passed by

@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             // An empty array matches a procedure called with no parameters.
             Argument[] args = new Argument[0];
-            WrappedScript.Invoke(args, InvokeOptions.NoOptions);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs

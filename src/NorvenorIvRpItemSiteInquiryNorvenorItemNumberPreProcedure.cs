@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// </summary>
         public event NorvenorIvRpItemSiteInquiryNorvenorItemNumberPreProcedure.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(((Delegate)(value)), AttachType.BeforeOriginal);
+                this.AddEventHandler(((Delegate)(value)), AttachType.Before);
             }
             remove {
                 // Removal does not take the attach type, so the same handler is removed whichever
@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// </summary>
         public event NorvenorIvRpItemSiteInquiryNorvenorItemNumberPreProcedure.InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(((Delegate)(value)), AttachType.AfterOriginal);
+                this.AddEventHandler(((Delegate)(value)), AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(((Delegate)(value)));

@@ -54,10 +54,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 if ((wrappedTable == null)) {
                     if ((formName == null)) {
-                        wrappedTable = global::root.Dictionary.Tables["NORVENOR_Launch_File_TEMP"];
+                        wrappedTable = root.Dictionary.Tables["NORVENOR_Launch_File_TEMP"];
                     }
                     else {
-                        wrappedTable = global::root.Dictionary.Forms[formName].Tables["NORVENOR_Launch_File_TEMP"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["NORVENOR_Launch_File_TEMP"];
                     }
                 }
                 return wrappedTable;

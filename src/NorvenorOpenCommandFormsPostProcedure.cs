@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// </summary>
         public void Invoke() {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Normal);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			public void Invoke()
 			{
 				Argument[] arguments = new Argument[0];
-				WrappedScript.Invoke(arguments, default(InvokeOptions));
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 			}
 		}
 		
@@ -267,7 +267,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				arguments[2] = PrimitiveToArgument(WindowId);
 				arguments[3] = PrimitiveToArgument(WindowType);
 				arguments[4] = PrimitiveToArgument((FieldReadOnly<short>)RibbonTag);
-				WrappedScript.Invoke(arguments, default(InvokeOptions));
+				WrappedScript.Invoke(arguments, InvokeOptions.None);
 				// An anchored field is bound to a live window field, so the callee already wrote
 				// through to it; only an unanchored field needs the returned value copied back by
 				// hand.

@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.Pre); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove	{ RemoveEventHandler(value); }
 		}
 		
@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.Post); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove	{ RemoveEventHandler(value); }
 		}
 		
@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			// The single argument must stay at index zero, because the event data reads the flag
 			// from that position.
 			args[0] = this.PrimitiveToArgument(FDispVendItem);
-			WrappedScript.Invoke(args, 0);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

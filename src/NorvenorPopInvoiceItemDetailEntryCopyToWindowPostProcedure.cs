@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
 			// Pre handlers run before the Dexterity procedure itself; post handlers run after it.
-			add { AddEventHandler(value, AttachType.Pre); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove	{ RemoveEventHandler(value); }
 		}
 		
@@ -47,7 +47,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.Post); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove	{ RemoveEventHandler(value); }
 		}
 		
@@ -125,7 +125,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		{
 			// No arguments are passed, so the Dexterity procedure must take no parameters.
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-			WrappedScript.Invoke(args, 0);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

@@ -169,7 +169,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				Field<string> OutStringField = ((Field<string>)((string)(null)));
 				invokeArguments[0] = PrimitiveToArgument(OutStringField);
 				invokeArguments[1] = PrimitiveToArgument(InString);
-				this.WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+				this.WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
 				// When the field is bound to a form field, that field already holds the script's
 				// change, so nothing is copied.
 				if ((OutStringField.IsAnchored == false))
@@ -419,7 +419,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				invokeArguments[1] = PrimitiveToArgument(InEmail);
 				invokeArguments[2] = PrimitiveToArgument(InSiteAccountNumber);
 				invokeArguments[3] = PrimitiveToArgument(InSubSiteNumber);
-				this.WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+				this.WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
 				// The script's boolean is copied into the unbound result field before it is
 				// returned.
 				if ((OutUsedField.IsAnchored == false))
@@ -911,7 +911,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				invokeArguments[15] = PrimitiveToArgument(OutResponse);
 				invokeArguments[16] = PrimitiveToArgument(OutStatus);
 				invokeArguments[17] = PrimitiveToArgument(OutComputerId);
-				this.WrappedScript.Invoke(invokeArguments, InvokeOptions.Default);
+				this.WrappedScript.Invoke(invokeArguments, InvokeOptions.None);
 				// Out values are copied back only for unanchored fields. An anchored field is
 				// bound to a form field and already sees the script's change. The copies go from
 				// the last slot to the first; each one reads its own slot, so the order has no

@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                     // The script is looked up by form and function name on every access. Renaming
                     // either one in the dictionary makes this lookup fail at call time, not at
                     // compile time.
-                    return this.root.Dictionary.Forms["NORVENOR_Registration"].Functions["QLM_ValidateKey_Sub"];
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Functions["QLM_ValidateKey_Sub"];
                 }
             }
             
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 args[8] = base.PrimitiveToArgument(OutResponse);
                 args[9] = base.PrimitiveToArgument(OutExpiryDate);
                 args[10] = base.PrimitiveToArgument(OutUserCount);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Values are copied back only into unanchored fields; an anchored field is left as
                 // the Bridge holds it. The order of these blocks does not matter because each
                 // reads a separate slot.
@@ -583,7 +583,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 get {
                     // The lookup uses the form name NORVENOR_Registration and the function name
                     // QLM_AddUser_Sub, both of which must match the dictionary exactly.
-                    return this.root.Dictionary.Forms["NORVENOR_Registration"].Functions["QLM_AddUser_Sub"];
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Functions["QLM_AddUser_Sub"];
                 }
             }
             
@@ -681,7 +681,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 args[25] = base.PrimitiveToArgument(InProxyPort);
                 // The script call is synchronous, and the read-backs below see whatever the script
                 // and any after-handlers left in the array.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutResponse.IsAnchored == false)) {
                     OutResponse.Value = ((string)(args[20].Value));
                 }

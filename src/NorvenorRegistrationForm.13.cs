@@ -647,7 +647,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return this.root.Dictionary.Forms
+                    return root.Dictionary.Forms
 
                     ["NORVENOR_Registration"]
                     .Functions

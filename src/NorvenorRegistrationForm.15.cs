@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 args[1] = PrimitiveToArgument<bool>(OutForceChange);
                 // The script fills the argument slots in place. The values are copied back into
                 // the fields only after it returns.
-                WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Anchored fields are bound to a live Dexterity field and are left untouched here.
                 // Only unanchored ones receive the value the script wrote.
                 if (!OutForceChange.IsAnchored) {
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 args[3] = PrimitiveToArgument<string>(OutProxyPassword);
                 args[4] = PrimitiveToArgument<string>(OutProxyHost);
                 args[5] = PrimitiveToArgument<short>(OutProxyPort);
-                WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // Written back from the last slot to the first. Each unanchored field takes the
                 // value the script left in its own slot.
                 if (!OutProxyPort.IsAnchored) {
@@ -502,7 +502,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 args[2] = PrimitiveToArgument<bool>(InVerbose);
                 // Only slot 0 is read back. The site account number and verbose flag are inputs
                 // and are never copied back.
-                WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!_OutEnabled.IsAnchored) {
                     _OutEnabled.Value = ((bool)(args[0].Value));
                 }
@@ -633,7 +633,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 args[4] = PrimitiveToArgument<string>(InProxyHost);
                 args[5] = PrimitiveToArgument<short>(InProxyPort);
                 // The saved flag is false unless the script sets it.
-                WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!_OutSaved.IsAnchored) {
                     _OutSaved.Value = ((bool)(args[0].Value));
                 }
@@ -788,7 +788,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> _OutRevoked = true ? ((Microsoft.Dexterity.Bridge.Field<bool>) false) : ((Microsoft.Dexterity.Bridge.Field<bool>) false);
                 args[0] = PrimitiveToArgument<bool>(_OutRevoked);
                 args[1] = PrimitiveToArgument<string>(InActivationKey);
-                WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!_OutRevoked.IsAnchored) {
                     _OutRevoked.Value = ((bool)(args[0].Value));
                 }

@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				// The form and function names must match the dictionary exactly; the lookup
 				// happens on every access, not once.
-				get {return Dictionary.Forms["NORVENOR_Registration"].Functions["QLM_CheckKey_Sub"];}
+				get {return root.Dictionary.Forms["NORVENOR_Registration"].Functions["QLM_CheckKey_Sub"];}
 			}
 		
 			[CLSCompliant(false)]

@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			/// Any event handlers assigned to this event will be called before the original code is executed.
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			/// Any event handlers assigned to this event will be called after the original code is executed.
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -236,7 +236,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			/// Any event handlers assigned to this event will be called before the original code is executed.
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -245,7 +245,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			/// Any event handlers assigned to this event will be called after the original code is executed.
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -358,7 +358,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			/// Any event handlers assigned to this event will be called before the original code is executed.
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -367,7 +367,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			/// Any event handlers assigned to this event will be called after the original code is executed.
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -454,7 +454,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			/// Any event handlers assigned to this event will be called before the original code is executed.
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -463,7 +463,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			/// Any event handlers assigned to this event will be called after the original code is executed.
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 
@@ -636,7 +636,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			/// Any event handlers assigned to this event will be called before the original code is executed.
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
-				add { AddEventHandler(value, AttachType.BeforeOriginal); }
+				add { AddEventHandler(value, AttachType.Before); }
 				remove { RemoveEventHandler(value); }
 			}
 			
@@ -645,7 +645,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			/// Any event handlers assigned to this event will be called after the original code is executed.
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
-				add { AddEventHandler(value, AttachType.AfterOriginal); }
+				add { AddEventHandler(value, AttachType.After); }
 				remove { RemoveEventHandler(value); }
 			}
 

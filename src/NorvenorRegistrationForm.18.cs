@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 // CallByReference is what lets the script write results back into the args array.
                 // The copy-back steps below read those results from args, so they rely on this
                 // option.
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.CallByReference);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field is bound to a live form field, so the script has already
                 // written straight into it. Only a free-standing field needs the value copied from
                 // its argument slot. The same rule applies to every copy-back below.
@@ -271,7 +271,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["NORVENOR_Registration"].Functions["QLM_ValidateVersion"];
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Functions["QLM_ValidateVersion"];
                 }
             }
 
@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 args[0] = base.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(OutValid)));
                 args[1] = base.PrimitiveToArgument(OutError);
                 args[2] = base.PrimitiveToArgument(InVerbose);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.CallByReference);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutError.IsAnchored == false)) {
                     OutError.Value = ((string)(args[1].Value));
                 }
@@ -445,7 +445,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["NORVENOR_Registration"].Functions["LogRegistrationText"];
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Functions["LogRegistrationText"];
                 }
             }
 
@@ -508,7 +508,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 Microsoft.Dexterity.Bridge.Field<bool> OutLogged = ((Microsoft.Dexterity.Bridge.Field<bool>)(false));
                 args[0] = base.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)(OutLogged)));
                 args[1] = base.PrimitiveToArgument(InText);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.CallByReference);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutLogged.IsAnchored == false)) {
                     OutLogged.Value = ((bool)(args[0].Value));
                 }
@@ -568,7 +568,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["NORVENOR_Registration"].Functions["Get_Product_Error"];
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Get_Product_Error"];
                 }
             }
 
@@ -635,7 +635,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(NorvenorRegistrationProduct);
                 args[2] = base.PrimitiveToArgument(InProdId);
                 args[3] = base.PrimitiveToArgument(InProdIndex);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.CallByReference);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutProdError.IsAnchored == false)) {
                     OutProdError.Value = ((int)(args[0].Value));
                 }
@@ -716,7 +716,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["NORVENOR_Registration"].Functions["Module_Registered_Mode"];
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Module_Registered_Mode"];
                 }
             }
 
@@ -783,7 +783,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 Microsoft.Dexterity.Bridge.Field<short> OutLicenseMode = ((Microsoft.Dexterity.Bridge.Field<short>)(((short)(0))));
                 args[0] = base.PrimitiveToArgument(((Microsoft.Dexterity.Bridge.FieldReadOnly<short>)(OutLicenseMode)));
                 args[1] = base.PrimitiveToArgument(InModule);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.CallByReference);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((OutLicenseMode.IsAnchored == false)) {
                     OutLicenseMode.Value = ((short)(args[0].Value));
                 }

@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		
 			protected override Script WrappedScript
 			{
-				get {return Dictionary.Forms["NORVENOR_Registration"].Functions["Fix_Address"];}
+				get {return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Fix_Address"];}
 			}
 		
 			[CLSCompliant(false)]

@@ -64,7 +64,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 args[0] = PrimitiveToArgument<bool>(result);
                 args[1] = PrimitiveToArgument<short>(InCheckMode);
                 args[2] = PrimitiveToArgument<string>(OutResponse);
-                WrappedScript.Invoke(args, InvokeOptions.ReturnPlaceholder);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((OutResponse.IsAnchored == false)) {
                     OutResponse.Value = ((string)(args[2].Value));
                 }
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 args[6] = PrimitiveToArgument<string>(InProxyPassword);
                 args[7] = PrimitiveToArgument<string>(InProxyHost);
                 args[8] = PrimitiveToArgument<short>(InProxyPort);
-                WrappedScript.Invoke(args, InvokeOptions.ReturnPlaceholder);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((OutServerDate.IsAnchored == false)) {
                     OutServerDate.Value = ((System.DateTime)(args[3].Value));
                 }
@@ -415,7 +415,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 args[3] = PrimitiveToArgument<short>(InSubSiteNumber);
                 args[4] = PrimitiveToArgument<string>(InSiteName);
                 args[5] = PrimitiveToArgument<bool>(InVerbose);
-                WrappedScript.Invoke(args, InvokeOptions.ReturnPlaceholder);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((bool)(args[0].Value));
                 }
@@ -565,7 +565,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 args[1] = PrimitiveToArgument<short>(InMode);
                 args[2] = PrimitiveToArgument<short>(InCheckMode);
                 args[3] = PrimitiveToArgument<string>(OutResponse);
-                WrappedScript.Invoke(args, InvokeOptions.ReturnPlaceholder);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((OutResponse.IsAnchored == false)) {
                     OutResponse.Value = ((string)(args[3].Value));
                 }
@@ -711,7 +711,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 Field<bool> result = false;
                 args[0] = PrimitiveToArgument<bool>(result);
                 args[1] = Table.ToArgument(NorvenorRegistration);
-                WrappedScript.Invoke(args, InvokeOptions.ReturnPlaceholder);
+                WrappedScript.Invoke(args, InvokeOptions.None);
                 if ((result.IsAnchored == false)) {
                     result.Value = ((bool)(args[0].Value));
                 }

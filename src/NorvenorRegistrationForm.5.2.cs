@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				// The name must match the dictionary function exactly, or the lookup fails on
 				// every access.
-				get {return Dictionary.Forms["NORVENOR_Registration"].Functions["Fix_Phone"];}
+				get {return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Fix_Phone"];}
 			}
 		
 			[CLSCompliant(false)]

@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				// The name must match the dictionary function exactly, or the lookup fails on
 				// every access.
-				get {return Dictionary.Forms["NORVENOR_Registration"].Functions["Fix_State"];}
+				get {return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Fix_State"];}
 			}
 		
 			[CLSCompliant(false)]

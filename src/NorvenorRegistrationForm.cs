@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             if (!this.Disposed_) {
                 // The form is looked up by its dictionary name and removed from the Forms
                 // collection; this is the release the class performs on dispose.
-                InventoryCostingPerSite.Dictionary.Forms.Remove(InventoryCostingPerSite.Dictionary.Forms["NORVENOR_Registration"]);
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms["NORVENOR_Registration"]);
                 // The flag is set after removal, so if Remove throws, the object stays marked as
                 // not disposed and a later Dispose will try again.
                 this.Disposed_ = true;
@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// subclass. The base proxy is bound to the dictionary form entry at construction.
         /// </summary>
         protected NorvenorRegistrationForm() : 
-                base(InventoryCostingPerSite.Dictionary.Forms["NORVENOR_Registration"]) {
+                base(root.Dictionary.Forms["NORVENOR_Registration"]) {
         }
         
         /// <summary>
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             /// form's lazy property.
             /// </summary>
             protected internal NorvenorRegistrationWindow() : 
-                    base(InventoryCostingPerSite.Dictionary.Forms["NORVENOR_Registration"].Windows["NORVENOR_Registration"]) {
+                    base(root.Dictionary.Forms["NORVENOR_Registration"].Windows["NORVENOR_Registration"]) {
             }
             
             [OriginalNameAttribute("NORVENOR_Registration_Scroll")]
@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             /// </summary>
             private Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.ScrollingWindow)(InventoryCostingPerSite.Dictionary.Forms["NORVENOR_Registration"].Windows["NORVENOR_Registration"].ScrollingWindows["NORVENOR_Registration_Scroll"]));
+                    return ((Microsoft.Dexterity.Bridge.ScrollingWindow)(root.Dictionary.Forms["NORVENOR_Registration"].Windows["NORVENOR_Registration"].ScrollingWindows["NORVENOR_Registration_Scroll"]));
                 }
             }
             

@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The name is resolved on each access and must match the dictionary exactly.
-                return this.root.Dictionary.Procedures["NORVENOR_Registration"];
+                return root.Dictionary.Procedures["NORVENOR_Registration"];
             }
         }
 
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         public void Invoke() {
             // The procedure takes no parameters, so an empty array is passed rather than null.
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

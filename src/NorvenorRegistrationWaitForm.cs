@@ -120,11 +120,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
       /// through the same call.
       /// </summary>
       public event InvokeEventHandler InvokeBeforeOriginal {
-        add { base.AddEventHandler(value, AttachType.Pre); }
+        add { base.AddEventHandler(value, AttachType.Before); }
         remove { base.RemoveEventHandler(value); }
       }
       public event InvokeEventHandler InvokeAfterOriginal {
-        add { base.AddEventHandler(value, AttachType.Post); }
+        add { base.AddEventHandler(value, AttachType.After); }
         remove { base.RemoveEventHandler(value); }
       }
       CloseWaitWindowProcedure() {
@@ -201,11 +201,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
       static InitializeWindowRibbonProcedure instance;
 
       public event InvokeEventHandler InvokeBeforeOriginal {
-        add { base.AddEventHandler(value, AttachType.Pre); }
+        add { base.AddEventHandler(value, AttachType.Before); }
         remove { base.RemoveEventHandler(value); }
       }
       public event InvokeEventHandler InvokeAfterOriginal {
-        add { base.AddEventHandler(value, AttachType.Post); }
+        add { base.AddEventHandler(value, AttachType.After); }
         remove { base.RemoveEventHandler(value); }
       }
       InitializeWindowRibbonProcedure() {
@@ -336,11 +336,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
       static OpenWaitWindowProcedure instance;
 
       public event InvokeEventHandler InvokeBeforeOriginal {
-        add { base.AddEventHandler(value, AttachType.Pre); }
+        add { base.AddEventHandler(value, AttachType.Before); }
         remove { base.RemoveEventHandler(value); }
       }
       public event InvokeEventHandler InvokeAfterOriginal {
-        add { base.AddEventHandler(value, AttachType.Post); }
+        add { base.AddEventHandler(value, AttachType.After); }
         remove { base.RemoveEventHandler(value); }
       }
       OpenWaitWindowProcedure() {

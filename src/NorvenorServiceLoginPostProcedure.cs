@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
                 // The name is resolved on each access and must match the dictionary exactly.
-                return this.root.Dictionary.Procedures["NORVENOR_ServiceLogin_POST"];
+                return root.Dictionary.Procedures["NORVENOR_ServiceLogin_POST"];
             }
         }
 
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             arguments[2] = this.PrimitiveToArgument(SystemMode);
             // Success is sent in with its current value as well as being read back afterwards.
             arguments[3] = this.PrimitiveToArgument(Success);
-            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is already tied to the Dexterity value, so only an unanchored one
             // needs the result copied back from slot 3.
             if (!Success.IsAnchored) {

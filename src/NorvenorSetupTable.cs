@@ -60,11 +60,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     // that form is used, which is a separate buffer from the global one.
                     if (this.formName == null)
                     {
-                        wrappedTable = Microsoft.Dexterity.Applications.InventoryCostingPerSite.Dictionary.Tables["NORVENOR_Setup"];
+                        wrappedTable = root.Dictionary.Tables["NORVENOR_Setup"];
                     }
                     else
                     {
-                        wrappedTable = Microsoft.Dexterity.Applications.InventoryCostingPerSite.Dictionary.Forms[this.formName].Tables["NORVENOR_Setup"];
+                        wrappedTable = root.Dictionary.Forms[this.formName].Tables["NORVENOR_Setup"];
                     }
                 }
                 return wrappedTable;

@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 // The name is resolved on every read and must match the dictionary's procedure
                 // exactly.
-                return this.root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_Bins_RefreshWindow_POST"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_Bins_RefreshWindow_POST"];
             }
         }
         
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         public void Invoke() {
             // No arguments are passed; the array is empty.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

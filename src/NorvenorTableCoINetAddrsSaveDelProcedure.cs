@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			    Microsoft.Dexterity.Bridge.Table.ToArgument(CoINetAddrs),
 			    PrimitiveToArgument<short>(InOperation),
 			};
-			WrappedScript.Invoke(args, default(Microsoft.Dexterity.Bridge.InvokeOptions));
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		
 	}

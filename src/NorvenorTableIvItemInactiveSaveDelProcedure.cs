@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Handlers added here run before the procedure's script, with the table buffer and
                 // operation code as arguments.
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove
             {
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Handlers added here run after the procedure's script has acted on the table
                 // buffer.
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove
             {
@@ -65,7 +65,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Looked up by exact name on each access; renaming the procedure breaks this
                 // lookup.
-                return this.root.Dictionary.Procedures["NORVENOR_Table_ivItemInactive_SAVE_DEL"];
+                return root.Dictionary.Procedures["NORVENOR_Table_ivItemInactive_SAVE_DEL"];
             }
         }
 

@@ -26,14 +26,14 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         public event InvokeEventHandler InvokeBeforeOriginal {
             // Handlers added here run before the host script, so they see the record and flags
             // before the procedure acts on them.
-            add { AddEventHandler(value, AttachType.ProcedureBefore); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
         
         public event InvokeEventHandler InvokeAfterOriginal {
             // Handlers added here run after the host script, so they see whatever the procedure
             // left in the table buffer.
-            add { AddEventHandler(value, AttachType.ProcedureAfter); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
         
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             invokeArgs[0] = Table.ToArgument(IvItemMstrQtys);
             invokeArgs[1] = PrimitiveToArgument<short>(InOperation);
             invokeArgs[2] = PrimitiveToArgument<bool>(InSum);
-            WrappedScript.Invoke(invokeArgs, InvokeOptions.Void);
+            WrappedScript.Invoke(invokeArgs, InvokeOptions.None);
         }
         
         public class InvokeEventArgs : ProcedureEventArgs {

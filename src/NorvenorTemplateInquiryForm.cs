@@ -845,7 +845,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 add {
                     // Handlers are registered with the base class along with the attach type.
                     // Before handlers run ahead of the procedure's own script.
-                    AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     // Removal passes only the delegate and no attach type, so the same removal
@@ -859,7 +859,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1057,7 +1057,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     RemoveEventHandler(value);
@@ -1069,7 +1069,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    AddEventHandler(value, global::Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     RemoveEventHandler(value);

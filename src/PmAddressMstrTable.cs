@@ -56,12 +56,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                     // A null form name selects the global table; any non-null name, including an
                     // empty one, goes through the form lookup instead.
                     if ((this.formName == null)) {
-                        wrappedTable = this.root.Dictionary.Tables["PM_Address_MSTR"];
+                        wrappedTable = root.Dictionary.Tables["PM_Address_MSTR"];
                     }
                     else {
                         // The form must exist in the dictionary and own a table of this name; the
                         // lookup happens on first field access, not at construction.
-                        wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["PM_Address_MSTR"];
+                        wrappedTable = root.Dictionary.Forms[this.formName].Tables["PM_Address_MSTR"];
                     }
                 }
                 return wrappedTable;

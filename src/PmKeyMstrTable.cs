@@ -59,12 +59,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     if (this.formName==null)
                     {
-                        this.wrappedTable=this.root.Dictionary.Tables["PM_Key_MSTR"];
+                        this.wrappedTable=root.Dictionary.Tables["PM_Key_MSTR"];
 
                     }
                     else
                     {
-                        this.wrappedTable=this.root.Dictionary.Forms[this.formName].Tables["PM_Key_MSTR"];
+                        this.wrappedTable=root.Dictionary.Forms[this.formName].Tables["PM_Key_MSTR"];
                     }
                 }
 

@@ -75,14 +75,14 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     if (this.formName==null)
                     {
                         // Dictionary-level table, shared by every caller that uses _Instance.
-                        this.wrappedTable=this.root.Dictionary.Tables["PM_SETP"];
+                        this.wrappedTable=root.Dictionary.Tables["PM_SETP"];
 
                     }
                     else
                     {
                         // Throws or returns null, as the Bridge decides, if the form has no
                         // PM_SETP table; that outcome is then cached like any other.
-                        this.wrappedTable=this.root.Dictionary.Forms[this.formName].Tables["PM_SETP"];
+                        this.wrappedTable=root.Dictionary.Forms[this.formName].Tables["PM_SETP"];
                     }
                 }
 

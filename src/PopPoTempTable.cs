@@ -81,10 +81,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 					// The form name, not the caller, decides which scope supplies the table. The
 					// same proxy never switches between scopes.
 					if ((this.formName == null)) {
-						this.wrappedTable = Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.root.Dictionary.Tables["POP_PO_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["POP_PO_TEMP"];
 					}
 					else {
-						this.wrappedTable = Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.root.Dictionary.Forms[this.formName].Tables["POP_PO_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["POP_PO_TEMP"];
 					}
 				}
 				return this.wrappedTable;

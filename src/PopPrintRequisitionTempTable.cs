@@ -61,8 +61,8 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// </summary>
         protected override Dex.Table WrappedTable => 
             wrappedTable ?? (wrappedTable = (formName == null) 
-                ? this.root.Dictionary.Tables["POP_Print_Requisition_Temp"] 
-                : this.root.Dictionary.Forms[formName].Tables["POP_Print_Requisition_Temp"]);
+                ? root.Dictionary.Tables["POP_Print_Requisition_Temp"] 
+                : root.Dictionary.Forms[formName].Tables["POP_Print_Requisition_Temp"]);
         #region Singleton
         /// <summary>
         /// Gets the underlying Dynamics singleton instance of the table.

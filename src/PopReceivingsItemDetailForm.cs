@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 get
                 {
                     // Resolved anew on every read rather than cached.
-                    return (FieldWithEvents<string>)(object)this.root.Dictionary.Forms["POP_Receivings_Item_Detail"].Windows["POP_Receivings_Item_Detail"].Fields["NORVENOR Item Number"];
+                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms["POP_Receivings_Item_Detail"].Windows["POP_Receivings_Item_Detail"].Fields["NORVENOR Item Number"];
                 }
             }
         }

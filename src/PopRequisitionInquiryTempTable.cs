@@ -56,8 +56,8 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// </summary>
         protected override Dex.Table WrappedTable => 
             wrappedTable ?? (wrappedTable = (formName == null) 
-                ? this.root.Dictionary.Tables["popRequisitionInquiryTemp"] 
-                : this.root.Dictionary.Forms[formName].Tables["popRequisitionInquiryTemp"]);
+                ? root.Dictionary.Tables["popRequisitionInquiryTemp"] 
+                : root.Dictionary.Forms[formName].Tables["popRequisitionInquiryTemp"]);
         #region Singleton
         /// <summary>
         /// Gets the underlying Dynamics singleton instance of the table.

@@ -72,13 +72,13 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     {
                         // The lookup runs through the root this proxy is attached to, so that root
                         // has to be reachable by the time a field or the table is first touched.
-                        this.wrappedTable = this.root.Dictionary.Tables["popRequisitionLineHist"];
+                        this.wrappedTable = root.Dictionary.Tables["popRequisitionLineHist"];
                     }
                     else
                     {
                         // The form must exist in the dictionary and must hold a table named
                         // "popRequisitionLineHist"; formName is not checked here.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["popRequisitionLineHist"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["popRequisitionLineHist"];
                     }
                 }
                 return this.wrappedTable;

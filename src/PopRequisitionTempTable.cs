@@ -82,13 +82,13 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary{
 					if ((this.formName == null)) {
 						// Lookup is by the dictionary's table name, so renaming this string breaks
 						// every field property of the class.
-						this.wrappedTable = this.root.Dictionary.Tables["popRequisitionTemp"];
+						this.wrappedTable = root.Dictionary.Tables["popRequisitionTemp"];
 					}
 					else {
 						// A form's table is a separate buffer from the global one, so rows and
 						// field values set through a form-bound proxy are not seen through the
 						// global proxy.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["popRequisitionTemp"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["popRequisitionTemp"];
 					}
 				}
 				return this.wrappedTable;

@@ -32,10 +32,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = ((global::Microsoft.Dexterity.Bridge.Table)(this.root.Dictionary.Tables["POP_Tax"]));
+                        this.wrappedTable = ((global::Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Tables["POP_Tax"]));
                     }
                     else {
-                        this.wrappedTable = ((global::Microsoft.Dexterity.Bridge.Table)(this.root.Dictionary.Forms[this.formName].Tables["POP_Tax"]));
+                        this.wrappedTable = ((global::Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Forms[this.formName].Tables["POP_Tax"]));
                     }
                 }
                 return this.wrappedTable;

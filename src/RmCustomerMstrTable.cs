@@ -96,7 +96,7 @@ public class RmCustomerMstrTable : TableProxy
     ///  set of <see cref="Table" /> items.</para>
     /// <para>A local table instance is one in the collection of tables belonging to a
     /// system form (see <see cref="DictionaryForm.Tables" />.  A global table instance is one in the shared collection of tables 
-    /// in the dictionary definition (see <see cref="Dictionary.Tables" />).</para>
+    /// in the dictionary definition (see <see cref="root.Dictionary.Tables" />).</para>
     /// </remarks>
 
     protected override Table WrappedTable

@@ -50,12 +50,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 if (this.wrappedTable == null) {
                     if (formName == null) {
-                        this.wrappedTable = this.root.Dictionary.Tables["RM_Sales_Territory_MSTR"];
+                        this.wrappedTable = root.Dictionary.Tables["RM_Sales_Territory_MSTR"];
                     }
                     else {
                         // The form must exist and must declare this table; the lookup is by exact
                         // Dexterity name.
-                        this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["RM_Sales_Territory_MSTR"];
+                        this.wrappedTable = root.Dictionary.Forms[formName].Tables["RM_Sales_Territory_MSTR"];
                     }
                 }
                 return this.wrappedTable;

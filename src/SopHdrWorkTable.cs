@@ -75,13 +75,13 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                     // The two are separate objects, so values written through one proxy are not
                     // seen through the other.
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["SOP_HDR_WORK"];
+                        this.wrappedTable = root.Dictionary.Tables["SOP_HDR_WORK"];
                     }
                     else {
                         // The form name must match a form in the dictionary and that form must
                         // declare SOP_HDR_WORK. Otherwise this lookup fails the first time any
                         // field is read, not when the proxy is built.
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SOP_HDR_WORK"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SOP_HDR_WORK"];
                     }
                 }
                 return this.wrappedTable;

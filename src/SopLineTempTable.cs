@@ -71,13 +71,13 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 					// empty one, is looked up as a form, and a name with no matching form fails
 					// here rather than in the constructor.
 					if ((this.formName == null)) {
-						this.wrappedTable = this.root.Dictionary.Tables["SOP_LINE_TEMP"];
+						this.wrappedTable = root.Dictionary.Tables["SOP_LINE_TEMP"];
 					}
 					else {
 						// Form-scoped temp tables are separate buffers from the global one, so
 						// reads and writes through this proxy touch only the rows and current
 						// record of that form's table.
-						this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SOP_LINE_TEMP"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SOP_LINE_TEMP"];
 					}
 				}
 				return this.wrappedTable;

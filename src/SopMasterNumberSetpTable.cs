@@ -58,11 +58,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["SOP_Master_Number_SETP"];
+                        this.wrappedTable = root.Dictionary.Tables["SOP_Master_Number_SETP"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SOP_Master_Number_SETP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SOP_Master_Number_SETP"];
                     }
                 }
                 return this.wrappedTable;

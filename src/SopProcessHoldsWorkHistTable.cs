@@ -57,11 +57,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     {
                         // Global lookup by the exact dictionary table name, spelled with
                         // underscores unlike the field names.
-                        this.wrappedTable = this.root.Dictionary.Tables["SOP_Process_Holds_WORK_HIST"];
+                        this.wrappedTable = root.Dictionary.Tables["SOP_Process_Holds_WORK_HIST"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SOP_Process_Holds_WORK_HIST"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SOP_Process_Holds_WORK_HIST"];
                     }
                 }
                 return this.wrappedTable;

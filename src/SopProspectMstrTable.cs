@@ -53,11 +53,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["SOP_Prospect_MSTR"];
+                        this.wrappedTable = root.Dictionary.Tables["SOP_Prospect_MSTR"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SOP_Prospect_MSTR"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SOP_Prospect_MSTR"];
                     }
                 }
                 return this.wrappedTable;

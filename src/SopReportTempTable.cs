@@ -54,11 +54,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     if ((this.formName == null))
                     {
-                        this.wrappedTable = this.root.Dictionary.Tables["SOP_Report_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["SOP_Report_TEMP"];
                     }
                     else
                     {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SOP_Report_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SOP_Report_TEMP"];
                     }
                 }
                 return this.wrappedTable;

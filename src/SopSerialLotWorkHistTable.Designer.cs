@@ -45,11 +45,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				{
 					if (this.formName == null)
 					{
-						this.wrappedTable = Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.root.Dictionary.Tables["SOP_Serial_Lot_WORK_HIST"];
+						this.wrappedTable = root.Dictionary.Tables["SOP_Serial_Lot_WORK_HIST"];
 					}
 					else
 					{
-						this.wrappedTable = Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.root.Dictionary.Forms[this.formName].Tables["SOP_Serial_Lot_WORK_HIST"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SOP_Serial_Lot_WORK_HIST"];
 					}
 				}
 				return this.wrappedTable;

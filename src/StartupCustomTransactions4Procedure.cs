@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.BeforeOriginal);
+				base.AddEventHandler(value, AttachType.Before);
 			}
 			remove
 			{
@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		{
 			add
 			{
-				base.AddEventHandler(value, AttachType.AfterOriginal);
+				base.AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{

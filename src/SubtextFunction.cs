@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			args[1] = PrimitiveToArgument(InText);
 			args[2] = PrimitiveToArgument(InStart);
 			args[3] = PrimitiveToArgument(InLength);
-			this.WrappedScript.Invoke(args, new Bridge.InvokeOptions());
+			this.WrappedScript.Invoke(args, Bridge.InvokeOptions.None);
 			// The value is copied back only when the result field is not anchored.
 			if (!result.IsAnchored)
 			{

@@ -45,11 +45,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				{
 					if (this.formName == null)
 					{
-						this.wrappedTable = Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.root.Dictionary.Tables["SY_Comment_MSTR"];
+						this.wrappedTable = root.Dictionary.Tables["SY_Comment_MSTR"];
 					}
 					else
 					{
-						this.wrappedTable = Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.root.Dictionary.Forms[this.formName].Tables["SY_Comment_MSTR"];
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SY_Comment_MSTR"];
 					}
 				}
 				return this.wrappedTable;

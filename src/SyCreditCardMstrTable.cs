@@ -44,10 +44,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 if (this.wrappedTable == null) {
                     if (formName == null) {
-                        this.wrappedTable = this.root.Dictionary.Tables["SY_Credit_Card_MSTR"];
+                        this.wrappedTable = root.Dictionary.Tables["SY_Credit_Card_MSTR"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[formName].Tables["SY_Credit_Card_MSTR"];
+                        this.wrappedTable = root.Dictionary.Forms[formName].Tables["SY_Credit_Card_MSTR"];
                     }
                 }
                 return this.wrappedTable;

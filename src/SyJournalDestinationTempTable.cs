@@ -50,10 +50,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["SY_Journal_Destination_TEMP"];
+                        this.wrappedTable = root.Dictionary.Tables["SY_Journal_Destination_TEMP"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SY_Journal_Destination_TEMP"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SY_Journal_Destination_TEMP"];
                     }
                 }
                 return this.wrappedTable;

@@ -52,13 +52,13 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 if ((wrappedTable == null)) {
                     if ((formName == null)) {
-                        wrappedTable = this.root.Dictionary.Tables["SY_Payment_Terms_MSTR"];
+                        wrappedTable = root.Dictionary.Tables["SY_Payment_Terms_MSTR"];
                     }
                     else {
                         // Binds to the table as attached to the named form, so reads and writes go
                         // through that form's buffer rather than the global one; an unknown form
                         // name fails here on first access, not in the constructor.
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["SY_Payment_Terms_MSTR"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["SY_Payment_Terms_MSTR"];
                     }
                 }
                 return wrappedTable;

@@ -51,10 +51,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 if ((wrappedTable == null)) {
                     if ((formName == null)) {
-                        wrappedTable = this.root.Dictionary.Tables["SY_Shipping_Methods_MSTR"];
+                        wrappedTable = root.Dictionary.Tables["SY_Shipping_Methods_MSTR"];
                     }
                     else {
-                        wrappedTable = this.root.Dictionary.Forms[formName].Tables["SY_Shipping_Methods_MSTR"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["SY_Shipping_Methods_MSTR"];
                     }
                 }
                 return wrappedTable;

@@ -48,10 +48,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = this.root.Dictionary.Tables["SY_Transaction_Source_MSTR"];
+                        this.wrappedTable = root.Dictionary.Tables["SY_Transaction_Source_MSTR"];
                     }
                     else {
-                        this.wrappedTable = this.root.Dictionary.Forms[this.formName].Tables["SY_Transaction_Source_MSTR"];
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["SY_Transaction_Source_MSTR"];
                     }
                 }
                 return this.wrappedTable;

@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			Field<System.String> result = null;
 			args[0] = PrimitiveToArgument(result);
 			args[1] = PrimitiveToArgument(InText);
-			this.WrappedScript.Invoke(args, new Bridge.InvokeOptions());
+			this.WrappedScript.Invoke(args, Bridge.InvokeOptions.None);
 			if (!result.IsAnchored)
 			{
 				result.Value = (System.String)args[0].Value;

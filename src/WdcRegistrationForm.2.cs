@@ -43,7 +43,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // The script is looked up by form and function name on every access, so both names
                 // must match the dictionary exactly.
-                get { return Dictionary.Forms["WDC_Registration"].Functions["Save_Failed_Date"]; }
+                get { return root.Dictionary.Forms["WDC_Registration"].Functions["Save_Failed_Date"]; }
             }
 
             [CLSCompliant(false)]

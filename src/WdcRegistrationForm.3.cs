@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Name lookup against the dictionary; a renamed script would fail here at run
                 // time.
-                get { return Dictionary.Forms["WDC_Registration"].Functions["Fix_EmailList"]; }
+                get { return root.Dictionary.Forms["WDC_Registration"].Functions["Fix_EmailList"]; }
             }
 
             [CLSCompliant(false)]

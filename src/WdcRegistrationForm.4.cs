@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // The script is found by name on each access; the form and function names must
                 // match the dictionary.
-                get { return Dictionary.Forms["WDC_Registration"].Functions["QLM_ReleaseKey_Sub"]; }
+                get { return root.Dictionary.Forms["WDC_Registration"].Functions["QLM_ReleaseKey_Sub"]; }
             }
 
             [CLSCompliant(false)]

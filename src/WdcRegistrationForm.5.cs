@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             protected override Script WrappedScript
             {
                 // Looked up by name on each access; the name must match the dictionary.
-                get { return Dictionary.Forms["WDC_Registration"].Functions["Module_Registered"]; }
+                get { return root.Dictionary.Forms["WDC_Registration"].Functions["Module_Registered"]; }
             }
 
             [CLSCompliant(false)]

@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 					// walk. The keys are literal strings and do not follow the C# class or
 					// property names. Renaming a proxy changes nothing here, but a rename in the
 					// dictionary has to be copied into this string and into the attribute above.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[32]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[32]"];
 				}
 			}
 
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 					// Worked example: LocalHiddenAtoms33 resolves Forms["NORVENOR_BlackBox"], then
 					// Windows["BlackBox"], then Fields["(L) Hidden Atoms[33]"]. The form and
 					// window keys are the same in every getter, and only the field key changes.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[33]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[33]"];
 				}
 			}
 
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[34]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[34]"];
 				}
 			}
 
@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 					// its value type. If the field is redefined with another type in the
 					// dictionary, the build still succeeds and the failure appears at this cast
 					// when the property is read.
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[35]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[35]"];
 				}
 			}
 
@@ -75,7 +75,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[36]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[36]"];
 				}
 			}
 
@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[37]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[37]"];
 				}
 			}
 
@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[38]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[38]"];
 				}
 			}
 
@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[39]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[39]"];
 				}
 			}
 
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[40]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[40]"];
 				}
 			}
 
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[41]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[41]"];
 				}
 			}
 
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[42]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[42]"];
 				}
 			}
 
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[43]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[43]"];
 				}
 			}
 
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[44]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[44]"];
 				}
 			}
 
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[45]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[45]"];
 				}
 			}
 
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[46]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[46]"];
 				}
 			}
 
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[47]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[47]"];
 				}
 			}
 
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[48]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[48]"];
 				}
 			}
 
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[49]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[49]"];
 				}
 			}
 
@@ -201,7 +201,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[50]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[50]"];
 				}
 			}
 
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[51]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[51]"];
 				}
 			}
 
@@ -219,7 +219,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[52]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[52]"];
 				}
 			}
 
@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[53]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[53]"];
 				}
 			}
 
@@ -237,7 +237,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[54]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[54]"];
 				}
 			}
 
@@ -246,7 +246,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[55]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[55]"];
 				}
 			}
 
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[56]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[56]"];
 				}
 			}
 
@@ -264,7 +264,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[57]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[57]"];
 				}
 			}
 
@@ -273,7 +273,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[58]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[58]"];
 				}
 			}
 
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[59]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[59]"];
 				}
 			}
 
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[60]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[60]"];
 				}
 			}
 
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[61]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[61]"];
 				}
 			}
 
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[62]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[62]"];
 				}
 			}
 
@@ -318,7 +318,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[63]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[63]"];
 				}
 			}
 
@@ -332,7 +332,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[64]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Hidden Atoms[64]"];
 				}
 			}
 
@@ -347,7 +347,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Visible Atoms[1]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Visible Atoms[1]"];
 				}
 			}
 
@@ -356,7 +356,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Visible Atoms[2]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Visible Atoms[2]"];
 				}
 			}
 
@@ -365,7 +365,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Visible Atoms[3]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Visible Atoms[3]"];
 				}
 			}
 
@@ -379,7 +379,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				get
 				{
-					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)this.root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Visible Atoms[4]"];
+					return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_BlackBox"].Windows)["BlackBox"].Fields)["(L) Visible Atoms[4]"];
 				}
 			}
 		}

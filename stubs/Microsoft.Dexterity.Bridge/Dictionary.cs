@@ -8,7 +8,7 @@ namespace Microsoft.Dexterity.Bridge
     using System.Reflection;
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
-    public sealed class OriginalNameAttribute : Attribute
+    public sealed partial class OriginalNameAttribute : Attribute
     {
         public OriginalNameAttribute(string name) { Name = name; }
         public string Name { get; }
@@ -19,7 +19,7 @@ namespace Microsoft.Dexterity.Bridge
     public enum InvokeOptions { None = 0 }
 
     /// <summary>A collection whose members are made on their first lookup by name.</summary>
-    public class BaseNamedCollection<T>
+    public partial class BaseNamedCollection<T>
     {
         private readonly Dictionary<string, T> items = new Dictionary<string, T>(StringComparer.OrdinalIgnoreCase);
         private readonly Func<string, T> create;
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
-    public class DictionaryFormCollection : BaseNamedCollection<DictionaryForm>
+    public partial class DictionaryFormCollection : BaseNamedCollection<DictionaryForm>
     {
         internal DictionaryFormCollection(DictionaryRoot root) : base(name => new DictionaryForm(root, name)) { }
 
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Bridge
         public void Remove(DictionaryForm form) { RemoveItem(form); }
     }
 
-    public class DictionaryRoot
+    public partial class DictionaryRoot
     {
         private readonly FieldTypes types = new FieldTypes();
 
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Bridge
     }
 
     /// <summary>The fields of one container (a table buffer, a window, the globals), each keeping its own value.</summary>
-    public class FieldCollection : BaseNamedCollection<FieldBase>
+    public partial class FieldCollection : BaseNamedCollection<FieldBase>
     {
         internal FieldCollection(DictionaryRoot root, string context) : base(name => root.Types.Create(context, name)) { }
 

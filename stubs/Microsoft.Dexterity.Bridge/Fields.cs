@@ -5,7 +5,7 @@ namespace Microsoft.Dexterity.Bridge
     using System;
     using System.Collections.Generic;
 
-    public abstract class FieldBase
+    public abstract partial class FieldBase
     {
         private bool anchored;
 
@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
-    public class FieldReadOnly<T> : FieldBase
+    public partial class FieldReadOnly<T> : FieldBase
     {
         private T value = (T)Default(typeof(T));
 
@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Bridge
     }
 
     /// <summary>A field that can be written: a local value, or one anchored to the dictionary.</summary>
-    public class Field<T> : FieldReadOnly<T>
+    public partial class Field<T> : FieldReadOnly<T>
     {
         internal Field() { }
 
@@ -86,24 +86,24 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
-    public class FieldReadWrite<T> : Field<T>
+    public partial class FieldReadWrite<T> : Field<T>
     {
         internal FieldReadWrite() { }
     }
 
-    public class FieldWithEvents<T> : FieldReadWrite<T>
+    public partial class FieldWithEvents<T> : FieldReadWrite<T>
     {
         internal FieldWithEvents() { }
     }
 
     /// <summary>An array field of the dictionary: its elements are fields of their own.</summary>
-    public abstract class ArrayField : FieldBase
+    public abstract partial class ArrayField : FieldBase
     {
         internal abstract Type ElementType { get; }
         internal abstract FieldBase Element(int index);
     }
 
-    public class ArrayField<T> : ArrayField
+    public partial class ArrayField<T> : ArrayField
     {
         private readonly List<FieldReadWrite<T>> elements = new List<FieldReadWrite<T>>();
 
@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Bridge
     }
 
     /// <summary>A composite field of the dictionary: named components, each a field of its own.</summary>
-    public class CompositeField : FieldBase
+    public partial class CompositeField : FieldBase
     {
         private readonly Dictionary<string, object> components = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 

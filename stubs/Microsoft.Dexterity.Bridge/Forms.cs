@@ -5,7 +5,7 @@ namespace Microsoft.Dexterity.Bridge
     using System;
     using System.ComponentModel;
 
-    public class DictionaryForm
+    public partial class DictionaryForm
     {
         internal DictionaryForm(DictionaryRoot root, string name)
         {
@@ -25,14 +25,14 @@ namespace Microsoft.Dexterity.Bridge
         public BaseNamedCollection<Command> Commands { get; }
     }
 
-    public class Command
+    public partial class Command
     {
         internal Command(string name) { Name = name; }
 
         public string Name { get; }
     }
 
-    public class Window
+    public partial class Window
     {
         internal Window(DictionaryRoot root, string name)
         {
@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Bridge
     /// A scrolling window. The host raises its line events as it fills, enters, changes, leaves,
     /// inserts and deletes lines; here the host's part (an example or a test) calls the Raise methods.
     /// </summary>
-    public class ScrollingWindow : Window
+    public partial class ScrollingWindow : Window
     {
         internal ScrollingWindow(DictionaryRoot root, string name) : base(root, name) { }
 
@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Bridge
     }
 
     /// <summary>A table buffer: its own field values.</summary>
-    public class Table
+    public partial class Table
     {
         private readonly DictionaryRoot root;
 
@@ -131,21 +131,21 @@ namespace Microsoft.Dexterity.Bridge
     }
 
     /// <summary>What a script receives for a table parameter.</summary>
-    public class TableReferenceValue
+    public partial class TableReferenceValue
     {
         internal TableReferenceValue(Table table) { Table = table; }
 
         internal Table Table { get; }
     }
 
-    public abstract class TableProxy
+    public abstract partial class TableProxy
     {
         protected abstract Table WrappedTable { get; }
 
         public Argument ToArgument() { return new Argument(new TableReferenceValue(WrappedTable)); }
     }
 
-    public class FormProxy
+    public partial class FormProxy
     {
         private readonly DictionaryForm form;
 
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Bridge
         internal DictionaryForm Form => form;
     }
 
-    public class WindowProxy
+    public partial class WindowProxy
     {
         private readonly Window window;
 

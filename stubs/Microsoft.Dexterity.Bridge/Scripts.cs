@@ -7,7 +7,7 @@ namespace Microsoft.Dexterity.Bridge
     using System.Collections.Generic;
 
     /// <summary>One parameter of a script call.</summary>
-    public class Argument
+    public partial class Argument
     {
         private object value;
         private readonly FieldBase boundField;
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
-    public class Script
+    public partial class Script
     {
         private readonly List<Attachment> attachments = new List<Attachment>();
 
@@ -71,7 +71,7 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
-    public abstract class ScriptBase
+    public abstract partial class ScriptBase
     {
         protected abstract Script WrappedScript { get; }
 
@@ -95,14 +95,14 @@ namespace Microsoft.Dexterity.Bridge
         internal abstract void Fire(Argument[] args, Delegate handler);
     }
 
-    public abstract class ProcedureBase : ScriptBase
+    public abstract partial class ProcedureBase : ScriptBase
     {
         protected abstract void FireInvokeEvent(Argument[] args, Delegate handler);
 
         internal override void Fire(Argument[] args, Delegate handler) { FireInvokeEvent(args, handler); }
     }
 
-    public abstract class FunctionBase : ScriptBase
+    public abstract partial class FunctionBase : ScriptBase
     {
         protected abstract void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler);
 
@@ -115,14 +115,14 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
-    public class ProcedureEventArgs : EventArgs
+    public partial class ProcedureEventArgs : EventArgs
     {
         protected Argument[] _arguments;
 
         public ProcedureEventArgs(Argument[] args) { _arguments = args; }
     }
 
-    public class FunctionEventArgs : EventArgs
+    public partial class FunctionEventArgs : EventArgs
     {
         protected Argument[] _arguments;
         protected Argument _returnValue;

@@ -25,7 +25,7 @@ namespace Microsoft.Dexterity.Applications {
 				get {
 					// Looked up by name on every access, so a renamed script fails only when it is
 					// used.
-					return Dictionary.Functions["NORVENOR_BELVALIO_IV_Item_MSTR_Check"];
+					return root.Dictionary.Functions["NORVENOR_BELVALIO_IV_Item_MSTR_Check"];
 				}
 			}
 			
@@ -63,7 +63,7 @@ namespace Microsoft.Dexterity.Applications {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeBase);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -72,7 +72,7 @@ namespace Microsoft.Dexterity.Applications {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterBase);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications {
 				if (!Disposed_) {
        				// Removes this form's entry from the dictionary's form collection, so later
        				// lookups of the form by name no longer reach this proxy.
-       				Dictionary.Forms.Remove(Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"]);
+       				root.Dictionary.Forms.Remove(root.Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"]);
        				Disposed_ = true;
         			// Clearing the static field lets the next Instance call build a fresh proxy
         			// instead of handing back this disposed one.
@@ -79,7 +79,7 @@ namespace Microsoft.Dexterity.Applications {
 			/// Binds the proxy to the dictionary form looked up by its resource name, so the name
 			/// must match the dictionary exactly or construction fails.
 			/// </summary>
-			protected NorvenorCostingLocationSetupForm() : base(Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"]) {   
+			protected NorvenorCostingLocationSetupForm() : base(root.Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"]) {   
 			}
 			
 			/// <summary>
@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications {
               private NorvenorCostingLocationSetupScrollScrollingWindow _NorvenorCostingLocationSetupScroll;
 
               protected internal NorvenorCostingLocationSetupWindow()
-                : base(Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"])
+                : base(root.Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"])
               {
               }
               [OriginalNameAttribute("NORVENOR_Costing_Location_Setup_Scroll")]
@@ -137,14 +137,14 @@ namespace Microsoft.Dexterity.Applications {
                 get {
                   // Button getters fetch the field by name on every call instead of caching it, so
                   // they always reflect the current dictionary form.
-                  return ((PushButton) (Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"OK Button"]));
+                  return ((PushButton) (root.Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"OK Button"]));
                 }
               }
               
               [OriginalNameAttribute("Zoom Button")]
               public PushButton ZoomButton {
                 get {
-                  return ((PushButton) (Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"Zoom Button"]));
+                  return ((PushButton) (root.Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"Zoom Button"]));
                 }
               }
               
@@ -153,49 +153,49 @@ namespace Microsoft.Dexterity.Applications {
                 get {
                   // Builds a new note wrapper on every read, so event handlers attached through
                   // one returned object are not tied to the next one.
-                  return new NoteObjectCompositeWithFullEvents(((CompositeField) (Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"WindowNote"])));
+                  return new NoteObjectCompositeWithFullEvents(((CompositeField) (root.Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"WindowNote"])));
                 }
               }
               
               [OriginalNameAttribute("WindowHelp")]
               public PushButton WindowHelp {
                 get {
-                  return ((PushButton) (Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"WindowHelp"]));
+                  return ((PushButton) (root.Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"WindowHelp"]));
                 }
               }
               
               [OriginalNameAttribute("Note Present Button - Toolbar")]
               public PushButton NotePresentButtonToolbar {
                 get {
-                  return ((PushButton) (Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"Note Present Button - Toolbar"]));
+                  return ((PushButton) (root.Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"Note Present Button - Toolbar"]));
                 }
               }
               
               [OriginalNameAttribute("Note Absent Button - Toolbar")]
               public PushButton NoteAbsentButtonToolbar {
                 get {
-                  return ((PushButton) (Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"Note Absent Button - Toolbar"]));
+                  return ((PushButton) (root.Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"Note Absent Button - Toolbar"]));
                 }
               }
               
               [OriginalNameAttribute("Redisplay Button")]
               public PushButton RedisplayButton {
                 get {
-                  return ((PushButton) (Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"Redisplay Button"]));
+                  return ((PushButton) (root.Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"Redisplay Button"]));
                 }
               }
               
               [OriginalNameAttribute("Mark All")]
               public PushButton MarkAll {
                 get {
-                  return ((PushButton) (Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"Mark All"]));
+                  return ((PushButton) (root.Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"Mark All"]));
                 }
               }
               
               [OriginalNameAttribute("Mark None")]
               public PushButton MarkNone {
                 get {
-                  return ((PushButton) (Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"Mark None"]));
+                  return ((PushButton) (root.Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].Fields[@"Mark None"]));
                 }
               }
             }
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications {
               /// </summary>
               private ScrollingWindow scroll {
                 get {
-                  return Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].ScrollingWindows[@"NORVENOR_Costing_Location_Setup_Scroll"];
+                  return root.Dictionary.Forms[@"NORVENOR_Costing_Location_Setup"].Windows[@"NORVENOR_Costing_Location_Setup"].ScrollingWindows[@"NORVENOR_Costing_Location_Setup_Scroll"];
                 }
               }
 

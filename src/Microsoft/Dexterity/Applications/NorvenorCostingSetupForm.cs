@@ -299,7 +299,7 @@ namespace Microsoft.Dexterity.Applications {
                     // The caller's field goes in after the out slot, which matches the order of
                     // the script's parameters.
                     args[1] = PrimitiveToArgument<string>(InChar);
-                    WrappedScript.Invoke(args, default(InvokeOptions));
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // An anchored field is tied to a live Dexterity value that the script updates
                     // itself. Copying from the argument happens only for a detached local field.
                     // Writing to an anchored field here would overwrite that live value a second
@@ -452,7 +452,7 @@ namespace Microsoft.Dexterity.Applications {
                     Field<int> OutCount = 0;
                     args[0] = PrimitiveToArgument<int>(OutCount);
                     args[1] = PrimitiveToArgument<string>(InChar);
-                    WrappedScript.Invoke(args, default(InvokeOptions));
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // The value is copied back only for a local field. An anchored field is
                     // already updated by the script, and copying would write over it.
                     if (!OutCount.IsAnchored) {
@@ -598,7 +598,7 @@ namespace Microsoft.Dexterity.Applications {
                     Field<int> OutCount = 0;
                     args[0] = PrimitiveToArgument<int>(OutCount);
                     args[1] = PrimitiveToArgument<string>(InChar);
-                    WrappedScript.Invoke(args, default(InvokeOptions));
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // A local field takes the script's value from slot 0. An anchored field has
                     // already been written by the script.
                     if (!OutCount.IsAnchored) {
@@ -739,7 +739,7 @@ namespace Microsoft.Dexterity.Applications {
                     // A short field must be passed because the script's parameter is a two-byte
                     // integer. An int argument would not match the parameter type.
                     args[0] = PrimitiveToArgument<short>(OutLength);
-                    WrappedScript.Invoke(args, default(InvokeOptions));
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // Only a detached field needs the copy from slot 0. An anchored field is
                     // already updated by the script.
                     if (!OutLength.IsAnchored) {
@@ -872,7 +872,7 @@ namespace Microsoft.Dexterity.Applications {
                     Field<short> OutLength = (short)0;
                     // The short type matches the script's integer parameter width.
                     args[0] = PrimitiveToArgument<short>(OutLength);
-                    WrappedScript.Invoke(args, default(InvokeOptions));
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // The copy happens only for a detached field. An anchored one is written
                     // directly by the script.
                     if (!OutLength.IsAnchored) {
@@ -1005,7 +1005,7 @@ namespace Microsoft.Dexterity.Applications {
                     Field<short> OutLength = (short)0;
                     // Passed as short to match the script's parameter width.
                     args[0] = PrimitiveToArgument<short>(OutLength);
-                    WrappedScript.Invoke(args, default(InvokeOptions));
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // An anchored field already has the script's value, so only a local one is
                     // copied.
                     if (!OutLength.IsAnchored) {
@@ -1137,7 +1137,7 @@ namespace Microsoft.Dexterity.Applications {
                     Field<short> OutLength = (short)0;
                     // A short argument matches the script's parameter width.
                     args[0] = PrimitiveToArgument<short>(OutLength);
-                    WrappedScript.Invoke(args, default(InvokeOptions));
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // A detached field takes the script's value from slot 0, while an anchored one
                     // already holds it.
                     if (!OutLength.IsAnchored) {
@@ -1269,7 +1269,7 @@ namespace Microsoft.Dexterity.Applications {
                     Field<bool> OutValid = false;
                     // The one slot is the script's only parameter, so the array length is 1.
                     args[0] = PrimitiveToArgument<bool>(OutValid);
-                    WrappedScript.Invoke(args, default(InvokeOptions));
+                    WrappedScript.Invoke(args, InvokeOptions.None);
                     // Only a detached field is refreshed from slot 0. An anchored field is updated
                     // by the script.
                     if (!OutValid.IsAnchored) {

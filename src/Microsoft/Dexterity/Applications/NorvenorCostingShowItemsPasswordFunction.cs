@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications {
 			/// </summary>
 			protected override Script WrappedScript {
 				get {
-					return Dictionary.Functions["NORVENOR_Costing_Show_Items_Password"];
+					return root.Dictionary.Functions["NORVENOR_Costing_Show_Items_Password"];
 				}
 			}
 			
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeBase);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterBase);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);

@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications {
 			/// </summary>
 			protected override Script WrappedScript {
 				get {
-					return Dictionary.Functions["NORVENOR_Defaults_Read"];
+					return root.Dictionary.Functions["NORVENOR_Defaults_Read"];
 				}
 			}
 			
@@ -58,7 +58,7 @@ namespace Microsoft.Dexterity.Applications {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					AddEventHandler(value, AttachType.BeforeBase);
+					AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					RemoveEventHandler(value);
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					AddEventHandler(value, AttachType.AfterBase);
+					AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					RemoveEventHandler(value);

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications {
             protected override Script WrappedScript {
                 // The dictionary looks the procedure up by name on each access, so the string must
                 // match the procedure name exactly.
-                get { return base.root.Dictionary.Procedures["NORVENOR_IV_Post_Transaction_POST"]; }
+                get { return root.Dictionary.Procedures["NORVENOR_IV_Post_Transaction_POST"]; }
             }
             
             /// <summary>

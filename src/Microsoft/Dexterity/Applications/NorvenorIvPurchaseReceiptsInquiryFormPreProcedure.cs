@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications {
             protected override Script WrappedScript {
                 // The dictionary looks the procedure up by name on each access, so the string must
                 // match the procedure name exactly.
-                get { return base.root.Dictionary.Procedures["NORVENOR_IV_Purchase_Receipts_Inquiry_FORM_PRE"]; }
+                get { return root.Dictionary.Procedures["NORVENOR_IV_Purchase_Receipts_Inquiry_FORM_PRE"]; }
             }
             
             /// <summary>
