@@ -63,12 +63,14 @@ namespace Microsoft.Dexterity.Bridge
 
     public partial class DictionaryRoot
     {
-        private readonly FieldTypes types = new FieldTypes();
+        // The running host has one set of forms and one field typing, whichever dictionary's wrappers reach them.
+        private static readonly FieldTypes types = new FieldTypes();
+        private static DictionaryFormCollection forms;
 
         public DictionaryRoot(int productId, bool unused)
         {
             ProductId = productId;
-            Forms = new DictionaryFormCollection(this);
+            if (forms == null) forms = new DictionaryFormCollection(this);
             Tables = new BaseNamedCollection<Table>(name => new Table(this, name));
             Procedures = new BaseNamedCollection<Script>(name => new Script(name));
             Functions = new BaseNamedCollection<Script>(name => new Script(name));
@@ -78,7 +80,7 @@ namespace Microsoft.Dexterity.Bridge
         internal int ProductId { get; }
         internal FieldTypes Types => types;
 
-        public DictionaryFormCollection Forms { get; }
+        public DictionaryFormCollection Forms => forms;
         public BaseNamedCollection<Table> Tables { get; }
         public BaseNamedCollection<Script> Procedures { get; }
         public BaseNamedCollection<Script> Functions { get; }
