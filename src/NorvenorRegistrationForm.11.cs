@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {

@@ -7,7 +7,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             
             public partial class InvokeEventArgs : Microsoft.Dexterity.Bridge.FunctionEventArgs {
                 
+#if REPEAT_FROM_OTHER_VERSION
                 private bool _OutValidated;
+#endif
                 
                 /// <summary>
                 /// The constructor copies values out of the Argument array at creation time. The

@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 	using System;
 	using Microsoft.Dexterity.Applications;
 	using Microsoft.Dexterity.Bridge;
-	using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 	public partial class NorvenorRegistrationForm : FormProxy, System.IDisposable {
 		public partial class GetSystemIdFunction : FunctionBase {
@@ -67,7 +66,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 				}
 			}
 
+#if REPEAT_FROM_OTHER_VERSION
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+#endif
 		}
 
 		public class GetUserCompanyFunction : FunctionBase {

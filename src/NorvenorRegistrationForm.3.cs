@@ -400,7 +400,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             /// is protected internal, so outside code gets the window through the form proxy.
             /// </summary>
             protected internal NorvenorRegistrationProductWindow()
-                : base(((WindowProxy)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"]))
+                : base(root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"])
             {
             }
         }
@@ -439,7 +439,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             /// must resolve in root.Dictionary before this runs.
             /// </summary>
             protected internal NorvenorRegistrationProxyWindow()
-                : base(((WindowProxy)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Proxy"]))
+                : base(root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Proxy"])
             {
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
-using dd = Microsoft.Dexterity.Applications;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 	public partial class NorvenorRegistrationForm : FormProxy, IDisposable {

@@ -8,7 +8,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
     using System.Collections.Generic;
     using Microsoft.Dexterity.Bridge;
     
+#if REPEAT_FROM_OTHER_VERSION
     [OriginalName("NORVENOR_Registration")]
+#endif
     public partial class NorvenorRegistrationForm : FormProxy, IDisposable
     {
         public partial class ReleaseKeyFunction : FunctionBase

@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
     using System;
     using Microsoft.Dexterity.Bridge;
-    using Modifier = Microsoft.Dexterity.Bridge.Modifier;
     
     
     public partial class NorvenorRegistrationForm : FormProxy, IDisposable {

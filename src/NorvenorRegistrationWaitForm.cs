@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Dex = Microsoft.Dexterity.Applications;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
   /// <summary>

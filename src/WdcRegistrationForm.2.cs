@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {
-    public partial class WdcRegistrationForm
+    public partial class NorvenorRegistrationForm
     {
         /// <summary>
         /// Wrapper for the form's Save_Failed_Date script; one shared instance is reached through
@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         /// </summary>
         public class SaveFailedDateFunction : Microsoft.Dexterity.Bridge.FunctionBase
         {
-            static private Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcRegistrationForm.SaveFailedDateFunction instance;
+            static private Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorRegistrationForm.SaveFailedDateFunction instance;
             private System.Collections.Generic.Dictionary<string, string> userProperties;
             private string documentation;
             private SaveFailedDateFunction()
@@ -43,11 +43,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // The script is looked up by form and function name on every access, so both names
                 // must match the dictionary exactly.
-                get { return root.Dictionary.Forms["WDC_Registration"].Functions["Save_Failed_Date"]; }
+                get { return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Save_Failed_Date"]; }
             }
 
             [CLSCompliant(false)]
-            static public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcRegistrationForm.SaveFailedDateFunction _Instance
+            static public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorRegistrationForm.SaveFailedDateFunction _Instance
             {
                 get
                 {
@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     // build an instance.
                     if ((instance == null))
                     {
-                        instance = new Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcRegistrationForm.SaveFailedDateFunction();
+                        instance = new Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorRegistrationForm.SaveFailedDateFunction();
                     }
                     return instance;
                 }
@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 // The base class passes a plain delegate; the cast holds only because handlers are
                 // registered through the typed events above.
                 InvokeEventHandler specificHandler = ((InvokeEventHandler)(handler));
-                specificHandler(this, new Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcRegistrationForm.SaveFailedDateFunction.InvokeEventArgs(args, returnValue));
+                specificHandler(this, new Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorRegistrationForm.SaveFailedDateFunction.InvokeEventArgs(args, returnValue));
             }
             /// <summary>
             /// Returns whether the save succeeded. The date is read-only, so only the result slot

@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {
-    public partial class WdcRegistrationForm
+    public partial class NorvenorRegistrationForm
     {
         /// <summary>
         /// Wrapper for the form's Fix_EmailList script, which takes an e-mail list string and
@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         /// </summary>
         public class FixEmailListFunction : Microsoft.Dexterity.Bridge.FunctionBase
         {
-            static private Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcRegistrationForm.FixEmailListFunction instance;
+            static private Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorRegistrationForm.FixEmailListFunction instance;
             private System.Collections.Generic.Dictionary<string, string> userProperties;
             private string documentation;
             private FixEmailListFunction()
@@ -41,18 +41,18 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Name lookup against the dictionary; a renamed script would fail here at run
                 // time.
-                get { return root.Dictionary.Forms["WDC_Registration"].Functions["Fix_EmailList"]; }
+                get { return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Fix_EmailList"]; }
             }
 
             [CLSCompliant(false)]
-            static public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcRegistrationForm.FixEmailListFunction _Instance
+            static public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorRegistrationForm.FixEmailListFunction _Instance
             {
                 get
                 {
                     // Shared instance created on first use, with no locking.
                     if ((instance == null))
                     {
-                        instance = new Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcRegistrationForm.FixEmailListFunction();
+                        instance = new Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorRegistrationForm.FixEmailListFunction();
                     }
                     return instance;
                 }
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
                 InvokeEventHandler specificHandler = ((InvokeEventHandler)(handler));
-                specificHandler(this, new Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcRegistrationForm.FixEmailListFunction.InvokeEventArgs(args, returnValue));
+                specificHandler(this, new Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorRegistrationForm.FixEmailListFunction.InvokeEventArgs(args, returnValue));
             }
             /// <summary>
             /// Slot 0 receives the returned string, slot 1 the input and slot 2 the in-out flag;

@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {
-    public partial class WdcRegistrationForm
+    public partial class NorvenorRegistrationForm
     {
         /// <summary>
         /// Wrapper for the form's QLM_ReleaseKey_Sub script, which releases an activation key
@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         /// </summary>
         public class QlmReleaseKeySubFunction : Microsoft.Dexterity.Bridge.FunctionBase
         {
-            static private Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcRegistrationForm.QlmReleaseKeySubFunction instance;
+            static private Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorRegistrationForm.QlmReleaseKeySubFunction instance;
             private System.Collections.Generic.Dictionary<string, string> userProperties;
             private string documentation;
             private QlmReleaseKeySubFunction()
@@ -41,18 +41,18 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // The script is found by name on each access; the form and function names must
                 // match the dictionary.
-                get { return root.Dictionary.Forms["WDC_Registration"].Functions["QLM_ReleaseKey_Sub"]; }
+                get { return root.Dictionary.Forms["NORVENOR_Registration"].Functions["QLM_ReleaseKey_Sub"]; }
             }
 
             [CLSCompliant(false)]
-            static public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcRegistrationForm.QlmReleaseKeySubFunction _Instance
+            static public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorRegistrationForm.QlmReleaseKeySubFunction _Instance
             {
                 get
                 {
                     // Lazily built single instance, created without locking.
                     if ((instance == null))
                     {
-                        instance = new Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcRegistrationForm.QlmReleaseKeySubFunction();
+                        instance = new Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorRegistrationForm.QlmReleaseKeySubFunction();
                     }
                     return instance;
                 }
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
                 InvokeEventHandler specificHandler = ((InvokeEventHandler)(handler));
-                specificHandler(this, new Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcRegistrationForm.QlmReleaseKeySubFunction.InvokeEventArgs(args, returnValue));
+                specificHandler(this, new Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorRegistrationForm.QlmReleaseKeySubFunction.InvokeEventArgs(args, returnValue));
             }
             /// <summary>
             /// Fourteen slots: 0 is the success flag, 1 to 7 the service, product, computer and key

@@ -5,14 +5,14 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {
-    public partial class WdcRegistrationForm
+    public partial class NorvenorRegistrationForm
     {
         public partial class ModuleRegisteredFunction : Microsoft.Dexterity.Bridge.FunctionBase
         {
             /// <summary>
             /// Single shared instance of the Module_Registered script wrapper, created lazily.
             /// </summary>
-            static private Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcRegistrationForm.ModuleRegisteredFunction instance;
+            static private Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorRegistrationForm.ModuleRegisteredFunction instance;
             private System.Collections.Generic.Dictionary<string, string> userProperties;
             private string documentation;
             private ModuleRegisteredFunction()
@@ -40,18 +40,18 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             protected override Script WrappedScript
             {
                 // Looked up by name on each access; the name must match the dictionary.
-                get { return root.Dictionary.Forms["WDC_Registration"].Functions["Module_Registered"]; }
+                get { return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Module_Registered"]; }
             }
 
             [CLSCompliant(false)]
-            static public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcRegistrationForm.ModuleRegisteredFunction _Instance
+            static public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorRegistrationForm.ModuleRegisteredFunction _Instance
             {
                 get
                 {
                     // Created on first read with no locking.
                     if ((instance == null))
                     {
-                        instance = new Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcRegistrationForm.ModuleRegisteredFunction();
+                        instance = new Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorRegistrationForm.ModuleRegisteredFunction();
                     }
                     return instance;
                 }
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, System.Delegate handler)
             {
                 InvokeEventHandler specificHandler = ((InvokeEventHandler)(handler));
-                specificHandler(this, new Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcRegistrationForm.ModuleRegisteredFunction.InvokeEventArgs(args, returnValue));
+                specificHandler(this, new Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorRegistrationForm.ModuleRegisteredFunction.InvokeEventArgs(args, returnValue));
             }
             /// <summary>
             /// Returns whether the module is registered, and through the out fields the date

@@ -3,7 +3,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {
-    public partial class WdcRegistrationForm
+    public partial class NorvenorRegistrationForm
     {
         public partial class ReadFailedDateFunction : Microsoft.Dexterity.Bridge.FunctionBase
         {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Microsoft.Dexterity.Bridge;
-using d365 = Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications {
     namespace InventoryCostingPerSiteDictionary {
@@ -37,8 +36,8 @@ namespace Microsoft.Dexterity.Applications {
                 public virtual int outOptionalParam3 { get { return _OutDateDiff; } set { _OutDateDiff = value; _arguments[2].Value = value; } }
             }
                 
-            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, (AttachType)1); } remove { RemoveEventHandler(value); } }
-            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, (AttachType)2); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
                 InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
                 typedHandler(this, new InvokeEventArgs(args, returnValue));
