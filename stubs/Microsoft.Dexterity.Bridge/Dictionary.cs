@@ -67,24 +67,36 @@ namespace Microsoft.Dexterity.Bridge
         private static readonly FieldTypes types = new FieldTypes();
         private static DictionaryFormCollection forms;
 
+        // A dictionary's tables, scripts and globals, one set per product, whichever root object reaches them.
+        private static readonly Dictionary<int, DictionaryRoot> products = new Dictionary<int, DictionaryRoot>();
+        private readonly DictionaryRoot shared;
+
         public DictionaryRoot(int productId, bool unused)
         {
             ProductId = productId;
             if (forms == null) forms = new DictionaryFormCollection(this);
-            Tables = new BaseNamedCollection<Table>(name => new Table(this, name));
-            Procedures = new BaseNamedCollection<Script>(name => new Script(name));
-            Functions = new BaseNamedCollection<Script>(name => new Script(name));
-            Globals = new FieldCollection(this, null);
+            if (products.TryGetValue(productId, out shared)) return;
+            products[productId] = shared = this;
+            tables = new BaseNamedCollection<Table>(name => new Table(this, name));
+            procedures = new BaseNamedCollection<Script>(name => new Script(name));
+            functions = new BaseNamedCollection<Script>(name => new Script(name));
+            globals = new FieldCollection(this, GlobalsContext);
         }
+
+        internal const string GlobalsContext = "\0globals";
+        private readonly BaseNamedCollection<Table> tables;
+        private readonly BaseNamedCollection<Script> procedures;
+        private readonly BaseNamedCollection<Script> functions;
+        private readonly FieldCollection globals;
 
         internal int ProductId { get; }
         internal FieldTypes Types => types;
 
         public DictionaryFormCollection Forms => forms;
-        public BaseNamedCollection<Table> Tables { get; }
-        public BaseNamedCollection<Script> Procedures { get; }
-        public BaseNamedCollection<Script> Functions { get; }
-        public FieldCollection Globals { get; }
+        public BaseNamedCollection<Table> Tables => shared.tables;
+        public BaseNamedCollection<Script> Procedures => shared.procedures;
+        public BaseNamedCollection<Script> Functions => shared.functions;
+        public FieldCollection Globals => shared.globals;
 
         /// <summary>
         /// Checks the wrapper assembly against this dictionary and learns the field types from it:
@@ -115,6 +127,7 @@ namespace Microsoft.Dexterity.Bridge
             try { all = assembly.GetTypes(); } catch (ReflectionTypeLoadException e) { all = Array.FindAll(e.Types, t => t != null); }
             foreach (Type type in all)
             {
+                if (type.Name.EndsWith("Globals", StringComparison.Ordinal)) LearnGlobals(type);
                 OriginalNameAttribute context = type.GetCustomAttribute<OriginalNameAttribute>(false);
                 foreach (PropertyInfo property in type.GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly))
                 {
@@ -123,6 +136,29 @@ namespace Microsoft.Dexterity.Bridge
                     if (kind == null) continue;
                     Add(byName, name.Name, kind);
                     if (context != null) Add(byContext, context.Name + "\n" + name.Name, kind);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A globals group names no [OriginalName]: each property's getter looks its global up by the
+        /// name it loads as a string, and the property's type is the global's type.
+        /// </summary>
+        private void LearnGlobals(Type group)
+        {
+            foreach (PropertyInfo property in group.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            {
+                Type kind = FieldKind(property.PropertyType);
+                MethodInfo getter = property.GetGetMethod();
+                byte[] il = getter?.GetMethodBody()?.GetILAsByteArray();
+                if (kind == null || il == null) continue;
+                for (int i = 0; i + 4 < il.Length; i++)
+                {
+                    if (il[i] != 0x72 || il[i + 4] != 0x70) continue; // ldstr with a string token
+                    string name;
+                    try { name = group.Module.ResolveString(BitConverter.ToInt32(il, i + 1)); } catch (ArgumentException) { continue; }
+                    Add(byContext, DictionaryRoot.GlobalsContext + "\n" + name, kind);
+                    break;
                 }
             }
         }
@@ -169,6 +205,9 @@ namespace Microsoft.Dexterity.Bridge
     public partial class FieldCollection : BaseNamedCollection<FieldBase>
     {
         internal FieldCollection(DictionaryRoot root, string context) : base(name => root.Types.Create(context, name)) { }
+
+        /// <summary>The host's part (an example or a test): sets a field's value as the host's own scripts would.</summary>
+        public void SetValue(string name, object value) { this[name].BoxedValue = value; }
 
         internal void CopyFrom(FieldCollection source)
         {
