@@ -950,10 +950,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 Microsoft.Dexterity.Bridge.FieldReadOnly<int> tmpInoutError = ((Microsoft.Dexterity.Bridge.FieldReadOnly<int>)(InoutError));
                 Microsoft.Dexterity.Bridge.Field<int> tmpInoutStatus = ((Microsoft.Dexterity.Bridge.Field<int>)(InoutStatus));
                 Microsoft.Dexterity.Bridge.Field<string> tmpInoutResponse = ((Microsoft.Dexterity.Bridge.Field<string>)(InoutResponse));
-                // The two output-only fields start as null and rely on the field-based overload to
-                // give them a value.
-                Microsoft.Dexterity.Bridge.Field<System.DateTime> tmpOutExpiryDate = null;
-                Microsoft.Dexterity.Bridge.Field<short> tmpOutUserCount = null;
+                // The two output-only fields start at their defaults and rely on the field-based
+                // overload to give them a value.
+                Microsoft.Dexterity.Bridge.Field<System.DateTime> tmpOutExpiryDate = default(System.DateTime);
+                Microsoft.Dexterity.Bridge.Field<short> tmpOutUserCount = default(short);
                 bool retVal = this.Invoke(tmpInSiteName, tmpInAccountNumber, tmpInSubSiteNumber, tmpInMaxUsers, tmpInMaxCompanies, tmpInProductId, tmpInProductName, tmpInProductMajor, tmpInProductMinor, tmpInComputerKey, tmpInoutError, ref tmpInoutStatus, ref tmpInoutResponse, ref tmpOutExpiryDate, ref tmpOutUserCount);
                 InoutStatus = ((int)(tmpInoutStatus));
                 InoutResponse = ((string)(tmpInoutResponse));

@@ -145,11 +145,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
             
             /// <summary>
-            /// This overload passes a null field by ref to the one above and hands back whatever
-            /// field that call leaves in the variable.
+            /// This overload passes a field starting at false by ref to the one above and hands back
+            /// whatever field that call leaves in the variable.
             /// </summary>
             public short Invoke([System.Runtime.InteropServices.Optional()] out bool? OutForceChange) {
-                Microsoft.Dexterity.Bridge.Field<bool> _OutForceChange = null;
+                Microsoft.Dexterity.Bridge.Field<bool> _OutForceChange = false;
                 short ret = this.Invoke(ref _OutForceChange);
                 OutForceChange = _OutForceChange;
                 return ret;

@@ -21,9 +21,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 				// Slot 0 always carries the script's return value, so the script's own parameters
 				// start at index 1; every proxy here keeps that layout.
 				Argument[] parmsarray = new Argument[3];
-				// The result starts as a null field; after the call its value is taken from slot 0
+				// The result starts as a field holding null; after the call its value is taken from slot 0
 				// unless the field is anchored.
-				Field<string> resultValue = null;
+				Field<string> resultValue = (string)null;
 				parmsarray[0] = PrimitiveToArgument(resultValue);
 				parmsarray[1] = PrimitiveToArgument(InString);
 				parmsarray[2] = PrimitiveToArgument(WriteNeeded);
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 				// The layout matches Fix_State: slot 0 for the returned text, then the input text,
 				// then the in-out write flag.
 				Argument[] parmsarray = new Argument[3];
-				Field<string> resultValue = null;
+				Field<string> resultValue = (string)null;
 				parmsarray[0] = PrimitiveToArgument(resultValue);
 				parmsarray[1] = PrimitiveToArgument(InString);
 				parmsarray[2] = PrimitiveToArgument(WriteNeeded);
@@ -514,7 +514,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 				// Eight slots: the returned version text, four inputs in slots 1 to 4, and three
 				// outputs in slots 5 to 7.
 				Argument[] parmsarray = new Argument[8];
-				Field<string> resultValue = null;
+				Field<string> resultValue = (string)null;
 				parmsarray[0] = PrimitiveToArgument(resultValue);
 				parmsarray[1] = PrimitiveToArgument(InProductId);
 				parmsarray[2] = PrimitiveToArgument(InProductName);

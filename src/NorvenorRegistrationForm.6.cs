@@ -297,8 +297,8 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				NorvenorRegistrationTable l_NorvenorRegistration = NorvenorRegistration;
 				NorvenorRegistrationProductTable l_NorvenorRegistrationProduct = NorvenorRegistrationProduct;
-				// This starts as null, so the date difference is passed as omitted.
-				Microsoft.Dexterity.Bridge.Field<int> l_OutDateDiff = null;
+				// This starts at zero; the script's date difference is copied back into it.
+				Microsoft.Dexterity.Bridge.Field<int> l_OutDateDiff = 0;
 				Microsoft.Dexterity.Bridge.FieldReadOnly<short> l_InModule;
 				Microsoft.Dexterity.Bridge.FieldReadOnly<int> l_InCoreDateDiff;
 				Microsoft.Dexterity.Bridge.FieldReadOnly<short> l_InMode;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
@@ -90,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				// Handlers get a clone built over the same table reference the procedure was
 				// given, so they see that buffer's contents rather than the shared singleton's.
-				_SyRegistration = SyRegistrationTable._Instance.Clone((TableReferenceValue)args[0].Value);
+				_SyRegistration = DynamicsDictionary.SyRegistrationTable._Instance.Clone((TableReferenceValue)args[0].Value);
 			}
 
 			/// <summary>

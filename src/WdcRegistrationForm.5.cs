@@ -126,10 +126,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             /// </summary>
             public bool Invoke([Optional] out int? OutDateDiff, [Optional] out bool? OutTrialMode, [Optional]short? InModule, [Optional]short? InResetMode, [Optional]bool? InKeysOnly)
             {
-                // The out fields start as null, so the values handed back depend on how the base
-                // class and script handle null fields.
-                Field<int> l_OutDateDiff = null;
-                Field<bool> l_OutTrialMode = null;
+                // The out fields start at zero and false; the script's values are copied back into them.
+                Field<int> l_OutDateDiff = 0;
+                Field<bool> l_OutTrialMode = false;
                 // GetValueOrDefault only runs when a value is present, so a given zero is passed
                 // as zero, not as omitted.
                 FieldReadOnly<short> l_InModule = (InModule 

@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications {
             {
                 FieldReadOnly<short> tempInModule = InModule;
                 FieldReadOnly<bool> tempInVerbose = InVerbose.HasValue ? (FieldReadOnly<bool>)InVerbose.Value : null;
-                Field<int> tempOutDateDiff = null;
+                Field<int> tempOutDateDiff = 0;
                 bool result = Invoke(tempInModule, tempInVerbose, ref tempOutDateDiff);
                 OutDateDiff = (int)tempOutDateDiff;
                 return result;
