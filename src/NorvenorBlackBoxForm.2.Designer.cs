@@ -1,4 +1,3 @@
-using Dynamics = global::Microsoft.Dexterity.Applications.Dynamics;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {

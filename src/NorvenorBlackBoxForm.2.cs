@@ -6,10 +6,14 @@ using Dict = Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {
+    #if REPEAT_FROM_OTHER_VERSION
     [OriginalNameAttribute("NORVENOR_BlackBox")]
+    #endif
     public partial class NorvenorBlackBoxForm : FormProxy, IDisposable
     {
+        #if REPEAT_FROM_OTHER_VERSION
         [OriginalNameAttribute("BlackBox")]
+        #endif
         public partial class BlackBoxWindow : WindowProxy
         {
             /// <summary>

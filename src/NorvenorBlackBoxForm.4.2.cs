@@ -1,9 +1,6 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SourceCode;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.AddIns;
-using Microsoft.Dexterity.Shell;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 	public partial class NorvenorBlackBoxForm : FormProxy, IDisposable {

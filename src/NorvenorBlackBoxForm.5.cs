@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
     using System.Collections.Generic;
     using System.Drawing;
     using Dexterity.Bridge;
-    using Dynamics.Extensions;
     
     
     public partial class NorvenorBlackBoxForm  {

@@ -1,5 +1,4 @@
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using System;
 #region Non-user code
 #pragma warning disable 1591 // Missing XML comment

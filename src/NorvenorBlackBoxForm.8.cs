@@ -1,5 +1,4 @@
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
 using Microsoft.Dexterity.Bridge;
 using System;

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.SourceCode;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.AddIns;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 	public partial class NorvenorBlackBoxForm {

@@ -6,13 +6,17 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
     /// <summary>
     /// Strongly-typed wrapper for "NORVENOR_BlackBox" dictionary form.
     /// </summary>
+    #if REPEAT_FROM_OTHER_VERSION
     [OriginalNameAttribute("NORVENOR_BlackBox")]
+    #endif
     public partial class NorvenorBlackBoxForm : FormProxy, IDisposable
     {
         /// <summary>
         /// Strongly-typed wrapper for "BlackBox" window.
         /// </summary>
+        #if REPEAT_FROM_OTHER_VERSION
         [OriginalNameAttribute("BlackBox")]
+        #endif
         public partial class BlackBoxWindow : WindowProxy
         {
             /// <summary>

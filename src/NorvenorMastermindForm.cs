@@ -3,10 +3,14 @@ using Microsoft.Dexterity.Applications;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {
+    #if REPEAT_FROM_OTHER_VERSION
     [OriginalNameAttribute("NORVENOR_Mastermind")]
+    #endif
     public partial class NorvenorMastermindForm : FormProxy
     {
+        #if REPEAT_FROM_OTHER_VERSION
         [OriginalNameAttribute("Mastermind")]
+        #endif
         public partial class MastermindWindow : WindowProxy
         {
             /// <summary>

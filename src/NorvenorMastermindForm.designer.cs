@@ -5,9 +5,13 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
     /// <summary>
     /// Form ID    : NORVENOR_Mastermind
     /// </summary>
+    #if REPEAT_FROM_OTHER_VERSION
     [OriginalNameAttribute("NORVENOR_Mastermind")]
+    #endif
     public partial class NorvenorMastermindForm : FormProxy, IDisposable {
+        #if REPEAT_FROM_OTHER_VERSION
         [OriginalNameAttribute("Mastermind")]
+        #endif
         public partial class MastermindWindow : WindowProxy {
             [OriginalNameAttribute("(L) Board Buttons[8]")]
             public PushButton LocalBoardButtons8 {

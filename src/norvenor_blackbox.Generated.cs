@@ -3,10 +3,14 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 	using System;
 
 
+	#if REPEAT_FROM_OTHER_VERSION
 	[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_BlackBox")]
+	#endif
 	public partial class NorvenorBlackBoxForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable
 	{
+		#if REPEAT_FROM_OTHER_VERSION
 		[Microsoft.Dexterity.Bridge.OriginalNameAttribute("BlackBox")]
+		#endif
 		public partial class BlackBoxWindow : Microsoft.Dexterity.Bridge.WindowProxy
 		{
 			/// <summary>

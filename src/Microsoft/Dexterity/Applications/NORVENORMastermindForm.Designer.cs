@@ -6,10 +6,14 @@ namespace Microsoft.Dexterity.Applications
 {
     namespace InventoryCostingPerSiteDictionary
     {
+        #if REPEAT_FROM_OTHER_VERSION
         [OriginalName("NORVENOR_Mastermind")]
+        #endif
         public partial class NorvenorMastermindForm : FormProxy, System.IDisposable
         {
+            #if REPEAT_FROM_OTHER_VERSION
             [OriginalName("Mastermind")]
+            #endif
             public partial class MastermindWindow : WindowProxy
             {
                 [OriginalName("(L) Board[67]")]

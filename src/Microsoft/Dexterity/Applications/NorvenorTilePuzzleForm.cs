@@ -1,6 +1,5 @@
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using System;
 using System.Collections.Generic;
 
