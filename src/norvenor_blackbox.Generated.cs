@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				// reassigned.
 				get
 				{
-					// Resolved again on every read, walking from this.root's dictionary through
+					// Resolved again on every read, walking from root.Dictionary through
 					// the form named "NORVENOR_BlackBox" and the window named "BlackBox" to the field.
 					// Nothing is cached, so code that reads the value in a loop or attaches
 					// several handlers should keep the returned reference rather than repeat the
