@@ -68,7 +68,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 				// result.
 				if (((FieldReadOnly<decimal>) _RandomNumber).IsAnchored) {
 				} else {
-					((Field<decimal>) _RandomNumber).Value = (decimal) args[0].Value;
+					((FieldReadWrite<decimal>) _RandomNumber).Value = (decimal) args[0].Value;
 				}
 
 				return _RandomNumber;

@@ -54,9 +54,7 @@ namespace Microsoft.Dexterity.Bridge
 
         public static implicit operator FieldReadOnly<T>(T value)
         {
-            Field<T> field = new Field<T>();
-            field.SetValue(value);
-            return field;
+            return new FieldReadWrite<T>(value);
         }
 
         public static implicit operator T(FieldReadOnly<T> field)
@@ -80,15 +78,18 @@ namespace Microsoft.Dexterity.Bridge
             set { SetValue(value); }
         }
 
+        /// <summary>A local field made from a value can be read and written.</summary>
         public static implicit operator Field<T>(T value)
         {
-            return new Field<T>(value);
+            return new FieldReadWrite<T>(value);
         }
     }
 
     public partial class FieldReadWrite<T> : Field<T>
     {
         internal FieldReadWrite() { }
+
+        internal FieldReadWrite(T value) : base(value) { }
     }
 
     public partial class FieldWithEvents<T> : FieldReadWrite<T>
