@@ -1,8 +1,5 @@
 using Microsoft.Dexterity.Bridge;
 using Dict = Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
-using DictionaryCL = Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.CompanyLevel;
-using DictionaryDD = Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.DataDictionary;
-using CS = Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary

@@ -1,6 +1,5 @@
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {
-    using Dialogs = Microsoft.Dexterity.Applications.Dialogs;
     using Microsoft.Dexterity.Bridge;
     
     

@@ -1,8 +1,8 @@
-using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
 	namespace InventoryCostingPerSiteDictionary {
+		using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 		public partial class SopEntryForm : Dynamics.SopEntryForm {
 			/// <summary>
 			/// The FormFunctions, FormProcedures, FormTables and FormCommands groups here use "new"
@@ -33,6 +33,7 @@ namespace Microsoft.Dexterity.Applications {
 		}
 	}
 	namespace InventoryCostingPerSiteDictionary {
+		using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 		public partial class SopInquiryItemDetailForm : Dynamics.SopInquiryItemDetailForm {
 			/// <summary>
 			/// Same hiding pattern for the item detail inquiry form. If a group were removed, the
@@ -57,6 +58,7 @@ namespace Microsoft.Dexterity.Applications {
 		}
 	}
 	namespace InventoryCostingPerSiteDictionary {
+		using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 		public partial class SopInquiryForm : Dynamics.SopInquiryForm {
 			/// <summary>
 			/// Same hiding pattern for the sales inquiry form.
@@ -80,6 +82,7 @@ namespace Microsoft.Dexterity.Applications {
 		}
 	}
 	namespace InventoryCostingPerSiteDictionary {
+		using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 		public partial class SopItemDetailForm : Dynamics.SopItemDetailForm {
 			/// <summary>
 			/// Same hiding pattern for the sales item detail form.
@@ -103,6 +106,7 @@ namespace Microsoft.Dexterity.Applications {
 		}
 	}
 	namespace InventoryCostingPerSiteDictionary {
+		using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 		public partial class PopReceivingsEntryForm : Dynamics.PopReceivingsEntryForm {
 			/// <summary>
 			/// Same hiding pattern for the purchase receiving form. The base constructor runs

@@ -1,10 +1,10 @@
-using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using StringDictionary = System.Collections.Generic.Dictionary<string, string>;
 
 namespace Microsoft.Dexterity.Applications {
 	namespace InventoryCostingPerSiteDictionary {
+		using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 		public partial class PopReceivingsEntryForm : Dynamics.PopReceivingsEntryForm {
 			[OriginalName("POP_Receivings_Entry")]
 			public partial class PopReceivingsEntryWindow : Dynamics.PopReceivingsEntryForm.PopReceivingsEntryWindow {

@@ -1,10 +1,10 @@
-using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using StringDictionary = System.Collections.Generic.Dictionary<string, string>;
 
 namespace Microsoft.Dexterity.Applications {
 	namespace InventoryCostingPerSiteDictionary {
+		using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 		public partial class SopInquiryItemDetailForm : Dynamics.SopInquiryItemDetailForm {
 			[OriginalName("SOP_Inquiry_Item_Detail")]
 			public partial class SopInquiryItemDetailWindow : Dynamics.SopInquiryItemDetailForm.SopInquiryItemDetailWindow {
