@@ -1,7 +1,7 @@
 // Stand-in for the host dictionary's own wrapper assembly (Application.Dynamics), which no registry serves.
-// The host's purchase order processing (POP) forms that the extension modifies: each form, window and scrolling window
-// is bound to the running host form of the same name (HostForms); the groups are empty. Only the
-// protected constructors that the derived classes in src/ call.
+// The host's purchasing (POP) forms that the extension modifies. Each form, window and scrolling
+// window is bound to the running host form of the same name (HostForms); the groups hold nothing.
+// Only the protected constructors that the derived classes in src/ call.
 namespace Microsoft.Dexterity.Applications.DynamicsDictionary
 {
     using Microsoft.Dexterity.Bridge;
