@@ -1,14 +1,11 @@
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {
     using System;
-    using Dollars = Microsoft.Dexterity.Bridge.Dollars;
-    using DynamicsDictionary = Microsoft.Dexterity.Applications.DynamicsDictionary;
     using Microsoft.Dexterity.Bridge;
 
     /// <summary>
     /// Represents the NORVENOR_Command_Form form.
     /// </summary>
-    [OriginalNameAttribute("NORVENOR_Command_Form")]
     public partial class NorvenorCommandFormForm : FormProxy, System.IDisposable
     {
         /// <summary>

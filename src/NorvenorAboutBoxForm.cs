@@ -2,7 +2,6 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
     using System;
     using System.Collections.Generic;
     using Microsoft.Dexterity.Applications;
-    using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 
 
     /// <summary>

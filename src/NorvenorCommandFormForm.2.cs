@@ -10,7 +10,6 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
     /// <remarks>
     /// This file is intended to contain the implementation for methods and properties of the class NorvenorCommandFormForm.
     /// </remarks>
-    [OriginalNameAttribute("NORVENOR_Command_Form")]
     public partial class NorvenorCommandFormForm : FormProxy, System.IDisposable
     {
         /// <summary>

@@ -1,8 +1,6 @@
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {
     using System;
-    using Dollars = Microsoft.Dexterity.Bridge.Dollars;
-    using DynamicsDictionary = Microsoft.Dexterity.Applications.DynamicsDictionary;
     using Microsoft.Dexterity.Bridge;
 
     /// <summary>

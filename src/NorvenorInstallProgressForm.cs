@@ -184,7 +184,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 					// The field is resolved by its dictionary name on every read, not cached. The
 					// "(L) System" string must match the dictionary exactly, or the indexer lookup
 					// fails when the property is read.
-					return root.Dictionary.Forms["NORVENOR_Install_Progress"].Windows["NORVENOR_Install_Progress"].Fields["(L) System"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.Int16>)root.Dictionary.Forms["NORVENOR_Install_Progress"].Windows["NORVENOR_Install_Progress"].Fields["(L) System"];
 				}
 			}
 			
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 				get {
 					// Resolved by name on every read, like LocalSystem. The field holds an Int16
 					// company value.
-					return root.Dictionary.Forms["NORVENOR_Install_Progress"].Windows["NORVENOR_Install_Progress"].Fields["(L) Company"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.Int16>)root.Dictionary.Forms["NORVENOR_Install_Progress"].Windows["NORVENOR_Install_Progress"].Fields["(L) Company"];
 				}
 			}
 			
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 				get {
 					// Resolved by name on every read. The Boolean field is exposed with events, so
 					// callers can attach to its changes as well as read it.
-					return root.Dictionary.Forms["NORVENOR_Install_Progress"].Windows["NORVENOR_Install_Progress"].Fields["(L) Uninstall Mode"];
+					return (global::Microsoft.Dexterity.Bridge.FieldWithEvents<global::System.Boolean>)root.Dictionary.Forms["NORVENOR_Install_Progress"].Windows["NORVENOR_Install_Progress"].Fields["(L) Uninstall Mode"];
 				}
 			}
 		}

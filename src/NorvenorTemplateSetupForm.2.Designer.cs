@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {

@@ -10,8 +10,8 @@ using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {
     /// <summary><br/>Definition for Form Object <b></b></summary>
-    [OriginalName(@"WDC_Template_Maintenance")]
-    public class WdcTemplateMaintenanceForm : FormProxy, IDisposable
+    [OriginalName(@"NORVENOR_Template_Maintenance")]
+    public class NorvenorTemplateMaintenanceForm : FormProxy, IDisposable
     {
         /// <summary>Dispose instance.</summary>
         public void Dispose()
@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 return;
             if (!this.Disposed_)
             {
-                root.Dictionary.Forms.Remove(root.Dictionary.Forms[@"WDC_Template_Maintenance"]); // Collection of DictionaryForm objects
+                root.Dictionary.Forms.Remove(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"]); // Collection of DictionaryForm objects
                 this.Disposed_ = true;
                 instance = null;
             }
@@ -58,19 +58,19 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         private FormCommands commands = new FormCommands();
 
         /// <summary>For internal use only.</summary>
-        protected WdcTemplateMaintenanceForm() : base(root.Dictionary.Forms[@"WDC_Template_Maintenance"])
+        protected NorvenorTemplateMaintenanceForm() : base(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"])
         {
         }
 
         /// <summary>For internal use only.</summary>
-        private static WdcTemplateMaintenanceForm instance;
-        internal static WdcTemplateMaintenanceForm Instance
+        private static NorvenorTemplateMaintenanceForm instance;
+        internal static NorvenorTemplateMaintenanceForm Instance
         {
             get
             {
                 if (instance == null)
                 {
-                    instance = new WdcTemplateMaintenanceForm();
+                    instance = new NorvenorTemplateMaintenanceForm();
                 }
                 return instance;
             }
@@ -106,165 +106,165 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         [OriginalName(@"WDC_Template_Maintenance")] // Window object
         public class WdcTemplateMaintenanceWindow : WindowProxy // A window of type standard.
         {
-            protected internal WdcTemplateMaintenanceWindow() : base(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"])
+            protected internal WdcTemplateMaintenanceWindow() : base(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"])
             {
             }
 
             /// <summary>Alternative access to the Customer Number Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Customer Number")]
-            public FieldWithEvents<string> CustomerNumber { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Customer Number"]); } }
+            public FieldWithEvents<string> CustomerNumber { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Customer Number"]); } }
 
             /// <summary>Alternative access to the Customer Name Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Customer Name")]
-            public FieldWithEvents<string> CustomerName { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Customer Name"]); } }
+            public FieldWithEvents<string> CustomerName { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Customer Name"]); } }
 
             /// <summary>Alternative access to the Customer Class Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Customer Class")]
-            public FieldWithEvents<string> CustomerClass { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Customer Class"]); } }
+            public FieldWithEvents<string> CustomerClass { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Customer Class"]); } }
 
             /// <summary>Alternative access to the Class Description Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Class Description")]
-            public FieldWithEvents<string> ClassDescription { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Class Description"]); } }
+            public FieldWithEvents<string> ClassDescription { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Class Description"]); } }
 
             /// <summary>Alternative access to the Save Button Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Save Button")]
-            public PushButton SaveButton { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Save Button"]); } }
+            public PushButton SaveButton { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Save Button"]); } }
 
             /// <summary>Alternative access to the Clear Button Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Clear Button")]
-            public PushButton ClearButton { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Clear Button"]); } }
+            public PushButton ClearButton { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Clear Button"]); } }
 
             /// <summary>Alternative access to the Delete Button Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Delete Button")]
-            public PushButton DeleteButton { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Delete Button"]); } }
+            public PushButton DeleteButton { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Delete Button"]); } }
 
             /// <summary>Alternative access to the BrowseBox Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"BrowseBox")]
-            public FieldWithEvents<string> BrowseBox { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"BrowseBox"]); } }
+            public FieldWithEvents<string> BrowseBox { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"BrowseBox"]); } }
 
             /// <summary>Alternative access to the Top of File Button - Toolbar Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Top of File Button - Toolbar")]
-            public PushButton TopOfFileButtonToolbar { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Top of File Button - Toolbar"]); } }
+            public PushButton TopOfFileButtonToolbar { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Top of File Button - Toolbar"]); } }
 
             /// <summary>Alternative access to the Previous Button - Toolbar Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Previous Button - Toolbar")]
-            public PushButton PreviousButtonToolbar { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Previous Button - Toolbar"]); } }
+            public PushButton PreviousButtonToolbar { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Previous Button - Toolbar"]); } }
 
             /// <summary>Alternative access to the Next Button - Toolbar Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Next Button - Toolbar")]
-            public PushButton NextButtonToolbar { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Next Button - Toolbar"]); } }
+            public PushButton NextButtonToolbar { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Next Button - Toolbar"]); } }
 
             /// <summary>Alternative access to the End of File Button - Toolbar Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"End of File Button - Toolbar")]
-            public PushButton EndOfFileButtonToolbar { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"End of File Button - Toolbar"]); } }
+            public PushButton EndOfFileButtonToolbar { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"End of File Button - Toolbar"]); } }
 
             /// <summary>Alternative access to the Sort By Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Sort By")]
-            public SingleSelectList<short> SortBy { get { return (SingleSelectList<short>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Sort By"]); } }
+            public SingleSelectList<short> SortBy { get { return (SingleSelectList<short>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Sort By"]); } }
 
             /// <summary>Alternative access to the Note Present Button - Toolbar Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Note Present Button - Toolbar")]
-            public PushButton NotePresentButtonToolbar { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Note Present Button - Toolbar"]); } }
+            public PushButton NotePresentButtonToolbar { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Note Present Button - Toolbar"]); } }
 
             /// <summary>Alternative access to the Note Absent Button - Toolbar Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Note Absent Button - Toolbar")]
-            public PushButton NoteAbsentButtonToolbar { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Note Absent Button - Toolbar"]); } }
+            public PushButton NoteAbsentButtonToolbar { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Note Absent Button - Toolbar"]); } }
 
             /// <summary>Alternative access to the Lookup Button 1 Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Lookup Button 1")]
-            public PushButton LookupButton1 { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Lookup Button 1"]); } }
+            public PushButton LookupButton1 { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Lookup Button 1"]); } }
 
             /// <summary>Alternative access to the Note Present Button - Window Area Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Note Present Button - Window Area")]
-            public PushButton NotePresentButtonWindowArea { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Note Present Button - Window Area"]); } }
+            public PushButton NotePresentButtonWindowArea { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Note Present Button - Window Area"]); } }
 
             /// <summary>Alternative access to the Note Absent Button - Window Area Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Note Absent Button - Window Area")]
-            public PushButton NoteAbsentButtonWindowArea { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Note Absent Button - Window Area"]); } }
+            public PushButton NoteAbsentButtonWindowArea { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Note Absent Button - Window Area"]); } }
 
             /// <summary>Alternative access to the Scrolling Window Shrink Switch Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Scrolling Window Shrink Switch")]
-            public SingleSelectList<short> ScrollingWindowShrinkSwitch { get { return (SingleSelectList<short>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Scrolling Window Shrink Switch"]); } }
+            public SingleSelectList<short> ScrollingWindowShrinkSwitch { get { return (SingleSelectList<short>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Scrolling Window Shrink Switch"]); } }
 
             /// <summary>Alternative access to the Scrolling Window Shrink Button Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Scrolling Window Shrink Button")]
-            public PushButton ScrollingWindowShrinkButton { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Scrolling Window Shrink Button"]); } }
+            public PushButton ScrollingWindowShrinkButton { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Scrolling Window Shrink Button"]); } }
 
             /// <summary>Alternative access to the Scrolling Window Expand Switch Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Scrolling Window Expand Switch")]
-            public SingleSelectList<short> ScrollingWindowExpandSwitch { get { return (SingleSelectList<short>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Scrolling Window Expand Switch"]); } }
+            public SingleSelectList<short> ScrollingWindowExpandSwitch { get { return (SingleSelectList<short>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Scrolling Window Expand Switch"]); } }
 
             /// <summary>Alternative access to the Scrolling Window Expand Button Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Scrolling Window Expand Button")]
-            public PushButton ScrollingWindowExpandButton { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Scrolling Window Expand Button"]); } }
+            public PushButton ScrollingWindowExpandButton { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Scrolling Window Expand Button"]); } }
 
             /// <summary>Alternative access to the Note Index Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Note Index")]
-            public FieldWithEvents<decimal> NoteIndex { get { return (FieldWithEvents<decimal>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Note Index"]); } }
+            public FieldWithEvents<decimal> NoteIndex { get { return (FieldWithEvents<decimal>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Note Index"]); } }
 
             /// <summary>Alternative access to the Save Record Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Save Record")]
-            public FieldWithEvents<bool> SaveRecord { get { return (FieldWithEvents<bool>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Save Record"]); } }
+            public FieldWithEvents<bool> SaveRecord { get { return (FieldWithEvents<bool>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Save Record"]); } }
 
             /// <summary>Alternative access to the Display Existing Record Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Display Existing Record")]
-            public FieldWithEvents<bool> DisplayExistingRecord { get { return (FieldWithEvents<bool>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Display Existing Record"]); } }
+            public FieldWithEvents<bool> DisplayExistingRecord { get { return (FieldWithEvents<bool>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Display Existing Record"]); } }
 
             /// <summary>Alternative access to the Handle Changes Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Handle Changes")]
-            public FieldWithEvents<bool> HandleChanges { get { return (FieldWithEvents<bool>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Handle Changes"]); } }
+            public FieldWithEvents<bool> HandleChanges { get { return (FieldWithEvents<bool>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Handle Changes"]); } }
 
             /// <summary>Alternative access to the (L) Temp Control Number Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"(L) Temp Control Number")]
-            public FieldWithEvents<string> LocalTempControlNumber { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"(L) Temp Control Number"]); } }
+            public FieldWithEvents<string> LocalTempControlNumber { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"(L) Temp Control Number"]); } }
 
             /// <summary>Alternative access to the Lookup Button 2 Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Lookup Button 2")]
-            public PushButton LookupButton2 { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Lookup Button 2"]); } }
+            public PushButton LookupButton2 { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Lookup Button 2"]); } }
 
             /// <summary>Alternative access to the Zoom Button Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Zoom Button")]
-            public PushButton ZoomButton { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Zoom Button"]); } }
+            public PushButton ZoomButton { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Zoom Button"]); } }
 
             /// <summary>Alternative access to the WindowHelp Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"WindowHelp")]
-            public PushButton WindowHelp { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"WindowHelp"]); } }
+            public PushButton WindowHelp { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"WindowHelp"]); } }
 
             /// <summary>Alternative access to the WindowNote Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"WindowNote")] // Field note
-            public NoteObjectCompositeWithFullEvents WindowNote { get { return new NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"WindowNote"]); } }
+            public NoteObjectCompositeWithFullEvents WindowNote { get { return new NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"WindowNote"]); } }
 
             /// <summary>Alternative access to the RecordNote Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"RecordNote")] // Field note
-            public NoteObjectCompositeWithFullEvents RecordNote { get { return new NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"RecordNote"]); } }
+            public NoteObjectCompositeWithFullEvents RecordNote { get { return new NoteObjectCompositeWithFullEvents((CompositeField)root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"RecordNote"]); } }
 
             /// <summary>Alternative access to the WindowPrint Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"WindowPrint")]
-            public PushButton WindowPrint { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"WindowPrint"]); } }
+            public PushButton WindowPrint { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"WindowPrint"]); } }
 
             /// <summary>Alternative access to the (L) Print Return Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"(L) Print Return")]
-            public FieldWithEvents<short> LocalPrintReturn { get { return (FieldWithEvents<short>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"(L) Print Return"]); } }
+            public FieldWithEvents<short> LocalPrintReturn { get { return (FieldWithEvents<short>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"(L) Print Return"]); } }
 
             /// <summary>Alternative access to the Print to Screen Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Print to Screen")]
-            public FieldWithEvents<bool> PrintToScreen { get { return (FieldWithEvents<bool>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Print to Screen"]); } }
+            public FieldWithEvents<bool> PrintToScreen { get { return (FieldWithEvents<bool>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Print to Screen"]); } }
 
             /// <summary>Alternative access to the Print to Printer Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Print to Printer")]
-            public FieldWithEvents<bool> PrintToPrinter { get { return (FieldWithEvents<bool>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Print to Printer"]); } }
+            public FieldWithEvents<bool> PrintToPrinter { get { return (FieldWithEvents<bool>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Print to Printer"]); } }
 
             /// <summary>Alternative access to the Export Type Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Export Type")]
-            public FieldWithEvents<short> ExportType { get { return (FieldWithEvents<short>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Export Type"]); } }
+            public FieldWithEvents<short> ExportType { get { return (FieldWithEvents<short>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"Export Type"]); } }
 
             /// <summary>Alternative access to the File Export Name Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"File Export Name")]
-            public FieldWithEvents<string> FileExportName { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"File Export Name"]); } }
+            public FieldWithEvents<string> FileExportName { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"File Export Name"]); } }
 
             /// <summary>Alternative access to the (L) Dummy Print Return Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"(L) Dummy Print Return")]
-            public PushButton LocalDummyPrintReturn { get { return (PushButton)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"(L) Dummy Print Return"]); } }
+            public PushButton LocalDummyPrintReturn { get { return (PushButton)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].Fields[@"(L) Dummy Print Return"]); } }
 
             private WdcTemplateMaintenanceScrollScrollingWindow _WdcTemplateMaintenanceScroll;
             /// <summary><br/>Wrapper Class for Scrolling Window Object <b></b></summary>
@@ -294,7 +294,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].ScrollingWindows[@"WDC_Template_Maintenance_Scroll"]; // This collection is part of the Window. It contains all the scrolling windows for that window.
+                    return root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].ScrollingWindows[@"WDC_Template_Maintenance_Scroll"]; // This collection is part of the Window. It contains all the scrolling windows for that window.
                 }
             }
 
@@ -380,31 +380,31 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 
             /// <summary>Alternative access to the Customer Number Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Customer Number")]
-            public FieldWithEvents<string> CustomerNumber { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].ScrollingWindows[@"WDC_Template_Maintenance_Scroll"].Fields[@"Customer Number"]); } }
+            public FieldWithEvents<string> CustomerNumber { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].ScrollingWindows[@"WDC_Template_Maintenance_Scroll"].Fields[@"Customer Number"]); } }
 
             /// <summary>Alternative access to the Address Code Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Address Code")]
-            public FieldWithEvents<string> AddressCode { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].ScrollingWindows[@"WDC_Template_Maintenance_Scroll"].Fields[@"Address Code"]); } }
+            public FieldWithEvents<string> AddressCode { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].ScrollingWindows[@"WDC_Template_Maintenance_Scroll"].Fields[@"Address Code"]); } }
 
             /// <summary>Alternative access to the Contact Person Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Contact Person")]
-            public FieldWithEvents<string> ContactPerson { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].ScrollingWindows[@"WDC_Template_Maintenance_Scroll"].Fields[@"Contact Person"]); } }
+            public FieldWithEvents<string> ContactPerson { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].ScrollingWindows[@"WDC_Template_Maintenance_Scroll"].Fields[@"Contact Person"]); } }
 
             /// <summary>Alternative access to the Phone 1 Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Phone 1")]
-            public FieldWithEvents<string> Phone1 { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].ScrollingWindows[@"WDC_Template_Maintenance_Scroll"].Fields[@"Phone 1"]); } }
+            public FieldWithEvents<string> Phone1 { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].ScrollingWindows[@"WDC_Template_Maintenance_Scroll"].Fields[@"Phone 1"]); } }
 
             /// <summary>Alternative access to the Address 1 Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"Address 1")]
-            public FieldWithEvents<string> Address1 { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].ScrollingWindows[@"WDC_Template_Maintenance_Scroll"].Fields[@"Address 1"]); } }
+            public FieldWithEvents<string> Address1 { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].ScrollingWindows[@"WDC_Template_Maintenance_Scroll"].Fields[@"Address 1"]); } }
 
             /// <summary>Alternative access to the City Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"City")]
-            public FieldWithEvents<string> City { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].ScrollingWindows[@"WDC_Template_Maintenance_Scroll"].Fields[@"City"]); } }
+            public FieldWithEvents<string> City { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].ScrollingWindows[@"WDC_Template_Maintenance_Scroll"].Fields[@"City"]); } }
 
             /// <summary>Alternative access to the State Field Variable. This object can only be used within the scope of this Window.</summary>
             [OriginalName(@"State")]
-            public FieldWithEvents<string> State { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"WDC_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].ScrollingWindows[@"WDC_Template_Maintenance_Scroll"].Fields[@"State"]); } }
+            public FieldWithEvents<string> State { get { return (FieldWithEvents<string>)(root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Windows[@"WDC_Template_Maintenance"].ScrollingWindows[@"WDC_Template_Maintenance_Scroll"].Fields[@"State"]); } }
 
         }
 
@@ -448,7 +448,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms[@"WDC_Template_Maintenance"].Procedures[@"INITIALIZE"];
+                    return root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Procedures[@"INITIALIZE"];
                 }
             }
 
@@ -515,7 +515,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             [OriginalName("INITIALIZE")]
             public InitializeProcedure Initialize
             {
-                get { return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTemplateMaintenanceForm.InitializeProcedure._Instance; }
+                get { return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTemplateMaintenanceForm.InitializeProcedure._Instance; }
             } // end anchor
         }
         /// <summary><br/>Definition for Function Object <b></b></summary>
@@ -558,7 +558,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms[@"WDC_Template_Maintenance"].Functions[@"Display_Existing_Record"];
+                    return root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Functions[@"Display_Existing_Record"];
                 }
             }
 
@@ -672,7 +672,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms[@"WDC_Template_Maintenance"].Functions[@"Handle_Changes"];
+                    return root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Functions[@"Handle_Changes"];
                 }
             }
 
@@ -786,7 +786,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return root.Dictionary.Forms[@"WDC_Template_Maintenance"].Functions[@"Save_Record"];
+                    return root.Dictionary.Forms[@"NORVENOR_Template_Maintenance"].Functions[@"Save_Record"];
                 }
             }
 
@@ -863,19 +863,19 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             [OriginalName("Display_Existing_Record")]
             public DisplayExistingRecordFunction DisplayExistingRecord
             {
-                get { return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTemplateMaintenanceForm.DisplayExistingRecordFunction._Instance; }
+                get { return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTemplateMaintenanceForm.DisplayExistingRecordFunction._Instance; }
             }
 
             [OriginalName("Handle_Changes")]
             public HandleChangesFunction HandleChanges
             {
-                get { return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTemplateMaintenanceForm.HandleChangesFunction._Instance; }
+                get { return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTemplateMaintenanceForm.HandleChangesFunction._Instance; }
             }
 
             [OriginalName("Save_Record")]
             public SaveRecordFunction SaveRecord
             {
-                get { return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTemplateMaintenanceForm.SaveRecordFunction._Instance; }
+                get { return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTemplateMaintenanceForm.SaveRecordFunction._Instance; }
             } // end anchor
         }
         /// <summary><br/>Definition for Table Object <b></b></summary>
