@@ -91,64 +91,64 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
           [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Number")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.String> ItemNumber
         {
-            get { return this.WrappedTable.Fields["Item Number"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.String>)(this.WrappedTable.Fields["Item Number"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Location Code")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.String> LocationCode
         {
             // Unlike IV_SUM_HIST, this table carries a location, so totals are held per site.
-            get { return this.WrappedTable.Fields["Location Code"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.String>)(this.WrappedTable.Fields["Location Code"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Summary Type")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int16> SummaryType
         {
             // Int16 code whose values are not defined in this class.
-            get { return this.WrappedTable.Fields["Summary Type"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int16>)(this.WrappedTable.Fields["Summary Type"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Summary Prd/Mth")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int16> SummaryPrdMth
         {
             // Int16 that holds either a period or a month number; which one applies is not decided
             // in this class.
-            get { return this.WrappedTable.Fields["Summary Prd/Mth"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int16>)(this.WrappedTable.Fields["Summary Prd/Mth"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Year")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int16> Year
         {
             // Stored as Int16, so years up to 32767 fit without overflow.
-            get { return this.WrappedTable.Fields["Year"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int16>)(this.WrappedTable.Fields["Year"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Summary QTYS")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal> SummaryQtys
         {
-            get { return this.WrappedTable.Fields["Summary QTYS"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal>)(this.WrappedTable.Fields["Summary QTYS"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Summary Costs")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal> SummaryCosts
         {
-            get { return this.WrappedTable.Fields["Summary Costs"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal>)(this.WrappedTable.Fields["Summary Costs"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Summary Sales")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal> SummarySales
         {
-            get { return this.WrappedTable.Fields["Summary Sales"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal>)(this.WrappedTable.Fields["Summary Sales"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Summary Dependent Usage QTY")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal> SummaryDependentUsageQty
         {
             // The two dependent usage fields keep quantity and cost separately; projected usage
             // has only a quantity field.
-            get { return this.WrappedTable.Fields["Summary Dependent Usage QTY"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal>)(this.WrappedTable.Fields["Summary Dependent Usage QTY"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Summary Dependent Usage Cost")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal> SummaryDependentUsageCost
         {
-            get { return this.WrappedTable.Fields["Summary Dependent Usage Cost"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal>)(this.WrappedTable.Fields["Summary Dependent Usage Cost"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Summary Projected Usage QTY")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal> SummaryProjectedUsageQty
         {
-            get { return this.WrappedTable.Fields["Summary Projected Usage QTY"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal>)(this.WrappedTable.Fields["Summary Projected Usage QTY"])); }
         }
       }
     #endregion

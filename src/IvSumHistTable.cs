@@ -90,41 +90,41 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
           [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Item Number")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.String> ItemNumber
         {
-            get { return this.WrappedTable.Fields["Item Number"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.String>)(this.WrappedTable.Fields["Item Number"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Summary QTYS - YTD")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal> SummaryQtysYtd
         {
             // The lookup strings include " - YTD" and " - LYR" with their spaces and must match
             // the dictionary exactly.
-            get { return this.WrappedTable.Fields["Summary QTYS - YTD"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal>)(this.WrappedTable.Fields["Summary QTYS - YTD"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Summary Costs - YTD")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal> SummaryCostsYtd
         {
-            get { return this.WrappedTable.Fields["Summary Costs - YTD"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal>)(this.WrappedTable.Fields["Summary Costs - YTD"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Summary Sales - YTD")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal> SummarySalesYtd
         {
-            get { return this.WrappedTable.Fields["Summary Sales - YTD"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal>)(this.WrappedTable.Fields["Summary Sales - YTD"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Summary QTYS - LYR")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal> SummaryQtysLyr
         {
             // The LYR fields have the same Decimal type as the YTD fields, so values can be copied
             // between them without conversion.
-            get { return this.WrappedTable.Fields["Summary QTYS - LYR"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal>)(this.WrappedTable.Fields["Summary QTYS - LYR"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Summary Costs - LYR")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal> SummaryCostsLyr
         {
-            get { return this.WrappedTable.Fields["Summary Costs - LYR"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal>)(this.WrappedTable.Fields["Summary Costs - LYR"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Summary Sales - LYR")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal> SummarySalesLyr
         {
-            get { return this.WrappedTable.Fields["Summary Sales - LYR"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Decimal>)(this.WrappedTable.Fields["Summary Sales - LYR"])); }
         }
       }
     #endregion

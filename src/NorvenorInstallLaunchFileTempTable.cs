@@ -91,29 +91,29 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int32> SequenceNumber
         {
             // Int32, unlike the Int16 fields used elsewhere in these tables.
-            get { return this.WrappedTable.Fields["Sequence Number"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int32>)(this.WrappedTable.Fields["Sequence Number"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("File Name")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.String> FileName
         {
-            get { return this.WrappedTable.Fields["File Name"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.String>)(this.WrappedTable.Fields["File Name"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Marked To Process")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Boolean> MarkedToProcess
         {
-            get { return this.WrappedTable.Fields["Marked To Process"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Boolean>)(this.WrappedTable.Fields["Marked To Process"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Deletable")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Boolean> Deletable
         {
-            get { return this.WrappedTable.Fields["Deletable"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Boolean>)(this.WrappedTable.Fields["Deletable"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("FilePath")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.String> FilePath
         {
             // The dictionary name has no space, unlike "File Name"; the lookup string must match
             // exactly.
-            get { return this.WrappedTable.Fields["FilePath"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.String>)(this.WrappedTable.Fields["FilePath"])); }
         }
       }
     #endregion

@@ -98,76 +98,76 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             // Field names here contain spaces and differ from the property names; the dictionary
             // lookup uses the string, not the property name.
-            get { return this.WrappedTable.Fields["Dummy Record"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Boolean>)(this.WrappedTable.Fields["Dummy Record"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("versionMajor")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int16> VersionMajor
         {
             // The four version parts are separate Int16 fields, so each part is limited to the
             // Int16 range, 32767 at most.
-            get { return this.WrappedTable.Fields["versionMajor"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int16>)(this.WrappedTable.Fields["versionMajor"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("versionMinor")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int16> VersionMinor
         {
-            get { return this.WrappedTable.Fields["versionMinor"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int16>)(this.WrappedTable.Fields["versionMinor"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("versionBuild")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int16> VersionBuild
         {
-            get { return this.WrappedTable.Fields["versionBuild"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int16>)(this.WrappedTable.Fields["versionBuild"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("versionSubBuild")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int16> VersionSubBuild
         {
-            get { return this.WrappedTable.Fields["versionSubBuild"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int16>)(this.WrappedTable.Fields["versionSubBuild"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("UpdateCheckMode")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int16> UpdateCheckMode
         {
             // Int16 code whose meaning is not defined in this class.
-            get { return this.WrappedTable.Fields["UpdateCheckMode"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Int16>)(this.WrappedTable.Fields["UpdateCheckMode"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("UpdateCheckDate")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> UpdateCheckDate
         {
-            get { return this.WrappedTable.Fields["UpdateCheckDate"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["UpdateCheckDate"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("UpdateCheckUserID")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.String> UpdateCheckUserId
         {
-            get { return this.WrappedTable.Fields["UpdateCheckUserID"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.String>)(this.WrappedTable.Fields["UpdateCheckUserID"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("UpdateCheckUserName")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.String> UpdateCheckUserName
         {
-            get { return this.WrappedTable.Fields["UpdateCheckUserName"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.String>)(this.WrappedTable.Fields["UpdateCheckUserName"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("UpdateCheckSkipVersion")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.String> UpdateCheckSkipVersion
         {
             // Stored as a string, not as the four Int16 version parts above.
-            get { return this.WrappedTable.Fields["UpdateCheckSkipVersion"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.String>)(this.WrappedTable.Fields["UpdateCheckSkipVersion"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Created Date")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> CreatedDate
         {
-            get { return this.WrappedTable.Fields["Created Date"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["Created Date"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Modified Date")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime> ModifiedDate
         {
-            get { return this.WrappedTable.Fields["Modified Date"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(this.WrappedTable.Fields["Modified Date"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Modified User ID")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.String> ModifiedUserId
         {
-            get { return this.WrappedTable.Fields["Modified User ID"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.String>)(this.WrappedTable.Fields["Modified User ID"])); }
         }
                       [Microsoft.Dexterity.Bridge.OriginalNameAttribute("User Name")]
           public Microsoft.Dexterity.Bridge.FieldReadWrite<System.String> UserName
         {
-            get { return this.WrappedTable.Fields["User Name"]; }
+            get { return ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.String>)(this.WrappedTable.Fields["User Name"])); }
         }
       }
     #endregion

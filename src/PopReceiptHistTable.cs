@@ -3,7 +3,6 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
     using Microsoft.Dexterity.Bridge;
     using CLSCompliant = System.CLSCompliantAttribute;
     using ArrayField = Microsoft.Dexterity.Bridge.ArrayField;
-    using OriginalName = Microsoft.Dexterity.Bridge.OriginalNameAttribute;
     using Table = Microsoft.Dexterity.Bridge.Table;
     using TableProxy = Microsoft.Dexterity.Bridge.TableProxy;
     using TableReferenceValue = Microsoft.Dexterity.Bridge.TableReferenceValue;

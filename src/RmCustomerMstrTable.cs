@@ -1,5 +1,4 @@
 using Microsoft.Dexterity.Bridge;
-using root = Microsoft.Dexterity.Bridge.Sanscript;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {

@@ -1,6 +1,5 @@
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
     using DexBridgeAttr=Microsoft.Dexterity.Bridge;
-    using Dynamics;
 
     /// <summary>
     /// Typed proxy over the SOP_HDR_HIST table. Each property looks its column up by its dictionary

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics.Globals;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 
