@@ -21,8 +21,8 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 				// Slot 0 always carries the script's return value, so the script's own parameters
 				// start at index 1; every proxy here keeps that layout.
 				Argument[] parmsarray = new Argument[3];
-				// The result starts as a field holding null; after the call its value is taken from slot 0
-				// unless the field is anchored.
+				// The result starts as a field holding null; after the call its value is taken from
+				// slot 0 unless the field is anchored.
 				Field<string> resultValue = (string)null;
 				parmsarray[0] = PrimitiveToArgument(resultValue);
 				parmsarray[1] = PrimitiveToArgument(InString);

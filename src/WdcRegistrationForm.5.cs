@@ -126,7 +126,8 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             /// </summary>
             public bool Invoke([Optional] out int? OutDateDiff, [Optional] out bool? OutTrialMode, [Optional]short? InModule, [Optional]short? InResetMode, [Optional]bool? InKeysOnly)
             {
-                // The out fields start at zero and false; the script's values are copied back into them.
+                // The out fields start at zero and false; the script's values are copied back into
+                // them.
                 Field<int> l_OutDateDiff = 0;
                 Field<bool> l_OutTrialMode = false;
                 // GetValueOrDefault only runs when a value is present, so a given zero is passed
