@@ -1,14 +1,7 @@
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
     using System;
     using System.Collections.Generic;
-    using Dynamics = Microsoft.Dexterity.Bridge.Dynamics;
-    using DexDataView = Microsoft.Dexterity.Bridge.DataView;
-    using DexDictionary = Microsoft.Dexterity.Bridge.Dictionary;
-    using DexField = Microsoft.Dexterity.Bridge.Field;
-    using FieldStatics = Microsoft.Dexterity.Bridge.FieldStatics;
-    using DexRecord = Microsoft.Dexterity.Bridge.Record;
     using DexWindow = Microsoft.Dexterity.Bridge.Window;
-    using DexReport = Microsoft.Dexterity.Bridge.Report;
     
     
     /// <summary>

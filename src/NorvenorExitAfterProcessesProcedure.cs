@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
 using Microsoft.Dexterity.Bridge;
 using System.Collections.Generic;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Shell;
-using Microsoft.Dexterity.Bridge.SmartList;
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 using InventoryCostingPerSiteDictionary = Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Bridge;

@@ -1,7 +1,6 @@
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {
     using System;
-    using Dynamics = global::Microsoft.Dexterity.Applications.Dynamics;
 
     using Microsoft.Dexterity.Bridge;
 

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using Microsoft.Dexterity.Bridge.DexConvert;
-using Field = Microsoft.Dexterity.Bridge.Field;
-using FixedPoint = Microsoft.Dexterity.Bridge.FixedPoint;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {

@@ -5,7 +5,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
 
-	public partial class InventoryCostingPerSiteDictionary {
+	namespace InventoryCostingPerSiteDictionary {
 
 		/// <summary>
 		/// Script:     NORVENOR_BELVALIO_IV_Item_MSTR_Check

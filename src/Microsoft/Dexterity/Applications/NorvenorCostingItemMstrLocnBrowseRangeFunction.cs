@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
 
-	public partial class InventoryCostingPerSiteDictionary {
+	namespace InventoryCostingPerSiteDictionary {
 
 		/// <summary>
 		/// Script:     NORVENOR_Costing_Item_MSTR_LOCN_Browse_Range

@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Bridge;
 
 namespace Microsoft.Dexterity.Applications {
 
-	public partial class InventoryCostingPerSiteDictionary {
+	namespace InventoryCostingPerSiteDictionary {
 
 		/// <summary>
 		/// Script:     NORVENOR_IV_Item_Qtys_Locs_BrowseCheck_PRE
