@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			// Slot 0 is reserved for the return value, so the three inputs take slots 1 to 3 and
 			// the array has 4 entries.
 			Argument[] args = new Argument[4];
-			Field<System.String> result = null;
+			Field<System.String> result = (System.String)null;
 			args[0] = PrimitiveToArgument(result);
 			args[1] = PrimitiveToArgument(InText);
 			args[2] = PrimitiveToArgument(InFrom);

@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			// The return value takes slot 0, so the text, start and length sit in slots 1 to 3 of
 			// a 4-slot array.
 			Argument[] args = new Argument[4];
-			Field<System.String> result = null;
+			Field<System.String> result = (System.String)null;
 			args[0] = PrimitiveToArgument(result);
 			args[1] = PrimitiveToArgument(InText);
 			args[2] = PrimitiveToArgument(InStart);

@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		{
 			// Two slots are needed: slot 0 for the returned text and slot 1 for the input.
 			Argument[] args = new Argument[2];
-			Field<System.String> result = null;
+			Field<System.String> result = (System.String)null;
 			args[0] = PrimitiveToArgument(result);
 			args[1] = PrimitiveToArgument(InText);
 			this.WrappedScript.Invoke(args, Bridge.InvokeOptions.None);

@@ -8,9 +8,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 	/// Wraps the item maintenance procedure named below so an add-in can hook before or after it,
 	/// or call it directly.
 	/// </summary>
-	public class WdcIvItemMaintenanceTempControlNumberChgProcedure : ProcedureBase
+	public class NorvenorIvItemMaintenanceTempControlNumberChgProcedure : ProcedureBase
 	{
-		private static WdcIvItemMaintenanceTempControlNumberChgProcedure instance;
+		private static NorvenorIvItemMaintenanceTempControlNumberChgProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			}
 		}
 
-		private WdcIvItemMaintenanceTempControlNumberChgProcedure()
+		private NorvenorIvItemMaintenanceTempControlNumberChgProcedure()
 		{
 		}
 
@@ -46,15 +46,15 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				// Looked up by exact name on each access; renaming the procedure in the dictionary
 				// breaks this wrapper.
-				return root.Dictionary.Procedures["WDC_IV_Item_Maintenance_Temp_Control_Number_CHG"];
+				return root.Dictionary.Procedures["NORVENOR_IV_Item_Maintenance_Temp_Control_Number_CHG"];
 			}
 		}
 
 		/// <summary>
-		/// Instance class for WDC_IV_Item_Maintenance_Temp_Control_Number_CHG
+		/// Instance class for NORVENOR_IV_Item_Maintenance_Temp_Control_Number_CHG
 		/// </summary>
 		[CLSCompliant(false)]
-		public static WdcIvItemMaintenanceTempControlNumberChgProcedure _Instance
+		public static NorvenorIvItemMaintenanceTempControlNumberChgProcedure _Instance
 		{
 			get
 			{
@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				// instance.
 				if (instance == null)
 				{
-					instance = new WdcIvItemMaintenanceTempControlNumberChgProcedure();
+					instance = new NorvenorIvItemMaintenanceTempControlNumberChgProcedure();
 				}
 				return instance;
 			}
@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		protected override void FireInvokeEvent(Argument[] args, System.Delegate handler)
 		{
 			// The cast holds because handlers can only be attached through the events above.
-			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemMaintenanceTempControlNumberChgProcedure.InvokeEventHandler)handler);
+			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemMaintenanceTempControlNumberChgProcedure.InvokeEventHandler)handler);
 			h(this, new InvokeEventArgs(args));
 		}
 

@@ -8,9 +8,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 	/// Wraps the dictionary procedure named below so an add-in can run handlers before or after it,
 	/// or call it directly.
 	/// </summary>
-	public class WdcPopInquiryRecItemDetailDisplayLineItemPostProcedure : ProcedureBase
+	public class NorvenorPopInquiryRecItemDetailDisplayLineItemPostProcedure : ProcedureBase
 	{
-		private static WdcPopInquiryRecItemDetailDisplayLineItemPostProcedure instance;
+		private static NorvenorPopInquiryRecItemDetailDisplayLineItemPostProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			}
 		}
 
-		private WdcPopInquiryRecItemDetailDisplayLineItemPostProcedure()
+		private NorvenorPopInquiryRecItemDetailDisplayLineItemPostProcedure()
 		{
 		}
 
@@ -46,15 +46,15 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			{
 				// The lookup is by exact procedure name on each access, so renaming the procedure
 				// in the dictionary breaks this wrapper.
-				return root.Dictionary.Procedures["WDC_POP_Inquiry_Rec_Item_Detail_DisplayLineItem_POST"];
+				return root.Dictionary.Procedures["NORVENOR_POP_Inquiry_Rec_Item_Detail_DisplayLineItem_POST"];
 			}
 		}
 
 		/// <summary>
-		/// Instance class for WDC_POP_Inquiry_Rec_Item_Detail_DisplayLineItem_POST
+		/// Instance class for NORVENOR_POP_Inquiry_Rec_Item_Detail_DisplayLineItem_POST
 		/// </summary>
 		[CLSCompliant(false)]
-		public static WdcPopInquiryRecItemDetailDisplayLineItemPostProcedure _Instance
+		public static NorvenorPopInquiryRecItemDetailDisplayLineItemPostProcedure _Instance
 		{
 			get
 			{
@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				// an instance.
 				if (instance == null)
 				{
-					instance = new WdcPopInquiryRecItemDetailDisplayLineItemPostProcedure();
+					instance = new NorvenorPopInquiryRecItemDetailDisplayLineItemPostProcedure();
 				}
 				return instance;
 			}
@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		{
 			// The cast holds because handlers can only be attached through the events above, which
 			// take this delegate type.
-			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcPopInquiryRecItemDetailDisplayLineItemPostProcedure.InvokeEventHandler)handler);
+			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorPopInquiryRecItemDetailDisplayLineItemPostProcedure.InvokeEventHandler)handler);
 			h(this, new InvokeEventArgs(args));
 		}
 

@@ -8,9 +8,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 	/// Wraps the dictionary procedure named below so an add-in can run handlers before or after it,
 	/// or call it directly.
 	/// </summary>
-	public class WdcPopInquiryRecItemDetailFormPreProcedure : ProcedureBase
+	public class NorvenorPopInquiryRecItemDetailFormPreProcedure : ProcedureBase
 	{
-		private static WdcPopInquiryRecItemDetailFormPreProcedure instance;
+		private static NorvenorPopInquiryRecItemDetailFormPreProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			}
 		}
 
-		private WdcPopInquiryRecItemDetailFormPreProcedure()
+		private NorvenorPopInquiryRecItemDetailFormPreProcedure()
 		{
 		}
 
@@ -45,15 +45,15 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			get
 			{
 				// Looked up by exact name on each access; a renamed procedure breaks this wrapper.
-				return root.Dictionary.Procedures["WDC_POP_Inquiry_Rec_Item_Detail_FORM_PRE"];
+				return root.Dictionary.Procedures["NORVENOR_POP_Inquiry_Rec_Item_Detail_FORM_PRE"];
 			}
 		}
 
 		/// <summary>
-		/// Instance class for WDC_POP_Inquiry_Rec_Item_Detail_FORM_PRE
+		/// Instance class for NORVENOR_POP_Inquiry_Rec_Item_Detail_FORM_PRE
 		/// </summary>
 		[CLSCompliant(false)]
-		public static WdcPopInquiryRecItemDetailFormPreProcedure _Instance
+		public static NorvenorPopInquiryRecItemDetailFormPreProcedure _Instance
 		{
 			get
 			{
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				// an instance.
 				if (instance == null)
 				{
-					instance = new WdcPopInquiryRecItemDetailFormPreProcedure();
+					instance = new NorvenorPopInquiryRecItemDetailFormPreProcedure();
 				}
 				return instance;
 			}
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		protected override void FireInvokeEvent(Argument[] args, System.Delegate handler)
 		{
 			// Safe to cast because the events only accept this delegate type.
-			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcPopInquiryRecItemDetailFormPreProcedure.InvokeEventHandler)handler);
+			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorPopInquiryRecItemDetailFormPreProcedure.InvokeEventHandler)handler);
 			h(this, new InvokeEventArgs(args));
 		}
 

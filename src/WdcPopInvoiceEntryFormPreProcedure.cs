@@ -8,9 +8,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 	/// Wraps the invoice entry procedure named below so an add-in can hook before or after it, or
 	/// call it directly.
 	/// </summary>
-	public class WdcPopInvoiceEntryFormPreProcedure : ProcedureBase
+	public class NorvenorPopInvoiceEntryFormPreProcedure : ProcedureBase
 	{
-		private static WdcPopInvoiceEntryFormPreProcedure instance;
+		private static NorvenorPopInvoiceEntryFormPreProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			}
 		}
 
-		private WdcPopInvoiceEntryFormPreProcedure()
+		private NorvenorPopInvoiceEntryFormPreProcedure()
 		{
 		}
 
@@ -45,15 +45,15 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			get
 			{
 				// Looked up by exact name on each access; a renamed procedure breaks this wrapper.
-				return root.Dictionary.Procedures["WDC_POP_Invoice_Entry_FORM_PRE"];
+				return root.Dictionary.Procedures["NORVENOR_POP_Invoice_Entry_FORM_PRE"];
 			}
 		}
 
 		/// <summary>
-		/// Instance class for WDC_POP_Invoice_Entry_FORM_PRE
+		/// Instance class for NORVENOR_POP_Invoice_Entry_FORM_PRE
 		/// </summary>
 		[CLSCompliant(false)]
-		public static WdcPopInvoiceEntryFormPreProcedure _Instance
+		public static NorvenorPopInvoiceEntryFormPreProcedure _Instance
 		{
 			get
 			{
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				// instance.
 				if (instance == null)
 				{
-					instance = new WdcPopInvoiceEntryFormPreProcedure();
+					instance = new NorvenorPopInvoiceEntryFormPreProcedure();
 				}
 				return instance;
 			}
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		protected override void FireInvokeEvent(Argument[] args, System.Delegate handler)
 		{
 			// The cast holds because the events only accept this delegate type.
-			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcPopInvoiceEntryFormPreProcedure.InvokeEventHandler)handler);
+			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorPopInvoiceEntryFormPreProcedure.InvokeEventHandler)handler);
 			h(this, new InvokeEventArgs(args));
 		}
 

@@ -8,9 +8,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 	/// Wraps the invoice entry procedure named below so an add-in can hook before or after it, or
 	/// call it directly.
 	/// </summary>
-	public class WdcPopInvoiceEntryItemNumberChgProcedure : ProcedureBase
+	public class NorvenorPopInvoiceEntryItemNumberChgProcedure : ProcedureBase
 	{
-		private static WdcPopInvoiceEntryItemNumberChgProcedure instance;
+		private static NorvenorPopInvoiceEntryItemNumberChgProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			}
 		}
 
-		private WdcPopInvoiceEntryItemNumberChgProcedure()
+		private NorvenorPopInvoiceEntryItemNumberChgProcedure()
 		{
 		}
 
@@ -45,15 +45,15 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			get
 			{
 				// Looked up by exact name on each access; a renamed procedure breaks this wrapper.
-				return root.Dictionary.Procedures["WDC_POP_Invoice_Entry_Item_Number_CHG"];
+				return root.Dictionary.Procedures["NORVENOR_POP_Invoice_Entry_Item_Number_CHG"];
 			}
 		}
 
 		/// <summary>
-		/// Instance class for WDC_POP_Invoice_Entry_Item_Number_CHG
+		/// Instance class for NORVENOR_POP_Invoice_Entry_Item_Number_CHG
 		/// </summary>
 		[CLSCompliant(false)]
-		public static WdcPopInvoiceEntryItemNumberChgProcedure _Instance
+		public static NorvenorPopInvoiceEntryItemNumberChgProcedure _Instance
 		{
 			get
 			{
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				// instance.
 				if (instance == null)
 				{
-					instance = new WdcPopInvoiceEntryItemNumberChgProcedure();
+					instance = new NorvenorPopInvoiceEntryItemNumberChgProcedure();
 				}
 				return instance;
 			}
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		protected override void FireInvokeEvent(Argument[] args, System.Delegate handler)
 		{
 			// The cast holds because handlers can only be attached through the events above.
-			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcPopInvoiceEntryItemNumberChgProcedure.InvokeEventHandler)handler);
+			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorPopInvoiceEntryItemNumberChgProcedure.InvokeEventHandler)handler);
 			h(this, new InvokeEventArgs(args));
 		}
 

@@ -8,9 +8,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 	/// Wraps the invoice entry procedure named below so an add-in can hook before or after it, or
 	/// call it directly.
 	/// </summary>
-	public class WdcPopInvoiceEntryItemNumberPostProcedure : ProcedureBase
+	public class NorvenorPopInvoiceEntryItemNumberPostProcedure : ProcedureBase
 	{
-		private static WdcPopInvoiceEntryItemNumberPostProcedure instance;
+		private static NorvenorPopInvoiceEntryItemNumberPostProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			}
 		}
 
-		private WdcPopInvoiceEntryItemNumberPostProcedure()
+		private NorvenorPopInvoiceEntryItemNumberPostProcedure()
 		{
 		}
 
@@ -45,15 +45,15 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			get
 			{
 				// Looked up by exact name on each access; a renamed procedure breaks this wrapper.
-				return root.Dictionary.Procedures["WDC_POP_Invoice_Entry_Item_Number_POST"];
+				return root.Dictionary.Procedures["NORVENOR_POP_Invoice_Entry_Item_Number_POST"];
 			}
 		}
 
 		/// <summary>
-		/// Instance class for WDC_POP_Invoice_Entry_Item_Number_POST
+		/// Instance class for NORVENOR_POP_Invoice_Entry_Item_Number_POST
 		/// </summary>
 		[CLSCompliant(false)]
-		public static WdcPopInvoiceEntryItemNumberPostProcedure _Instance
+		public static NorvenorPopInvoiceEntryItemNumberPostProcedure _Instance
 		{
 			get
 			{
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				// instance.
 				if (instance == null)
 				{
-					instance = new WdcPopInvoiceEntryItemNumberPostProcedure();
+					instance = new NorvenorPopInvoiceEntryItemNumberPostProcedure();
 				}
 				return instance;
 			}
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		protected override void FireInvokeEvent(Argument[] args, System.Delegate handler)
 		{
 			// The cast holds because the events only accept this delegate type.
-			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcPopInvoiceEntryItemNumberPostProcedure.InvokeEventHandler)handler);
+			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorPopInvoiceEntryItemNumberPostProcedure.InvokeEventHandler)handler);
 			h(this, new InvokeEventArgs(args));
 		}
 

@@ -8,9 +8,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 	/// Wraps the invoice entry procedure named below so an add-in can hook before or after it, or
 	/// call it directly.
 	/// </summary>
-	public class WdcPopInvoiceEntryLocationCodePreProcedure : ProcedureBase
+	public class NorvenorPopInvoiceEntryLocationCodePreProcedure : ProcedureBase
 	{
-		private static WdcPopInvoiceEntryLocationCodePreProcedure instance;
+		private static NorvenorPopInvoiceEntryLocationCodePreProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			}
 		}
 
-		private WdcPopInvoiceEntryLocationCodePreProcedure()
+		private NorvenorPopInvoiceEntryLocationCodePreProcedure()
 		{
 		}
 
@@ -45,15 +45,15 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			get
 			{
 				// Looked up by exact name on each access; a renamed procedure breaks this wrapper.
-				return root.Dictionary.Procedures["WDC_POP_Invoice_Entry_Location_Code_PRE"];
+				return root.Dictionary.Procedures["NORVENOR_POP_Invoice_Entry_Location_Code_PRE"];
 			}
 		}
 
 		/// <summary>
-		/// Instance class for WDC_POP_Invoice_Entry_Location_Code_PRE
+		/// Instance class for NORVENOR_POP_Invoice_Entry_Location_Code_PRE
 		/// </summary>
 		[CLSCompliant(false)]
-		public static WdcPopInvoiceEntryLocationCodePreProcedure _Instance
+		public static NorvenorPopInvoiceEntryLocationCodePreProcedure _Instance
 		{
 			get
 			{
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				// instance.
 				if (instance == null)
 				{
-					instance = new WdcPopInvoiceEntryLocationCodePreProcedure();
+					instance = new NorvenorPopInvoiceEntryLocationCodePreProcedure();
 				}
 				return instance;
 			}
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		protected override void FireInvokeEvent(Argument[] args, System.Delegate handler)
 		{
 			// The cast holds because handlers can only be attached through the events above.
-			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcPopInvoiceEntryLocationCodePreProcedure.InvokeEventHandler)handler);
+			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorPopInvoiceEntryLocationCodePreProcedure.InvokeEventHandler)handler);
 			h(this, new InvokeEventArgs(args));
 		}
 

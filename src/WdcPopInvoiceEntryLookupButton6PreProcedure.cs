@@ -8,9 +8,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 	/// Wraps the invoice entry procedure named below so an add-in can hook before or after it, or
 	/// call it directly.
 	/// </summary>
-	public class WdcPopInvoiceEntryLookupButton6PreProcedure : ProcedureBase
+	public class NorvenorPopInvoiceEntryLookupButton6PreProcedure : ProcedureBase
 	{
-		private static WdcPopInvoiceEntryLookupButton6PreProcedure instance;
+		private static NorvenorPopInvoiceEntryLookupButton6PreProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			}
 		}
 
-		private WdcPopInvoiceEntryLookupButton6PreProcedure()
+		private NorvenorPopInvoiceEntryLookupButton6PreProcedure()
 		{
 		}
 
@@ -45,15 +45,15 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			get
 			{
 				// Looked up by exact name on each access; a renamed procedure breaks this wrapper.
-				return root.Dictionary.Procedures["WDC_POP_Invoice_Entry_Lookup_Button_6_PRE"];
+				return root.Dictionary.Procedures["NORVENOR_POP_Invoice_Entry_Lookup_Button_6_PRE"];
 			}
 		}
 
 		/// <summary>
-		/// Instance class for WDC_POP_Invoice_Entry_Lookup_Button_6_PRE
+		/// Instance class for NORVENOR_POP_Invoice_Entry_Lookup_Button_6_PRE
 		/// </summary>
 		[CLSCompliant(false)]
-		public static WdcPopInvoiceEntryLookupButton6PreProcedure _Instance
+		public static NorvenorPopInvoiceEntryLookupButton6PreProcedure _Instance
 		{
 			get
 			{
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				// instance.
 				if (instance == null)
 				{
-					instance = new WdcPopInvoiceEntryLookupButton6PreProcedure();
+					instance = new NorvenorPopInvoiceEntryLookupButton6PreProcedure();
 				}
 				return instance;
 			}
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		protected override void FireInvokeEvent(Argument[] args, System.Delegate handler)
 		{
 			// The cast holds because the events only accept this delegate type.
-			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcPopInvoiceEntryLookupButton6PreProcedure.InvokeEventHandler)handler);
+			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorPopInvoiceEntryLookupButton6PreProcedure.InvokeEventHandler)handler);
 			h(this, new InvokeEventArgs(args));
 		}
 

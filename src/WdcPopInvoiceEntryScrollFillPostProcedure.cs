@@ -8,9 +8,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 	/// Wraps the invoice entry procedure named below so an add-in can hook before or after it, or
 	/// call it directly.
 	/// </summary>
-	public class WdcPopInvoiceEntryScrollFillPostProcedure : ProcedureBase
+	public class NorvenorPopInvoiceEntryScrollFillPostProcedure : ProcedureBase
 	{
-		private static WdcPopInvoiceEntryScrollFillPostProcedure instance;
+		private static NorvenorPopInvoiceEntryScrollFillPostProcedure instance;
 
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			}
 		}
 
-		private WdcPopInvoiceEntryScrollFillPostProcedure()
+		private NorvenorPopInvoiceEntryScrollFillPostProcedure()
 		{
 		}
 
@@ -45,15 +45,15 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 			get
 			{
 				// Looked up by exact name on each access; a renamed procedure breaks this wrapper.
-				return root.Dictionary.Procedures["WDC_POP_Invoice_Entry_Scroll_FILL_POST"];
+				return root.Dictionary.Procedures["NORVENOR_POP_Invoice_Entry_Scroll_FILL_POST"];
 			}
 		}
 
 		/// <summary>
-		/// Instance class for WDC_POP_Invoice_Entry_Scroll_FILL_POST
+		/// Instance class for NORVENOR_POP_Invoice_Entry_Scroll_FILL_POST
 		/// </summary>
 		[CLSCompliant(false)]
-		public static WdcPopInvoiceEntryScrollFillPostProcedure _Instance
+		public static NorvenorPopInvoiceEntryScrollFillPostProcedure _Instance
 		{
 			get
 			{
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				// instance.
 				if (instance == null)
 				{
-					instance = new WdcPopInvoiceEntryScrollFillPostProcedure();
+					instance = new NorvenorPopInvoiceEntryScrollFillPostProcedure();
 				}
 				return instance;
 			}
@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		protected override void FireInvokeEvent(Argument[] args, System.Delegate handler)
 		{
 			// The cast holds because handlers can only be attached through the events above.
-			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcPopInvoiceEntryScrollFillPostProcedure.InvokeEventHandler)handler);
+			var h = ((Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorPopInvoiceEntryScrollFillPostProcedure.InvokeEventHandler)handler);
 			h(this, new InvokeEventArgs(args));
 		}
 

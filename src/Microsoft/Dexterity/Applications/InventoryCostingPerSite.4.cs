@@ -123,21 +123,21 @@ namespace Microsoft.Dexterity.Applications
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_IV_Item_Maintenance_PopulateGoTo_POST")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemMaintenancePopulateGoToPostProcedure WdcIvItemMaintenancePopulateGoToPost
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_IV_Item_Maintenance_PopulateGoTo_POST")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemMaintenancePopulateGoToPostProcedure WdcIvItemMaintenancePopulateGoToPost
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemMaintenancePopulateGoToPostProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemMaintenancePopulateGoToPostProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_IV_Item_Qtys_Locs_Display_Existing_Record_POST")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemQtysLocsDisplayExistingRecordPostProcedure WdcIvItemQtysLocsDisplayExistingRecordPost
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_IV_Item_Qtys_Locs_Display_Existing_Record_POST")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemQtysLocsDisplayExistingRecordPostProcedure WdcIvItemQtysLocsDisplayExistingRecordPost
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemQtysLocsDisplayExistingRecordPostProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemQtysLocsDisplayExistingRecordPostProcedure._Instance;
                 }
             }
 
@@ -154,21 +154,21 @@ namespace Microsoft.Dexterity.Applications
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_IV_Item_Qtys_Locs_FORM_PRE")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemQtysLocsFormPreProcedure WdcIvItemQtysLocsFormPre
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_IV_Item_Qtys_Locs_FORM_PRE")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemQtysLocsFormPreProcedure WdcIvItemQtysLocsFormPre
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemQtysLocsFormPreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemQtysLocsFormPreProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_IV_Item_Qtys_Locs_WIN_PRE")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemQtysLocsWinPreProcedure WdcIvItemQtysLocsWinPre
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_IV_Item_Qtys_Locs_WIN_PRE")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemQtysLocsWinPreProcedure WdcIvItemQtysLocsWinPre
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemQtysLocsWinPreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemQtysLocsWinPreProcedure._Instance;
                 }
             }
 
@@ -176,39 +176,39 @@ namespace Microsoft.Dexterity.Applications
             /// The attribute keeps the dictionary's lower-case "ivRP" spelling, while the property
             /// and type names use "IvRp". Only the attribute spelling has to match the dictionary.
             /// </summary>
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_ivRPItemSiteMnt_FORM_PRE")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvRpItemSiteMntFormPreProcedure WdcIvRpItemSiteMntFormPre
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivRPItemSiteMnt_FORM_PRE")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvRpItemSiteMntFormPreProcedure WdcIvRpItemSiteMntFormPre
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvRpItemSiteMntFormPreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvRpItemSiteMntFormPreProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_ivRPItemSiteMnt_WIN_PRE")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvRpItemSiteMntWinPreProcedure WdcIvRpItemSiteMntWinPre
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivRPItemSiteMnt_WIN_PRE")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvRpItemSiteMntWinPreProcedure WdcIvRpItemSiteMntWinPre
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvRpItemSiteMntWinPreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvRpItemSiteMntWinPreProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_IV_Item_Maintenance_Item_Type_CHG")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemMaintenanceItemTypeChgProcedure WdcIvItemMaintenanceItemTypeChg
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_IV_Item_Maintenance_Item_Type_CHG")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemMaintenanceItemTypeChgProcedure WdcIvItemMaintenanceItemTypeChg
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemMaintenanceItemTypeChgProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemMaintenanceItemTypeChgProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_IV_Item_Maintenance_Item_Type_PRE")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemMaintenanceItemTypePreProcedure WdcIvItemMaintenanceItemTypePre
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_IV_Item_Maintenance_Item_Type_PRE")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemMaintenanceItemTypePreProcedure WdcIvItemMaintenanceItemTypePre
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemMaintenanceItemTypePreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemMaintenanceItemTypePreProcedure._Instance;
                 }
             }
 
@@ -216,138 +216,138 @@ namespace Microsoft.Dexterity.Applications
             /// The "ItemID" part of the dictionary name becomes "ItemId" in the property and type
             /// names. The attribute string keeps the original casing.
             /// </summary>
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_ivItemCurrMnt_DisplayItemID_POST")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemCurrMntDisplayItemIdPostProcedure WdcIvItemCurrMntDisplayItemIdPost
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivItemCurrMnt_DisplayItemID_POST")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemCurrMntDisplayItemIdPostProcedure WdcIvItemCurrMntDisplayItemIdPost
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemCurrMntDisplayItemIdPostProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemCurrMntDisplayItemIdPostProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_ivItemCurrMnt_FORM_PRE")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemCurrMntFormPreProcedure WdcIvItemCurrMntFormPre
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivItemCurrMnt_FORM_PRE")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemCurrMntFormPreProcedure WdcIvItemCurrMntFormPre
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemCurrMntFormPreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemCurrMntFormPreProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_ivItemCurrMnt_WIN_PRE")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemCurrMntWinPreProcedure WdcIvItemCurrMntWinPre
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivItemCurrMnt_WIN_PRE")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemCurrMntWinPreProcedure WdcIvItemCurrMntWinPre
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemCurrMntWinPreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemCurrMntWinPreProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_ivItemPriceListMnt_Display_POST")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemPriceListMntDisplayPostProcedure WdcIvItemPriceListMntDisplayPost
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivItemPriceListMnt_Display_POST")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemPriceListMntDisplayPostProcedure WdcIvItemPriceListMntDisplayPost
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemPriceListMntDisplayPostProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemPriceListMntDisplayPostProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_ivItemPriceListMnt_FORM_PRE")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemPriceListMntFormPreProcedure WdcIvItemPriceListMntFormPre
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivItemPriceListMnt_FORM_PRE")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemPriceListMntFormPreProcedure WdcIvItemPriceListMntFormPre
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemPriceListMntFormPreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemPriceListMntFormPreProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_ivItemPriceListMnt_WIN_PRE")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemPriceListMntWinPreProcedure WdcIvItemPriceListMntWinPre
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivItemPriceListMnt_WIN_PRE")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemPriceListMntWinPreProcedure WdcIvItemPriceListMntWinPre
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemPriceListMntWinPreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemPriceListMntWinPreProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_ivItemPriceListOptMnt_WIN_PRE")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemPriceListOptMntWinPreProcedure WdcIvItemPriceListOptMntWinPre
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivItemPriceListOptMnt_WIN_PRE")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemPriceListOptMntWinPreProcedure WdcIvItemPriceListOptMntWinPre
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemPriceListOptMntWinPreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemPriceListOptMntWinPreProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_ivItemPurchMnt_Display_POST")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemPurchMntDisplayPostProcedure WdcIvItemPurchMntDisplayPost
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivItemPurchMnt_Display_POST")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemPurchMntDisplayPostProcedure WdcIvItemPurchMntDisplayPost
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemPurchMntDisplayPostProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemPurchMntDisplayPostProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_ivItemPurchMnt_FORM_PRE")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemPurchMntFormPreProcedure WdcIvItemPurchMntFormPre
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivItemPurchMnt_FORM_PRE")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemPurchMntFormPreProcedure WdcIvItemPurchMntFormPre
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemPurchMntFormPreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemPurchMntFormPreProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_ivItemPurchMnt_WIN_PRE")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemPurchMntWinPreProcedure WdcIvItemPurchMntWinPre
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivItemPurchMnt_WIN_PRE")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemPurchMntWinPreProcedure WdcIvItemPurchMntWinPre
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemPurchMntWinPreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemPurchMntWinPreProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_IV_Item_Maintenance_Accounts_WIN_PRE")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemMaintenanceAccountsWinPreProcedure WdcIvItemMaintenanceAccountsWinPre
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_IV_Item_Maintenance_Accounts_WIN_PRE")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemMaintenanceAccountsWinPreProcedure WdcIvItemMaintenanceAccountsWinPre
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemMaintenanceAccountsWinPreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemMaintenanceAccountsWinPreProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_IV_Item_Maintenance_Additional_Info_WIN_PRE")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemMaintenanceAdditionalInfoWinPreProcedure WdcIvItemMaintenanceAdditionalInfoWinPre
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_IV_Item_Maintenance_Additional_Info_WIN_PRE")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemMaintenanceAdditionalInfoWinPreProcedure WdcIvItemMaintenanceAdditionalInfoWinPre
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemMaintenanceAdditionalInfoWinPreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemMaintenanceAdditionalInfoWinPreProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_IV_Item_Vendors_Display_Existing_Record_POST")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemVendorsDisplayExistingRecordPostProcedure WdcIvItemVendorsDisplayExistingRecordPost
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_IV_Item_Vendors_Display_Existing_Record_POST")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemVendorsDisplayExistingRecordPostProcedure WdcIvItemVendorsDisplayExistingRecordPost
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemVendorsDisplayExistingRecordPostProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemVendorsDisplayExistingRecordPostProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_IV_Item_Vendors_FORM_PRE")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemVendorsFormPreProcedure WdcIvItemVendorsFormPre
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_IV_Item_Vendors_FORM_PRE")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemVendorsFormPreProcedure WdcIvItemVendorsFormPre
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemVendorsFormPreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemVendorsFormPreProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_IV_Item_Vendors_WIN_PRE")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemVendorsWinPreProcedure WdcIvItemVendorsWinPre
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_IV_Item_Vendors_WIN_PRE")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemVendorsWinPreProcedure WdcIvItemVendorsWinPre
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcIvItemVendorsWinPreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorIvItemVendorsWinPreProcedure._Instance;
                 }
             }
 
@@ -355,84 +355,84 @@ namespace Microsoft.Dexterity.Applications
             /// The table hooks below share one shape: a single procedure per table whose name ends
             /// in SAVE_DEL. Each is reached through its own property and wrapper type.
             /// </summary>
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_Table_ivItemCurr_SAVE_DEL")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemCurrSaveDelProcedure WdcTableIvItemCurrSaveDel
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Table_ivItemCurr_SAVE_DEL")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemCurrSaveDelProcedure WdcTableIvItemCurrSaveDel
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemCurrSaveDelProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemCurrSaveDelProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_Table_ivItemInactive_SAVE_DEL")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemInactiveSaveDelProcedure WdcTableIvItemInactiveSaveDel
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Table_ivItemInactive_SAVE_DEL")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemInactiveSaveDelProcedure WdcTableIvItemInactiveSaveDel
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemInactiveSaveDelProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemInactiveSaveDelProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_Table_ivItemIncludeInCatalog_SAVE_DEL")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemIncludeInCatalogSaveDelProcedure WdcTableIvItemIncludeInCatalogSaveDel
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Table_ivItemIncludeInCatalog_SAVE_DEL")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemIncludeInCatalogSaveDelProcedure WdcTableIvItemIncludeInCatalogSaveDel
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemIncludeInCatalogSaveDelProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemIncludeInCatalogSaveDelProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_Table_ivItemPriceListOpt_SAVE_DEL")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemPriceListOptSaveDelProcedure WdcTableIvItemPriceListOptSaveDel
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Table_ivItemPriceListOpt_SAVE_DEL")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemPriceListOptSaveDelProcedure WdcTableIvItemPriceListOptSaveDel
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemPriceListOptSaveDelProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemPriceListOptSaveDelProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_Table_ivItemPriceList_SAVE_DEL")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemPriceListSaveDelProcedure WdcTableIvItemPriceListSaveDel
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Table_ivItemPriceList_SAVE_DEL")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemPriceListSaveDelProcedure WdcTableIvItemPriceListSaveDel
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemPriceListSaveDelProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemPriceListSaveDelProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_Table_ivItemProjPhaseOpt_SAVE_DEL")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemProjPhaseOptSaveDelProcedure WdcTableIvItemProjPhaseOptSaveDel
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Table_ivItemProjPhaseOpt_SAVE_DEL")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemProjPhaseOptSaveDelProcedure WdcTableIvItemProjPhaseOptSaveDel
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemProjPhaseOptSaveDelProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemProjPhaseOptSaveDelProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_Table_ivItemPurch_SAVE_DEL")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemPurchSaveDelProcedure WdcTableIvItemPurchSaveDel
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Table_ivItemPurch_SAVE_DEL")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemPurchSaveDelProcedure WdcTableIvItemPurchSaveDel
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemPurchSaveDelProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemPurchSaveDelProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_Table_ivItemSiteBinMstr_SAVE_DEL")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemSiteBinMstrSaveDelProcedure WdcTableIvItemSiteBinMstrSaveDel
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Table_ivItemSiteBinMstr_SAVE_DEL")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemSiteBinMstrSaveDelProcedure WdcTableIvItemSiteBinMstrSaveDel
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemSiteBinMstrSaveDelProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemSiteBinMstrSaveDelProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_Table_ivItemSiteBinPriority_SAVE_DEL")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemSiteBinPrioritySaveDelProcedure WdcTableIvItemSiteBinPrioritySaveDel
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Table_ivItemSiteBinPriority_SAVE_DEL")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemSiteBinPrioritySaveDelProcedure WdcTableIvItemSiteBinPrioritySaveDel
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemSiteBinPrioritySaveDelProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemSiteBinPrioritySaveDelProcedure._Instance;
                 }
             }
 
@@ -441,39 +441,39 @@ namespace Microsoft.Dexterity.Applications
             /// dictionary spells them. The property names fold them to Pascal case, for example
             /// "IV_Item_MSTR" becomes "IvItemMstr".
             /// </summary>
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_Table_IV_Item_MSTR_SAVE_DEL")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemMstrSaveDelProcedure WdcTableIvItemMstrSaveDel
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Table_IV_Item_MSTR_SAVE_DEL")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemMstrSaveDelProcedure WdcTableIvItemMstrSaveDel
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemMstrSaveDelProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemMstrSaveDelProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_Table_IV_Item_MSTR_VNDR_SAVE_DEL")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemMstrVndrSaveDelProcedure WdcTableIvItemMstrVndrSaveDel
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Table_IV_Item_MSTR_VNDR_SAVE_DEL")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemMstrVndrSaveDelProcedure WdcTableIvItemMstrVndrSaveDel
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvItemMstrVndrSaveDelProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvItemMstrVndrSaveDelProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_Table_IV_MFG_ITM_MSTR_SAVE_DEL")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvMfgItmMstrSaveDelProcedure WdcTableIvMfgItmMstrSaveDel
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Table_IV_MFG_ITM_MSTR_SAVE_DEL")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvMfgItmMstrSaveDelProcedure WdcTableIvMfgItmMstrSaveDel
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvMfgItmMstrSaveDelProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvMfgItmMstrSaveDelProcedure._Instance;
                 }
             }
 
-            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WDC_Table_IV_SerialNumberMask_SAVE_DEL")]
-            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvSerialNumberMaskSaveDelProcedure WdcTableIvSerialNumberMaskSaveDel
+            [Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Table_IV_SerialNumberMask_SAVE_DEL")]
+            public Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvSerialNumberMaskSaveDelProcedure WdcTableIvSerialNumberMaskSaveDel
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.WdcTableIvSerialNumberMaskSaveDelProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary.NorvenorTableIvSerialNumberMaskSaveDelProcedure._Instance;
                 }
             }
 
