@@ -1,0 +1,111 @@
+using System.Collections.Generic;
+using Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
+using Xunit;
+
+public class ScriptTests
+{
+    [Fact]
+    public void ProcedureBeforeHandlerSeesInputsAndItsInoutValueComesBack()
+    {
+        NorvenorServiceLoginPostProcedure procedure = NorvenorServiceLoginPostProcedure._Instance;
+        NorvenorServiceLoginPostProcedure.InvokeEventArgs seen = null;
+        bool successSeen = false;
+        NorvenorServiceLoginPostProcedure.InvokeEventHandler handler = (sender, e) =>
+        {
+            seen = e;
+            successSeen = e.inoutParam4;
+            e.inoutParam4 = false;
+        };
+        procedure.InvokeBeforeOriginal += handler;
+        try
+        {
+            bool success = true;
+            procedure.Invoke("guid-script-7", "SCRIPTCO", true, ref success);
+            Assert.False(success);
+            Assert.Equal("guid-script-7", seen.inParam1);
+            Assert.Equal("SCRIPTCO", seen.inParam2);
+            Assert.True(seen.inParam3);
+            Assert.True(successSeen);
+        }
+        finally
+        {
+            procedure.InvokeBeforeOriginal -= handler;
+        }
+    }
+
+    [Fact]
+    public void FunctionAfterHandlerSetsTheResultInvokeReturns()
+    {
+        NorvenorGetItemDescriptionFunction function = NorvenorGetItemDescriptionFunction._Instance;
+        NorvenorGetItemDescriptionFunction.InvokeEventHandler handler = (sender, e) =>
+        {
+            if (e.inParam1 != "SCRIPT-ITEM-1") return;
+            e.result = "Blue widget";
+            e.outParam2 = 3;
+        };
+        function.InvokeAfterOriginal += handler;
+        try
+        {
+            short decimals;
+            Assert.Equal("Blue widget", function.Invoke("SCRIPT-ITEM-1", out decimals));
+            Assert.Equal(3, decimals);
+        }
+        finally
+        {
+            function.InvokeAfterOriginal -= handler;
+        }
+    }
+
+    [Fact]
+    public void BeforeHandlersRunFirstAndARemovedHandlerNoLongerRuns()
+    {
+        ConvertTextFunction function = ConvertTextFunction._Instance;
+        List<string> calls = new List<string>();
+        ConvertTextFunction.InvokeEventHandler after = (sender, e) => { calls.Add("after"); e.result = e.inParam1.Replace(e.inParam2, e.inParam3); };
+        ConvertTextFunction.InvokeEventHandler before = (sender, e) => calls.Add("before");
+        function.InvokeAfterOriginal += after;
+        function.InvokeBeforeOriginal += before;
+        try
+        {
+            Assert.Equal("A/B/C", function.Invoke("A-B-C", "-", "/"));
+            Assert.Equal(new[] { "before", "after" }, calls);
+        }
+        finally
+        {
+            function.InvokeAfterOriginal -= after;
+            function.InvokeBeforeOriginal -= before;
+        }
+        calls.Clear();
+        Assert.Null(function.Invoke("A-B-C", "-", "/"));
+        Assert.Empty(calls);
+    }
+
+    // A function's handlers get its parameters without the return slot: the first parameter is
+    // the event args' first argument, and the result is the return argument.
+    [Fact]
+    public void FunctionEventArgsSkipTheReturnSlot()
+    {
+        NorvenorGetIvTrxUnitCostFunction function = NorvenorGetIvTrxUnitCostFunction._Instance;
+        NorvenorGetIvTrxUnitCostFunction.InvokeEventArgs seen = null;
+        NorvenorGetIvTrxUnitCostFunction.InvokeEventHandler handler = (sender, e) =>
+        {
+            seen = e;
+            e.result = 2.5m;
+            e.outParam4 = 12.5m;
+        };
+        function.InvokeBeforeOriginal += handler;
+        try
+        {
+            decimal extended;
+            Assert.Equal(2.5m, function.Invoke(7, "DOC-SCRIPT-4", 16384m, out extended));
+            Assert.Equal(12.5m, extended);
+            Assert.Equal(7, seen.inParam1);
+            Assert.Equal("DOC-SCRIPT-4", seen.inParam2);
+            Assert.Equal(16384m, seen.inParam3);
+        }
+        finally
+        {
+            function.InvokeBeforeOriginal -= handler;
+        }
+    }
+}
