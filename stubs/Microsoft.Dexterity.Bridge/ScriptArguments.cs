@@ -1,9 +1,11 @@
 // Stand-in for the host's Microsoft.Dexterity.Bridge assembly (not available from any registry).
-// Script arguments beyond single values: arrays of primitives handed to a script (one argument per
-// element), the array a handler sees in its event args, and the message text of argument checks.
+// Script arguments beyond single values: arrays of primitives and of composites handed to a script
+// (one argument per element), the array a handler sees in its event args, and the message text of
+// argument checks.
 namespace Microsoft.Dexterity.Bridge
 {
     using System;
+    using System.Collections;
     using System.Collections.Generic;
     using System.Globalization;
 
@@ -54,6 +56,57 @@ namespace Microsoft.Dexterity.Bridge
             for (int i = 0; i < args.Length; i++) args[i] = new Argument(elements[i]);
             return args;
         }
+    }
+
+    /// <summary>
+    /// A local array of composites, made from the composites' values for a script call; after the
+    /// call each element takes back what the script left, and the array converts back to values.
+    /// </summary>
+    public partial class CompositeFieldArray<T, U> : IEnumerable<T>
+        where T : CompositeFieldWrapper
+        where U : ComponentValueCollection, new()
+    {
+        private readonly T[] elements;
+
+        private CompositeFieldArray(U[] values)
+        {
+            if (values == null) throw new ArgumentNullException(nameof(values));
+            elements = new T[values.Length];
+            for (int i = 0; i < values.Length; i++)
+            {
+                ComponentValueCollection copy = new ComponentValueCollection(values[i] == null ? new Dictionary<string, object>() : values[i].Values);
+                elements[i] = (T)Activator.CreateInstance(typeof(T), copy);
+            }
+        }
+
+        /// <summary>An array made from values is local: it belongs to no table, window or global.</summary>
+        public bool IsAnchored => false;
+
+        public int Length => elements.Length;
+
+        public T this[int index] => elements[index];
+
+        public static implicit operator CompositeFieldArray<T, U>(U[] values)
+        {
+            return values == null ? null : new CompositeFieldArray<T, U>(values);
+        }
+
+        public static explicit operator U[](CompositeFieldArray<T, U> array)
+        {
+            if (array == null) return null;
+            U[] values = new U[array.elements.Length];
+            for (int i = 0; i < values.Length; i++)
+            {
+                values[i] = new U();
+                ComponentValueCollection current = (ComponentValueCollection)array.elements[i].ToArgument().Value;
+                foreach (KeyValuePair<string, object> pair in current.Values) values[i][pair.Key] = pair.Value;
+            }
+            return values;
+        }
+
+        public IEnumerator<T> GetEnumerator() { return ((IEnumerable<T>)elements).GetEnumerator(); }
+
+        IEnumerator IEnumerable.GetEnumerator() { return elements.GetEnumerator(); }
     }
 
     /// <summary>
