@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
 using Xunit;
 
@@ -106,6 +108,65 @@ public class ScriptTests
         finally
         {
             function.InvokeBeforeOriginal -= handler;
+        }
+    }
+
+    // Array parameters go to the script one argument per element; what a handler writes into an
+    // element comes back in the caller's array, and composites come back with their values.
+    [Fact]
+    public void ArrayElementSetByAHandlerComesBackAndAWrongLengthIsRefused()
+    {
+        NorvenorIvPostLineItemPreProcedure procedure = NorvenorIvPostLineItemPreProcedure._Instance;
+        int runs = 0;
+        NorvenorIvPostLineItemPreProcedure.InvokeEventHandler handler = (sender, e) =>
+        {
+            runs++;
+            e.inoutParam21[4] = e.inoutParam21[4] + 0.25m;
+            e.inoutParam24[0] = 3;
+        };
+        procedure.InvokeBeforeOriginal += handler;
+        try
+        {
+            AccountNumberCompositeData[] accounts = new AccountNumberCompositeData[50];
+            IcExhangeRateInfoCompositeData[] rates = new IcExhangeRateInfoCompositeData[50];
+            for (int i = 0; i < 50; i++)
+            {
+                accounts[i] = new AccountNumberCompositeData();
+                rates[i] = new IcExhangeRateInfoCompositeData();
+            }
+            accounts[2]["Account Number"] = "SCRIPT-ACCT-2";
+            int[] indexes = new int[50];
+            decimal[] debits = new decimal[50];
+            decimal[] credits = new decimal[50];
+            short[] lineInfo = new short[50];
+            debits[4] = 10m;
+            string source = "SCRIPT-SRC";
+            int je = 0, lineSeq = 0;
+            decimal seq = 0m;
+            short err = 0, distCount = 0;
+            bool fromRecovery = false;
+            bool postedOk, trackHistory;
+            procedure.Invoke(false, false, "IVTRX", true, new McDefStructureCompositeData(), 1, 2027, 1, 2027, 0,
+                out postedOk, out trackHistory, ref source, ref je, ref seq, ref err, ref lineSeq, ref distCount,
+                ref accounts, ref indexes, ref debits, ref credits, ref rates, ref lineInfo, ref fromRecovery,
+                IvCostVarianceTempTable._Instance, IvTrxWorkLineTable._Instance, IvTrxWorkHdrTable._Instance,
+                IvDistributionTempTable._Instance, IvPostingTempTable._Instance, GlAccountMstrTable._Instance);
+            Assert.Equal(10.25m, debits[4]);
+            Assert.Equal(3, lineInfo[0]);
+            Assert.Equal("SCRIPT-ACCT-2", accounts[2]["Account Number"]);
+            Assert.Equal("SCRIPT-SRC", source);
+
+            decimal[] shortDebits = new decimal[49];
+            Assert.Throws<ArgumentException>(() => procedure.Invoke(false, false, "IVTRX", true, new McDefStructureCompositeData(), 1, 2027, 1, 2027, 0,
+                out postedOk, out trackHistory, ref source, ref je, ref seq, ref err, ref lineSeq, ref distCount,
+                ref accounts, ref indexes, ref shortDebits, ref credits, ref rates, ref lineInfo, ref fromRecovery,
+                IvCostVarianceTempTable._Instance, IvTrxWorkLineTable._Instance, IvTrxWorkHdrTable._Instance,
+                IvDistributionTempTable._Instance, IvPostingTempTable._Instance, GlAccountMstrTable._Instance));
+            Assert.Equal(1, runs);
+        }
+        finally
+        {
+            procedure.InvokeBeforeOriginal -= handler;
         }
     }
 }
