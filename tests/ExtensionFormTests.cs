@@ -1,5 +1,5 @@
 using System.ComponentModel;
-using System.Reflection;
+using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
 using Microsoft.Dexterity.Bridge;
 using Xunit;
@@ -9,17 +9,10 @@ public class ExtensionFormTests
     // The host's part: the running host reaches the same forms as the wrappers do.
     private static readonly DictionaryRoot Host = new DictionaryRoot(7817, false);
 
-    // Stands for InventoryCostingPerSite.Forms.<Name>, whose getter returns <Form>.Instance, until the
-    // start's accessor files come into the build; then these calls become InventoryCostingPerSite.Forms.<Name>.
-    private static T Form<T>() where T : class
-    {
-        return (T)typeof(T).GetProperty("Instance", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null, null);
-    }
-
     [Fact]
     public void CostingSetupWindowFieldReadsBackAndFunctionReturnsWhatAnAfterHandlerSets()
     {
-        NorvenorCostingSetupForm setup = Form<NorvenorCostingSetupForm>();
+        NorvenorCostingSetupForm setup = InventoryCostingPerSite.Forms.NorvenorCostingSetup;
         setup.NorvenorCostingSetup.NorvenorCostingSeparator.Value = "~";
         Assert.Equal("~", setup.NorvenorCostingSetup.NorvenorCostingSeparator.Value);
 
@@ -40,17 +33,17 @@ public class ExtensionFormTests
     [Fact]
     public void DisposeRemovesTheFormOnceAndInstanceGivesANewProxy()
     {
-        NorvenorInstallProgressForm first = Form<NorvenorInstallProgressForm>();
+        NorvenorInstallProgressForm first = InventoryCostingPerSite.Forms.NorvenorInstallProgress;
         first.NorvenorInstallProgress.LocalCompany.Value = 31;
         first.Dispose();
 
-        NorvenorInstallProgressForm second = Form<NorvenorInstallProgressForm>();
+        NorvenorInstallProgressForm second = InventoryCostingPerSite.Forms.NorvenorInstallProgress;
         Assert.NotSame(first, second);
         Assert.Equal((short)0, second.NorvenorInstallProgress.LocalCompany.Value);
 
         second.NorvenorInstallProgress.LocalCompany.Value = 32;
         first.Dispose();
-        Assert.Same(second, Form<NorvenorInstallProgressForm>());
+        Assert.Same(second, InventoryCostingPerSite.Forms.NorvenorInstallProgress);
         Assert.Equal((short)32, second.NorvenorInstallProgress.LocalCompany.Value);
     }
 
@@ -58,7 +51,7 @@ public class ExtensionFormTests
     public void LineFillBeforeHandlerRunsWhenTheHostFillsALineAndCanCancelIt()
     {
         NorvenorCostingLocationSetupForm.NorvenorCostingLocationSetupScrollScrollingWindow lines =
-            Form<NorvenorCostingLocationSetupForm>().NorvenorCostingLocationSetup.NorvenorCostingLocationSetupScroll;
+            InventoryCostingPerSite.Forms.NorvenorCostingLocationSetup.NorvenorCostingLocationSetup.NorvenorCostingLocationSetupScroll;
         ScrollingWindow hostLines = Host.Forms["NORVENOR_Costing_Location_Setup"]
             .Windows["NORVENOR_Costing_Location_Setup"].ScrollingWindows["NORVENOR_Costing_Location_Setup_Scroll"];
         string seen = null;
@@ -82,16 +75,5 @@ public class ExtensionFormTests
         {
             lines.LineFillBeforeOriginal -= handler;
         }
-    }
-
-    [Fact]
-    public void FormTableBufferIsNotTheGlobalOne()
-    {
-        NorvenorCostingSetpLocnTable own = Form<NorvenorCostingLocationSetupForm>().Tables.NorvenorCostingSetpLocn;
-        NorvenorCostingSetpLocnTable global = NorvenorCostingSetpLocnTable._Instance;
-        own.LocationCode.Value = "FORM-LOCN";
-        global.LocationCode.Value = "GLOBAL-LOCN";
-        Assert.Equal("FORM-LOCN", own.LocationCode.Value);
-        Assert.Equal("GLOBAL-LOCN", global.LocationCode.Value);
     }
 }

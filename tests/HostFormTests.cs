@@ -1,21 +1,16 @@
+using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
 using Microsoft.Dexterity.Bridge;
 using Xunit;
 using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 
-// The host forms that the extension modifies. The public way in, InventoryCostingPerSite.Forms.IvItemMaintenance
-// (and .SopEntry), is in accessor files not yet in the build, and each form's Instance is internal; until the
-// accessors come in, these tests reach the forms as an add-in can: through a subclass (the constructors are protected).
+// The host forms that the extension modifies, reached as an add-in reaches them.
 public class HostFormTests
 {
-    private sealed class ItemMaintenance : IvItemMaintenanceForm { }
-
-    private sealed class SalesEntry : SopEntryForm { }
-
     [Fact]
     public void CostingItemStatusAddedToItemMaintenanceReadsBackOnTheHostWindow()
     {
-        IvItemMaintenanceForm.IvItemMaintenanceWindow window = new ItemMaintenance().IvItemMaintenance;
+        IvItemMaintenanceForm.IvItemMaintenanceWindow window = InventoryCostingPerSite.Forms.IvItemMaintenance.IvItemMaintenance;
         window.NorvenorCostingItemStatus.Value = 3;
 
         Assert.Equal((short)3, window.NorvenorCostingItemStatus.Value);
@@ -26,7 +21,7 @@ public class HostFormTests
     [Fact]
     public void DerivedFormGroupsAreTheExtensionsNotTheHosts()
     {
-        SopEntryForm form = new SalesEntry();
+        SopEntryForm form = InventoryCostingPerSite.Forms.SopEntry;
 
         Assert.IsType<SopEntryForm.FormProcedures>(form.Procedures);
         Assert.IsType<SopEntryForm.FormFunctions>(form.Functions);
@@ -38,7 +33,7 @@ public class HostFormTests
     [Fact]
     public void DerivedScrollingWindowReachesTheHostLineByTheHostFormsName()
     {
-        SopEntryForm.LineScrollScrollingWindow line = new SalesEntry().SopEntry.LineScroll;
+        SopEntryForm.LineScrollScrollingWindow line = InventoryCostingPerSite.Forms.SopEntry.SopEntry.LineScroll;
         Assert.Equal("", line.NorvenorItemNumber.Value);
 
         ScrollingWindow hostLine = new DictionaryRoot(0, false).Forms["SOP_Entry"].Windows["SOP_Entry"].ScrollingWindows["Line_Scroll"];

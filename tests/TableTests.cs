@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Reflection;
+using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
 using Microsoft.Dexterity.Bridge;
 using Xunit;
@@ -10,19 +11,11 @@ using Xunit;
 
 public class TableTests
 {
-    // The forms whose FormTables build a form's own table wrapper are not in the build yet, so the
-    // test reaches the wrapper's internal form constructor the way such a form does.
-    private static T FormTable<T>(string formName)
-    {
-        ConstructorInfo ctor = typeof(T).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(string) }, null);
-        return (T)ctor.Invoke(new object[] { formName });
-    }
-
     [Fact]
     public void FieldWrittenReadsBackAndFormBufferKeepsItsOwnValue()
     {
-        NorvenorSetupTable global = NorvenorSetupTable._Instance;
-        NorvenorSetupTable form = FormTable<NorvenorSetupTable>("NORVENOR_UpdateCheck");
+        NorvenorSetupTable global = InventoryCostingPerSite.Tables.NorvenorSetup;
+        NorvenorSetupTable form = InventoryCostingPerSite.Forms.NorvenorUpdateCheck.Tables.NorvenorSetup;
 
         global.UpdateCheckSkipVersion.Value = "18.8.1";
         form.UpdateCheckSkipVersion.Value = "18.8.2";
