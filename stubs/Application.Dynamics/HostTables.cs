@@ -18,19 +18,20 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
         }
     }
 
-    public class SyRegistrationTable : TableProxy
+    /// <summary>A host table: one shared wrapper, its buffer in the host's dictionary, and clones of a buffer a script was handed.</summary>
+    public abstract class HostTable<T> : TableProxy where T : HostTable<T>, new()
     {
-        private static SyRegistrationTable instance;
+        private static T instance;
 
         private Table wrappedTable;
 
-        private SyRegistrationTable() { }
+        internal abstract string TableName { get; }
 
-        public static SyRegistrationTable _Instance
+        public static T _Instance
         {
             get
             {
-                if (instance == null) instance = new SyRegistrationTable();
+                if (instance == null) instance = new T();
                 return instance;
             }
         }
@@ -40,226 +41,51 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
             get
             {
                 if (wrappedTable == null)
-                    wrappedTable = HostRoot.Dictionary.Tables["SY_Registration"];
+                    wrappedTable = HostRoot.Dictionary.Tables[TableName];
                 return wrappedTable;
             }
         }
 
-        public SyRegistrationTable Clone(TableReferenceValue arg)
+        public T Clone(TableReferenceValue arg)
         {
-            SyRegistrationTable result = new SyRegistrationTable();
+            T result = new T();
             result.wrappedTable = WrappedTable.Clone(arg);
             return result;
         }
     }
 
-    public class SopCustomerItemXrefTable : TableProxy
+    public class SyRegistrationTable : HostTable<SyRegistrationTable>
     {
-        private static SopCustomerItemXrefTable instance;
-
-        private Table wrappedTable;
-
-        private SopCustomerItemXrefTable() { }
-
-        public static SopCustomerItemXrefTable _Instance
-        {
-            get
-            {
-                if (instance == null) instance = new SopCustomerItemXrefTable();
-                return instance;
-            }
-        }
-
-        protected override Table WrappedTable
-        {
-            get
-            {
-                if (wrappedTable == null)
-                    wrappedTable = HostRoot.Dictionary.Tables["sopCustomerItemXref"];
-                return wrappedTable;
-            }
-        }
-
-        public SopCustomerItemXrefTable Clone(TableReferenceValue arg)
-        {
-            SopCustomerItemXrefTable result = new SopCustomerItemXrefTable();
-            result.wrappedTable = WrappedTable.Clone(arg);
-            return result;
-        }
+        internal override string TableName => "SY_Registration";
     }
 
-    public class SopCustomerItemSubstituteTable : TableProxy
+    public class SopCustomerItemXrefTable : HostTable<SopCustomerItemXrefTable>
     {
-        private static SopCustomerItemSubstituteTable instance;
-
-        private Table wrappedTable;
-
-        private SopCustomerItemSubstituteTable() { }
-
-        public static SopCustomerItemSubstituteTable _Instance
-        {
-            get
-            {
-                if (instance == null) instance = new SopCustomerItemSubstituteTable();
-                return instance;
-            }
-        }
-
-        protected override Table WrappedTable
-        {
-            get
-            {
-                if (wrappedTable == null)
-                    wrappedTable = HostRoot.Dictionary.Tables["sopCustomerItemSubstitute"];
-                return wrappedTable;
-            }
-        }
-
-        public SopCustomerItemSubstituteTable Clone(TableReferenceValue arg)
-        {
-            SopCustomerItemSubstituteTable result = new SopCustomerItemSubstituteTable();
-            result.wrappedTable = WrappedTable.Clone(arg);
-            return result;
-        }
+        internal override string TableName => "sopCustomerItemXref";
     }
 
-    public class IvSerialNumberMaskTable : TableProxy
+    public class SopCustomerItemSubstituteTable : HostTable<SopCustomerItemSubstituteTable>
     {
-        private static IvSerialNumberMaskTable instance;
-
-        private Table wrappedTable;
-
-        private IvSerialNumberMaskTable() { }
-
-        public static IvSerialNumberMaskTable _Instance
-        {
-            get
-            {
-                if (instance == null) instance = new IvSerialNumberMaskTable();
-                return instance;
-            }
-        }
-
-        protected override Table WrappedTable
-        {
-            get
-            {
-                if (wrappedTable == null)
-                    wrappedTable = HostRoot.Dictionary.Tables["IV_SerialNumberMask"];
-                return wrappedTable;
-            }
-        }
-
-        public IvSerialNumberMaskTable Clone(TableReferenceValue arg)
-        {
-            IvSerialNumberMaskTable result = new IvSerialNumberMaskTable();
-            result.wrappedTable = WrappedTable.Clone(arg);
-            return result;
-        }
+        internal override string TableName => "sopCustomerItemSubstitute";
     }
 
-    public class IvMfgItmMstrTable : TableProxy
+    public class IvSerialNumberMaskTable : HostTable<IvSerialNumberMaskTable>
     {
-        private static IvMfgItmMstrTable instance;
-
-        private Table wrappedTable;
-
-        private IvMfgItmMstrTable() { }
-
-        public static IvMfgItmMstrTable _Instance
-        {
-            get
-            {
-                if (instance == null) instance = new IvMfgItmMstrTable();
-                return instance;
-            }
-        }
-
-        protected override Table WrappedTable
-        {
-            get
-            {
-                if (wrappedTable == null)
-                    wrappedTable = HostRoot.Dictionary.Tables["IV_MFG_ITM_MSTR"];
-                return wrappedTable;
-            }
-        }
-
-        public IvMfgItmMstrTable Clone(TableReferenceValue arg)
-        {
-            IvMfgItmMstrTable result = new IvMfgItmMstrTable();
-            result.wrappedTable = WrappedTable.Clone(arg);
-            return result;
-        }
+        internal override string TableName => "IV_SerialNumberMask";
     }
 
-    public class IvItemProjPhaseOptTable : TableProxy
+    public class IvMfgItmMstrTable : HostTable<IvMfgItmMstrTable>
     {
-        private static IvItemProjPhaseOptTable instance;
-
-        private Table wrappedTable;
-
-        private IvItemProjPhaseOptTable() { }
-
-        public static IvItemProjPhaseOptTable _Instance
-        {
-            get
-            {
-                if (instance == null) instance = new IvItemProjPhaseOptTable();
-                return instance;
-            }
-        }
-
-        protected override Table WrappedTable
-        {
-            get
-            {
-                if (wrappedTable == null)
-                    wrappedTable = HostRoot.Dictionary.Tables["ivItemProjPhaseOpt"];
-                return wrappedTable;
-            }
-        }
-
-        public IvItemProjPhaseOptTable Clone(TableReferenceValue arg)
-        {
-            IvItemProjPhaseOptTable result = new IvItemProjPhaseOptTable();
-            result.wrappedTable = WrappedTable.Clone(arg);
-            return result;
-        }
+        internal override string TableName => "IV_MFG_ITM_MSTR";
     }
 
-    public class IvItemInactiveTable : TableProxy
+    public class IvItemProjPhaseOptTable : HostTable<IvItemProjPhaseOptTable>
     {
-        private static IvItemInactiveTable instance;
+        internal override string TableName => "ivItemProjPhaseOpt";
+    }
 
-        private Table wrappedTable;
-
-        private IvItemInactiveTable() { }
-
-        public static IvItemInactiveTable _Instance
-        {
-            get
-            {
-                if (instance == null) instance = new IvItemInactiveTable();
-                return instance;
-            }
-        }
-
-        protected override Table WrappedTable
-        {
-            get
-            {
-                if (wrappedTable == null)
-                    wrappedTable = HostRoot.Dictionary.Tables["ivItemInactive"];
-                return wrappedTable;
-            }
-        }
-
-        public IvItemInactiveTable Clone(TableReferenceValue arg)
-        {
-            IvItemInactiveTable result = new IvItemInactiveTable();
-            result.wrappedTable = WrappedTable.Clone(arg);
-            return result;
-        }
+    public class IvItemInactiveTable : HostTable<IvItemInactiveTable>
+    {
+        internal override string TableName => "ivItemInactive";
     }
 }
