@@ -157,12 +157,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			arguments[2] = this.PrimitiveToArgument(InRealTime);
 			arguments[3] = this.PrimitiveToArgument(OutTrxOk);
 			arguments[4] = this.PrimitiveToArgument(OutLineError);
-			arguments[5] = IvTrxWorkHdr.ToArgument();
-			arguments[6] = IvTrxWorkLine.ToArgument();
-			arguments[7] = SyPostingJournalSettings.ToArgument();
-			arguments[8] = BatchHeaders.ToArgument();
-			arguments[9] = GlAccountMstr.ToArgument();
-			arguments[10] = IvPostingTemp.ToArgument();
+			arguments[5] = Table.ToArgument(IvTrxWorkHdr);
+			arguments[6] = Table.ToArgument(IvTrxWorkLine);
+			arguments[7] = Table.ToArgument(SyPostingJournalSettings);
+			arguments[8] = Table.ToArgument(BatchHeaders);
+			arguments[9] = Table.ToArgument(GlAccountMstr);
+			arguments[10] = Table.ToArgument(IvPostingTemp);
 			WrappedScript.Invoke(arguments);
 			// Only unanchored fields are written back; an anchored field is bound to a window
 			// field and is updated through that binding.

@@ -66,9 +66,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 _arguments[0] = PrimitiveToArgument<bool>(outSuccess);
                 // The table buffers are passed by reference, so changes the script makes to their
                 // current records show in the caller's table objects.
-                _arguments[1] = ((TableProxy)(NorvenorRegistration)).ToArgument();
-                _arguments[2] = ((TableProxy)(NorvenorRegistrationProduct)).ToArgument();
-                _arguments[3] = ((TableProxy)(SyRegistration)).ToArgument();
+                _arguments[1] = Table.ToArgument(NorvenorRegistration);
+                _arguments[2] = Table.ToArgument(NorvenorRegistrationProduct);
+                _arguments[3] = Table.ToArgument(SyRegistration);
                 WrappedScript.Invoke(_arguments);
                 // An anchored field is not overwritten from the argument slot after the call.
                 if ((outSuccess.IsAnchored == false))
@@ -270,9 +270,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 // Field<short> keeps the count within -32768 to 32767.
                 Field<short> outProductCount = ((short)(0));
                 _arguments[0] = PrimitiveToArgument<short>(outProductCount);
-                _arguments[1] = ((TableProxy)(NorvenorRegistration)).ToArgument();
-                _arguments[2] = ((TableProxy)(NorvenorRegistrationProduct)).ToArgument();
-                _arguments[3] = ((TableProxy)(SyRegistration)).ToArgument();
+                _arguments[1] = Table.ToArgument(NorvenorRegistration);
+                _arguments[2] = Table.ToArgument(NorvenorRegistrationProduct);
+                _arguments[3] = Table.ToArgument(SyRegistration);
                 WrappedScript.Invoke(_arguments);
                 if ((outProductCount.IsAnchored == false))
                 {

@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Bridge
     {
         protected abstract Table WrappedTable { get; }
 
-        public Argument ToArgument() { return new Argument(new TableReferenceValue(WrappedTable)); }
+        internal Argument ToArgument() { return new Argument(new TableReferenceValue(WrappedTable)); }
     }
 
     public partial class FormProxy
