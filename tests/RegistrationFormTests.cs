@@ -16,13 +16,13 @@ public class RegistrationFormTests
 
         NorvenorRegistrationForm.ModuleRegisteredFunction.InvokeEventHandler handler = (sender, e) =>
         {
-            e.result = e.inOptionalParam3 == 41;
             e.outOptionalParam1 = 12;
         };
         function.InvokeAfterOriginal += handler;
         try
         {
-            Assert.True(function.Invoke(ref dateDiff, ref trialMode, (short)41, (short)0, false));
+            // A handler that leaves the result alone leaves the module unregistered.
+            Assert.False(function.Invoke(ref dateDiff, ref trialMode, (short)41, (short)0, false));
             Assert.Equal(12, dateDiff.Value);
         }
         finally
