@@ -7,16 +7,7 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
 
     internal static class HostForms
     {
-        private static DictionaryRoot dictionary;
-
-        internal static DictionaryRoot Dictionary
-        {
-            get
-            {
-                if (dictionary == null) dictionary = new DictionaryRoot(0, false);
-                return dictionary;
-            }
-        }
+        internal static DictionaryRoot Dictionary => HostRoot.Dictionary;
 
         internal static DictionaryForm Form(string form)
         {
