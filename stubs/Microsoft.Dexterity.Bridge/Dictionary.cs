@@ -55,7 +55,7 @@ namespace Microsoft.Dexterity.Bridge
 
     public partial class DictionaryFormCollection : BaseNamedCollection<DictionaryForm>
     {
-        internal DictionaryFormCollection(DictionaryRoot root) : base(name => new DictionaryForm(root, name)) { }
+        internal DictionaryFormCollection(DictionaryRoot root) : base(name => new DictionaryForm(root)) { }
 
         /// <summary>Closes the form: the next lookup by its name makes a new one.</summary>
         public void Remove(DictionaryForm form) { RemoveItem(form); }
@@ -73,13 +73,12 @@ namespace Microsoft.Dexterity.Bridge
 
         public DictionaryRoot(int productId, bool unused)
         {
-            ProductId = productId;
             if (forms == null) forms = new DictionaryFormCollection(this);
             if (products.TryGetValue(productId, out shared)) return;
             products[productId] = shared = this;
             tables = new BaseNamedCollection<Table>(name => new Table(this, name));
-            procedures = new BaseNamedCollection<Script>(name => new Script(name));
-            functions = new BaseNamedCollection<Script>(name => new Script(name));
+            procedures = new BaseNamedCollection<Script>(name => new Script());
+            functions = new BaseNamedCollection<Script>(name => new Script());
             globals = new FieldCollection(this, GlobalsContext);
         }
 
@@ -89,7 +88,6 @@ namespace Microsoft.Dexterity.Bridge
         private readonly BaseNamedCollection<Script> functions;
         private readonly FieldCollection globals;
 
-        internal int ProductId { get; }
         internal FieldTypes Types => types;
 
         public DictionaryFormCollection Forms => forms;

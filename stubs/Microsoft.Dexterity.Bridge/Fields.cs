@@ -10,7 +10,7 @@ namespace Microsoft.Dexterity.Bridge
         private bool anchored;
 
         /// <summary>The field's name in the dictionary; null for a local field made from a value.</summary>
-        public string Name { get; private set; }
+        internal string Name { get; private set; }
 
         /// <summary>True for a field of the dictionary (table, window, global); false for a local value.</summary>
         public bool IsAnchored => anchored;
@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Bridge
 
         internal abstract object BoxedValue { get; set; }
 
-        internal virtual void CopyFrom(FieldBase source) { BoxedValue = source.BoxedValue; }
+        internal void CopyFrom(FieldBase source) { BoxedValue = source.BoxedValue; }
 
         internal static object Default(Type type)
         {
@@ -61,8 +61,6 @@ namespace Microsoft.Dexterity.Bridge
         {
             return field == null ? default(T) : field.Value;
         }
-
-        public override string ToString() { return Convert.ToString(value); }
     }
 
     /// <summary>A field that can be written: a local value, or one anchored to the dictionary.</summary>
@@ -140,22 +138,21 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
-    /// <summary>A composite field of the dictionary: named components, each a field of its own.</summary>
+    /// <summary>A composite field of the dictionary: its components' values by name.</summary>
     public partial class CompositeField : FieldBase
     {
-        private readonly Dictionary<string, object> components = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        private ComponentValueCollection components = new ComponentValueCollection();
 
         internal CompositeField() { }
 
-        internal Dictionary<string, object> Components => components;
-
+        /// <summary>A copy of the components' values; setting takes a copy of the values given.</summary>
         internal override object BoxedValue
         {
-            get { return new Dictionary<string, object>(components, StringComparer.OrdinalIgnoreCase); }
+            get { return new ComponentValueCollection(components.Values); }
             set
             {
-                components.Clear();
-                if (value != null) foreach (var pair in (Dictionary<string, object>)value) components[pair.Key] = pair.Value;
+                ComponentValueCollection values = value as ComponentValueCollection;
+                components = values == null ? new ComponentValueCollection() : new ComponentValueCollection(values.Values);
             }
         }
     }

@@ -7,17 +7,15 @@ namespace Microsoft.Dexterity.Bridge
 
     public partial class DictionaryForm
     {
-        internal DictionaryForm(DictionaryRoot root, string name)
+        internal DictionaryForm(DictionaryRoot root)
         {
-            Name = name;
             Windows = new BaseNamedCollection<Window>(window => new Window(root, window));
             Tables = new BaseNamedCollection<Table>(table => new Table(root, table));
-            Procedures = new BaseNamedCollection<Script>(script => new Script(script));
-            Functions = new BaseNamedCollection<Script>(script => new Script(script));
-            Commands = new BaseNamedCollection<Command>(command => new Command(command));
+            Procedures = new BaseNamedCollection<Script>(script => new Script());
+            Functions = new BaseNamedCollection<Script>(script => new Script());
+            Commands = new BaseNamedCollection<Command>(command => new Command());
         }
 
-        public string Name { get; }
         public BaseNamedCollection<Window> Windows { get; }
         public BaseNamedCollection<Table> Tables { get; }
         public BaseNamedCollection<Script> Procedures { get; }
@@ -27,21 +25,17 @@ namespace Microsoft.Dexterity.Bridge
 
     public partial class Command
     {
-        internal Command(string name) { Name = name; }
-
-        public string Name { get; }
+        internal Command() { }
     }
 
     public partial class Window
     {
         internal Window(DictionaryRoot root, string name)
         {
-            Name = name;
             Fields = new FieldCollection(root, name);
             ScrollingWindows = new BaseNamedCollection<ScrollingWindow>(scroll => new ScrollingWindow(root, scroll));
         }
 
-        public string Name { get; }
         public FieldCollection Fields { get; }
         public BaseNamedCollection<ScrollingWindow> ScrollingWindows { get; }
     }
@@ -69,26 +63,19 @@ namespace Microsoft.Dexterity.Bridge
         public event CancelEventHandler LineDeleteBeforeOriginal;
         public event EventHandler LineDeleteAfterOriginal;
 
-        /// <summary>Each returns false when a before handler cancelled the line event.</summary>
-        public bool RaiseLineFill() { return Raise(LineFillBeforeOriginal, LineFillAfterOriginal); }
-        public bool RaiseLineEnter() { return Raise(LineEnterBeforeOriginal, LineEnterAfterOriginal); }
-        public bool RaiseLineChange() { IsChanged = true; return Raise(LineChangeBeforeOriginal, LineChangeAfterOriginal); }
-        public bool RaiseLineLeave() { return Raise(LineLeaveBeforeOriginal, LineLeaveAfterOriginal); }
-        public bool RaiseLineInsert() { return Raise(LineInsertBeforeOriginal, LineInsertAfterOriginal); }
-        public bool RaiseLineDelete() { return Raise(LineDeleteBeforeOriginal, LineDeleteAfterOriginal); }
-
-        private bool Raise(CancelEventHandler before, EventHandler after)
+        /// <summary>Fills a line as the host does; false when a before handler cancelled it.</summary>
+        public bool RaiseLineFill()
         {
             CancelEventArgs args = new CancelEventArgs();
-            if (before != null)
+            if (LineFillBeforeOriginal != null)
             {
-                foreach (CancelEventHandler handler in before.GetInvocationList())
+                foreach (CancelEventHandler handler in LineFillBeforeOriginal.GetInvocationList())
                 {
                     handler(this, args);
                     if (args.Cancel) return false;
                 }
             }
-            after?.Invoke(this, EventArgs.Empty);
+            LineFillAfterOriginal?.Invoke(this, EventArgs.Empty);
             return true;
         }
     }
@@ -105,7 +92,7 @@ namespace Microsoft.Dexterity.Bridge
             Fields = new FieldCollection(root, null);
         }
 
-        public string Name { get; }
+        internal string Name { get; }
         public FieldCollection Fields { get; }
 
         /// <summary>A separate buffer holding a copy of this buffer's values.</summary>

@@ -32,9 +32,7 @@ namespace Microsoft.Dexterity.Bridge
     {
         private readonly List<Attachment> attachments = new List<Attachment>();
 
-        internal Script(string name) { Name = name; }
-
-        internal string Name { get; }
+        internal Script() { }
 
         private class Attachment
         {

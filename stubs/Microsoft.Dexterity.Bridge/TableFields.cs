@@ -47,17 +47,6 @@ namespace Microsoft.Dexterity.Bridge
         internal IDictionary<string, object> Values => values;
     }
 
-    public partial class CompositeField
-    {
-        internal ComponentValueCollection GetComponents() { return new ComponentValueCollection(Components); }
-
-        internal void SetComponents(ComponentValueCollection values)
-        {
-            Components.Clear();
-            if (values != null) foreach (var pair in values.Values) Components[pair.Key] = pair.Value;
-        }
-    }
-
     /// <summary>
     /// Base of the host dictionary's composite classes: each wraps one composite field, either a field
     /// of a table or window, or a local one holding the values a script was handed.
@@ -75,14 +64,14 @@ namespace Microsoft.Dexterity.Bridge
         protected CompositeFieldWrapper(ComponentValueCollection values)
         {
             field = new CompositeField();
-            field.SetComponents(values);
+            field.BoxedValue = values;
         }
 
         /// <summary>Hands the composite's current values to a script.</summary>
-        public Argument ToArgument() { return new Argument(field.GetComponents()); }
+        public Argument ToArgument() { return new Argument(field.BoxedValue); }
 
         /// <summary>Takes back the values a script left for the composite.</summary>
-        public void FromResult(ComponentValueCollection values) { field.SetComponents(values); }
+        public void FromResult(ComponentValueCollection values) { field.BoxedValue = values; }
 
         /// <summary>Hands an array of composites to a script: one argument per element.</summary>
         public static Argument ArrayToArgument(object array)
