@@ -1,5 +1,5 @@
 // Wrappers for window and field trigger procedures of purchasing windows (PO entry, invoice entry, receivings, requisitions): the accessors in
-// InventoryCostingPerSite.5.cs, InventoryCostingPerSite.6.cs, InventoryCostingPerSite.7.cs, InventoryCostingPerSiteProcedures.cs name them, and no other file defined them. They take no parameters and have the
+// InventoryCostingPerSite.ItemAndOrderProcedures.cs, InventoryCostingPerSite.ReceivingsAndInvoiceProcedures.cs, InventoryCostingPerSite.RequisitionAndInquiryProcedures.cs, InventoryCostingPerSiteProcedures.cs name them, and no other file defined them. They take no parameters and have the
 // shape of their neighbours (see NorvenorCloseCommandFormsPostProcedure.cs).
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 

@@ -1,5 +1,5 @@
 // Wrappers for window and field trigger procedures of sales windows (entry, inquiry, item detail): the accessors in
-// InventoryCostingPerSite.5.cs, InventoryCostingPerSiteProcedures.cs name them, and no other file defined them. They take no parameters and have the
+// InventoryCostingPerSite.ItemAndOrderProcedures.cs, InventoryCostingPerSiteProcedures.cs name them, and no other file defined them. They take no parameters and have the
 // shape of their neighbours (see NorvenorCloseCommandFormsPostProcedure.cs).
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 

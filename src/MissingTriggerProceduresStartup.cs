@@ -1,5 +1,5 @@
 // Wrappers for window and field trigger procedures of the startup custom procedures: the accessors in
-// InventoryCostingPerSite.4.cs, InventoryCostingPerSite.5.cs name them, and no other file defined them. They take no parameters and have the
+// InventoryCostingPerSite.WdcProcedures.cs, InventoryCostingPerSite.ItemAndOrderProcedures.cs name them, and no other file defined them. They take no parameters and have the
 // shape of their neighbours (see NorvenorCloseCommandFormsPostProcedure.cs).
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
