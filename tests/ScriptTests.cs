@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
 using Xunit;
@@ -80,6 +81,28 @@ public class ScriptTests
         calls.Clear();
         Assert.Null(function.Invoke("A-B-C", "-", "/"));
         Assert.Empty(calls);
+    }
+
+    // Some wrappers attach their handlers by the host's numbers rather than by name.
+    [Fact]
+    public void HandlersAttachedByNumberRunBeforeAndAfterTheOriginal()
+    {
+        NorvenorCheckForUpdatesAutoFunction function = InventoryCostingPerSite.Functions.NorvenorCheckForUpdatesAuto;
+        List<string> calls = new List<string>();
+        NorvenorCheckForUpdatesAutoFunction.InvokeEventHandler after = (sender, e) => { calls.Add("after"); e.result = 2; };
+        NorvenorCheckForUpdatesAutoFunction.InvokeEventHandler before = (sender, e) => calls.Add("before");
+        function.InvokeAfterOriginal += after;
+        function.InvokeBeforeOriginal += before;
+        try
+        {
+            Assert.Equal(2, function.Invoke());
+            Assert.Equal(new[] { "before", "after" }, calls);
+        }
+        finally
+        {
+            function.InvokeAfterOriginal -= after;
+            function.InvokeBeforeOriginal -= before;
+        }
     }
 
     // A function's handlers get its parameters without the return slot: the first parameter is

@@ -14,7 +14,8 @@ namespace Microsoft.Dexterity.Bridge
         public string Name { get; }
     }
 
-    public enum AttachType { Before, After }
+    /// <summary>The host's values: the given code attaches by number, 1 before the original and 2 after it.</summary>
+    public enum AttachType { Before = 1, After = 2 }
 
     public enum InvokeOptions { None = 0 }
 
