@@ -36,8 +36,8 @@ namespace Microsoft.Dexterity.Applications {
                 public virtual short inOptionalParam3 { get { return _InMode; } }
             }
                 
-            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, (AttachType)1); } remove { RemoveEventHandler(value); } }
-            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, (AttachType)2); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
+            public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
             protected override void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
                 InvokeEventHandler typedHandler = (InvokeEventHandler)handler;
                 typedHandler(this, new InvokeEventArgs(args, returnValue));
