@@ -33,7 +33,7 @@ public class RegistrationFormTests
     }
 
     [Fact]
-    public void JoinedHalfIsBoundToTheNorvenorRegistrationForm()
+    public void SaveFailedDateFromTheHostReachesTheRegistrationFormHandler()
     {
         DateTime seen = DateTime.MinValue;
         NorvenorRegistrationForm.SaveFailedDateFunction.InvokeEventHandler handler = (sender, e) => seen = e.inParam1;
@@ -50,7 +50,7 @@ public class RegistrationFormTests
     }
 
     [Fact]
-    public void ReadFailedDateHandlerSetsTheModeTheJoinedInvokeReturns()
+    public void ReadFailedDateReturnsTheDateAndModeItsHandlerSets()
     {
         NorvenorRegistrationForm.ReadFailedDateFunction.InvokeEventHandler handler = (sender, e) =>
         {

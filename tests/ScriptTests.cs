@@ -83,9 +83,8 @@ public class ScriptTests
         Assert.Empty(calls);
     }
 
-    // Some wrappers attach their handlers by the host's numbers rather than by name.
     [Fact]
-    public void HandlersAttachedByNumberRunBeforeAndAfterTheOriginal()
+    public void CheckForUpdatesAutoHandlersRunBeforeAndAfterTheOriginal()
     {
         NorvenorCheckForUpdatesAutoFunction function = InventoryCostingPerSite.Functions.NorvenorCheckForUpdatesAuto;
         List<string> calls = new List<string>();

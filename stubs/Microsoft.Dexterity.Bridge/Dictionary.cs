@@ -6,6 +6,7 @@ namespace Microsoft.Dexterity.Bridge
     using System;
     using System.Collections.Generic;
     using System.Reflection;
+    using System.Reflection.Emit;
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
     public sealed partial class OriginalNameAttribute : Attribute
@@ -14,7 +15,7 @@ namespace Microsoft.Dexterity.Bridge
         public string Name { get; }
     }
 
-    /// <summary>The host's values: the given code attaches by number, 1 before the original and 2 after it.</summary>
+    /// <summary>The host's values: 1 runs a handler before the original script, 2 after it.</summary>
     public enum AttachType { Before = 1, After = 2 }
 
     public enum InvokeOptions { None = 0 }
@@ -153,7 +154,7 @@ namespace Microsoft.Dexterity.Bridge
                 if (kind == null || il == null) continue;
                 for (int i = 0; i + 4 < il.Length; i++)
                 {
-                    if (il[i] != 0x72 || il[i + 4] != 0x70) continue; // ldstr with a string token
+                    if (il[i] != OpCodes.Ldstr.Value || il[i + 4] != 0x70) continue; // ldstr with a string token
                     string name;
                     try { name = group.Module.ResolveString(BitConverter.ToInt32(il, i + 1)); } catch (ArgumentException) { continue; }
                     Add(byContext, DictionaryRoot.GlobalsContext + "\n" + name, kind);

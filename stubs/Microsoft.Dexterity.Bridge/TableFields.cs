@@ -10,14 +10,11 @@ namespace Microsoft.Dexterity.Bridge
     /// <summary>A writable array field of the dictionary, wrapped anew on each access.</summary>
     public partial class FieldArrayReadWrite<T>
     {
-        private readonly ArrayField field;
-
         public FieldArrayReadWrite(ArrayField field)
         {
             if (field == null) throw new ArgumentNullException(nameof(field));
             if (field.ElementType != typeof(T))
                 throw new InvalidCastException("The array field '" + field.Name + "' holds " + field.ElementType.Name + ", not " + typeof(T).Name + ".");
-            this.field = field;
         }
     }
 
