@@ -14,7 +14,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                     // The script is looked up by form and function name on every access and is not
                     // cached. If either name changes in the dictionary, the lookup fails only at
                     // run time, when the call is made.
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["NORVENOR_Registration"].Functions))["Decode_Proxy"]));
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Decode_Proxy"];
                 }
             }
             
@@ -182,7 +182,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.Script)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["NORVENOR_Registration"].Functions))["IsWebClient"]));
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Functions["IsWebClient"];
                 }
             }
             

@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             [OriginalName("NORVENOR Item Number")]
 			public FieldWithEvents<System.String> NorvenorItemNumber {
 				get {
-					return ((FieldWithEvents<System.String>)((object)(root.Dictionary.Forms["ivAvailableToPromiseInquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["NORVENOR Item Number"])));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["ivAvailableToPromiseInquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["NORVENOR Item Number"]));
 				}
 			}
             /// <summary>
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             [OriginalName("NORVENOR Costing Item Status")]
 			public SingleSelectList<System.Int16> NorvenorCostingItemStatus {
 				get {
-					return ((SingleSelectList<System.Int16>)((object)(root.Dictionary.Forms["ivAvailableToPromiseInquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["NORVENOR Costing Item Status"])));
+					return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["ivAvailableToPromiseInquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["NORVENOR Costing Item Status"]));
 				}
 			}
             /// <summary>
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             [OriginalName("(L) Status")]
 			public FieldWithEvents<System.String> LocalStatus {
 				get {
-					return ((FieldWithEvents<System.String>)((object)(root.Dictionary.Forms["ivAvailableToPromiseInquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) Status"])));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["ivAvailableToPromiseInquiry"].Windows["ivAvailableToPromiseInquiry"].Fields["(L) Status"]));
 				}
 			}
 		}

@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 					// Looked up through the dictionary on every read rather than cached, so each
 					// access reflects the live field; the cast goes through object because the
 					// indexer's static type is not FieldWithEvents.
-					return ((FieldWithEvents<System.String>)((object)(root.Dictionary.Forms["ivBinQuantityTransferEntry"].Windows["ivBinQuantityTransferEntry"].Fields["NORVENOR Item Number"])));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["ivBinQuantityTransferEntry"].Windows["ivBinQuantityTransferEntry"].Fields["NORVENOR Item Number"]));
 				}
 			}
 		}

@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		{
 			// The events of this class accept InvokeEventHandler, which is the type this cast
 			// expects.
-			InvokeEventHandler obj = (InvokeEventHandler)(object)handler;
+			InvokeEventHandler obj = (InvokeEventHandler)handler;
 			obj(this, new InvokeEventArgs(args));
 		}
 		public void Invoke()
@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		}
 		protected override void FireInvokeEvent(Argument[] args, Delegate handler)
 		{
-			InvokeEventHandler obj = (InvokeEventHandler)(object)handler;
+			InvokeEventHandler obj = (InvokeEventHandler)handler;
 			obj(this, new InvokeEventArgs(args));
 		}
 		public void Invoke()

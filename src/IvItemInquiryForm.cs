@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     // The property holds no field object; each read looks the field up by its
                     // dictionary name through form, window and field collections, so the quoted
                     // names must match the dictionary exactly or the indexer fails at run time.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_Item_Inquiry"].Windows))["IV_Item_Inquiry"].Fields))["NORVENOR Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Inquiry"].Windows["IV_Item_Inquiry"].Fields["NORVENOR Item Number"]));
                 }
             }
             
@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     // The dictionary name carries the parentheses, "(L) Status", while the region
                     // label drops the first one; the lookup uses the full name, so keep it as
                     // written.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_Item_Inquiry"].Windows))["IV_Item_Inquiry"].Fields))["(L) Status"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Inquiry"].Windows["IV_Item_Inquiry"].Fields["(L) Status"]));
                 }
             }
             
@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     // A select list is read as a short index into its items, not as the item text;
                     // the cast to SingleSelectList<short> must match how the dictionary defines
                     // the field.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_Item_Inquiry"].Windows))["IV_Item_Inquiry"].Fields))["NORVENOR Costing Item Status"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["IV_Item_Inquiry"].Windows["IV_Item_Inquiry"].Fields["NORVENOR Costing Item Status"]));
                 }
             }
             
@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     // This window lives on the IV_Item_Inquiry form, so the form key stays
                     // "IV_Item_Inquiry" while the window key changes to "ivItemStockCountInquiry",
                     // with its lower-case first letter.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_Item_Inquiry"].Windows))["ivItemStockCountInquiry"].Fields))["NORVENOR Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Inquiry"].Windows["ivItemStockCountInquiry"].Fields["NORVENOR Item Number"]));
                 }
             }
             

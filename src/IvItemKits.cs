@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		{
 			// Handlers arrive through this class's events, typed InvokeEventHandler, which the
 			// cast relies on.
-			InvokeEventHandler obj = (InvokeEventHandler)(object)handler;
+			InvokeEventHandler obj = (InvokeEventHandler)handler;
 			obj(this, new InvokeEventArgs(args));
 		}
 		public void Invoke()
@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		}
 		protected override void FireInvokeEvent(Argument[] args, Delegate handler)
 		{
-			InvokeEventHandler obj = (InvokeEventHandler)(object)handler;
+			InvokeEventHandler obj = (InvokeEventHandler)handler;
 			obj(this, new InvokeEventArgs(args));
 		}
 		public void Invoke()

@@ -50,7 +50,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     // Same name-based lookup as the other fields: form "IV_Item_Maintenance",
                     // window "IV_Item_Maintenance", list "NORVENOR Costing Item Status". A renamed
                     // resource throws here, not at compile time.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_Item_Maintenance"].Windows))["IV_Item_Maintenance"].Fields))["NORVENOR Costing Item Status"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["IV_Item_Maintenance"].Windows["IV_Item_Maintenance"].Fields["NORVENOR Costing Item Status"]));
                 }
             }
             

@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		}
 		protected override void FireInvokeEvent(Argument[] args, Delegate handler)
 		{
-			InvokeEventHandler obj = (InvokeEventHandler)(object)handler;
+			InvokeEventHandler obj = (InvokeEventHandler)handler;
 			obj(this, new InvokeEventArgs(args));
 		}
 		public void Invoke()
@@ -194,7 +194,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		{
 			// Handlers come in through the two events, which take InvokeEventHandler, matching
 			// this cast.
-			InvokeEventHandler obj = (InvokeEventHandler)(object)handler;
+			InvokeEventHandler obj = (InvokeEventHandler)handler;
 			obj(this, new InvokeEventArgs(args));
 		}
 		public void Invoke()

@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		{
 			// Handlers added through this class's events are InvokeEventHandler, which this cast
 			// relies on.
-			InvokeEventHandler obj = (InvokeEventHandler)(object)handler;
+			InvokeEventHandler obj = (InvokeEventHandler)handler;
 			obj(this, new InvokeEventArgs(args));
 		}
 		public void Invoke()
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		}
 		protected override void FireInvokeEvent(Argument[] args, Delegate handler)
 		{
-			InvokeEventHandler obj = (InvokeEventHandler)(object)handler;
+			InvokeEventHandler obj = (InvokeEventHandler)handler;
 			obj(this, new InvokeEventArgs(args));
 		}
 		public void Invoke()

@@ -43,14 +43,14 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				{
 					if (formName == null)
 					{
-						wrappedTable = (Microsoft.Dexterity.Bridge.Table) root.Dictionary.Tables["ivItemPurch"];
+						wrappedTable = root.Dictionary.Tables["ivItemPurch"];
 					}
 					else
 					{
 						wrappedTable = root.Dictionary.Forms[formName].Tables["ivItemPurch"];
 					}
 				}
-				return (Microsoft.Dexterity.Bridge.Table) wrappedTable;
+				return wrappedTable;
 			}
 
 		}

@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // Field lookups go by name at run time through form, window and field; form
                     // and window here are both "IV_Item_Qtys_Locs".
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_Item_Qtys_Locs"].Windows))["IV_Item_Qtys_Locs"].Fields))["NORVENOR Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Qtys_Locs"].Windows["IV_Item_Qtys_Locs"].Fields["NORVENOR Item Number"]));
                 }
             }
             
@@ -67,7 +67,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // The dictionary name is "(L) Status" with both parentheses; the region label
                     // omits one, but the string in the lookup must stay complete.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_Item_Qtys_Locs"].Windows))["IV_Item_Qtys_Locs"].Fields))["(L) Status"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Qtys_Locs"].Windows["IV_Item_Qtys_Locs"].Fields["(L) Status"]));
                 }
             }
             
@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // The list value is a short index, not text; the generic type must agree with
                     // the dictionary definition or the cast fails.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_Item_Qtys_Locs"].Windows))["IV_Item_Qtys_Locs"].Fields))["NORVENOR Costing Item Status"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["IV_Item_Qtys_Locs"].Windows["IV_Item_Qtys_Locs"].Fields["NORVENOR Costing Item Status"]));
                 }
             }
             
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // Same field name on a different window of this form, so only the window key
                     // differs: "IV_Item_Qtys_Stock_Count_Info".
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_Item_Qtys_Locs"].Windows))["IV_Item_Qtys_Stock_Count_Info"].Fields))["NORVENOR Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Qtys_Locs"].Windows["IV_Item_Qtys_Stock_Count_Info"].Fields["NORVENOR Item Number"]));
                 }
             }
             
@@ -185,7 +185,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // Window key "ivItemSiteDefaultBins" starts lower-case; names are given
                     // exactly as the dictionary holds them.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_Item_Qtys_Locs"].Windows))["ivItemSiteDefaultBins"].Fields))["NORVENOR Item Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Qtys_Locs"].Windows["ivItemSiteDefaultBins"].Fields["NORVENOR Item Number"]));
                 }
             }
             

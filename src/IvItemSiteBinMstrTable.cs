@@ -48,14 +48,14 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				{
 					if (formName == null)
 					{
-						wrappedTable = (Microsoft.Dexterity.Bridge.Table) root.Dictionary.Tables["ivItemSiteBinMstr"];
+						wrappedTable = root.Dictionary.Tables["ivItemSiteBinMstr"];
 					}
 					else
 					{
 						wrappedTable = root.Dictionary.Forms[formName].Tables["ivItemSiteBinMstr"];
 					}
 				}
-				return (Microsoft.Dexterity.Bridge.Table) wrappedTable;
+				return wrappedTable;
 			}
 
 		}

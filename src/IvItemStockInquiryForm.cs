@@ -76,13 +76,13 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             [OriginalName("NORVENOR Item Number")]
 			public FieldWithEvents<System.String> NorvenorItemNumber {
 				get {
-					return ((FieldWithEvents<System.String>)((object)(root.Dictionary.Forms["ivItemStockInquiry"].Windows["ivItemStockInquiry"].Fields["NORVENOR Item Number"])));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["ivItemStockInquiry"].Windows["ivItemStockInquiry"].Fields["NORVENOR Item Number"]));
 				}
 			}
             [OriginalName("(L) Status")]
 			public FieldWithEvents<System.String> LocalStatus {
 				get {
-					return ((FieldWithEvents<System.String>)((object)(root.Dictionary.Forms["ivItemStockInquiry"].Windows["ivItemStockInquiry"].Fields["(L) Status"])));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["ivItemStockInquiry"].Windows["ivItemStockInquiry"].Fields["(L) Status"]));
 				}
 			}
             /// <summary>
@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             [OriginalName("NORVENOR Costing Item Status")]
 			public SingleSelectList<System.Int16> NorvenorCostingItemStatus {
 				get {
-					return ((SingleSelectList<System.Int16>)((object)(root.Dictionary.Forms["ivItemStockInquiry"].Windows["ivItemStockInquiry"].Fields["NORVENOR Costing Item Status"])));
+					return ((SingleSelectList<System.Int16>)(root.Dictionary.Forms["ivItemStockInquiry"].Windows["ivItemStockInquiry"].Fields["NORVENOR Costing Item Status"]));
 				}
 			}
 		}

@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // Looked up by name each time: form and window "IV_Item_Vendors", field "(L)
                     // Status" with both parentheses.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_Item_Vendors"].Windows))["IV_Item_Vendors"].Fields))["(L) Status"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["IV_Item_Vendors"].Windows["IV_Item_Vendors"].Fields["(L) Status"]));
                 }
             }
             
@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // Select list read as a short item index; the cast must match the dictionary's
                     // list type.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Window>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))["IV_Item_Vendors"].Windows))["IV_Item_Vendors"].Fields))["NORVENOR Costing Item Status"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["IV_Item_Vendors"].Windows["IV_Item_Vendors"].Fields["NORVENOR Costing Item Status"]));
                 }
             }
             

@@ -46,14 +46,14 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				{
 					if (formName == null)
 					{
-						wrappedTable = (Microsoft.Dexterity.Bridge.Table) root.Dictionary.Tables["ivPlanners"];
+						wrappedTable = root.Dictionary.Tables["ivPlanners"];
 					}
 					else
 					{
 						wrappedTable = root.Dictionary.Forms[formName].Tables["ivPlanners"];
 					}
 				}
-				return (Microsoft.Dexterity.Bridge.Table) wrappedTable;
+				return wrappedTable;
 			}
 
 		}

@@ -81,12 +81,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     {
                         // Name must match the dictionary table name exactly, including the _SBM
                         // suffix, which tells it apart from ivPriceListTreeViewTemp.
-                        wrappedTable = ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Table>)(root.Dictionary.Tables))["ivPriceListTreeViewTemp_SBM"];
+                        wrappedTable = root.Dictionary.Tables["ivPriceListTreeViewTemp_SBM"];
                     }
                     else
                     {
                         // Looks up the form by name, then this table inside that form.
-                        wrappedTable = ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Table>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))[formName].Tables))["ivPriceListTreeViewTemp_SBM"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["ivPriceListTreeViewTemp_SBM"];
                     }
                 }
                 return wrappedTable;
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Field names must match the dictionary display names; the generic type must match
                 // the field's storage type for the cast to succeed.
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Node ID"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(WrappedTable.Fields["Node ID"]);
             }
         }
         
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Item Number"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["Item Number"]);
             }
         }
         
@@ -148,7 +148,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Currency ID"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["Currency ID"]);
             }
         }
         
@@ -161,7 +161,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["PriceLevel"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["PriceLevel"]);
             }
         }
         
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["U Of M"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["U Of M"]);
             }
         }
         
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Present here but not in ivPriceListTreeViewTemp; code that moves rows between
                 // the two tables must handle this field separately.
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["To QTY"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(WrappedTable.Fields["To QTY"]);
             }
         }
     }

@@ -79,12 +79,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     if ((formName == null))
                     {
                         // Lookup by the exact dictionary table name, without the _SBM suffix.
-                        wrappedTable = ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Table>)(root.Dictionary.Tables))["ivPriceListTreeViewTemp"];
+                        wrappedTable = root.Dictionary.Tables["ivPriceListTreeViewTemp"];
                     }
                     else
                     {
                         // Form lookup first, then the table within that form.
-                        wrappedTable = ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Table>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))[formName].Tables))["ivPriceListTreeViewTemp"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["ivPriceListTreeViewTemp"];
                     }
                 }
                 return wrappedTable;
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Same field set as the _SBM table minus To QTY; names and types must match the
                 // dictionary.
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Node ID"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(WrappedTable.Fields["Node ID"]);
             }
         }
         
@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Item Number"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["Item Number"]);
             }
         }
         
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Currency ID"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["Currency ID"]);
             }
         }
         
@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["PriceLevel"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["PriceLevel"]);
             }
         }
         
@@ -172,7 +172,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["U Of M"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["U Of M"]);
             }
         }
     }

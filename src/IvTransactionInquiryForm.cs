@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 					// Resolved on every read by walking form, window, scrolling window and field
 					// by name. Nothing is cached here. All four string keys must agree with the
 					// dictionary, and the cast assumes the field holds a string.
-					return ((Dex.FieldWithEvents<System.String>)(((Dex.FieldBase)(((Dex.ScrollingWindow)(((Dex.Window)(((Dex.DictionaryForm)(root.Dictionary.Forms["IV_Transaction_Inquiry"])).Windows["IV_Transaction_Inquiry"])).ScrollingWindows["IV_Transaction_Scroll"])).Fields["NORVENOR Item Number"]))));
+					return ((Dex.FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_Transaction_Inquiry"].Windows["IV_Transaction_Inquiry"].ScrollingWindows["IV_Transaction_Scroll"].Fields["NORVENOR Item Number"]));
 				}
 			}
 		}

@@ -180,7 +180,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 					// Looked up by name on every read and not cached. The form, window and
 					// scrolling-window keys must match IV_Transfer_Entry, IV_Transfer_Entry and
 					// IV_Transfer_Scroll, and the field is cast as a string field.
-					return ((Dex.FieldWithEvents<System.String>)(((Dex.FieldBase)(((Dex.ScrollingWindow)(((Dex.Window)(((Dex.DictionaryForm)(root.Dictionary.Forms["IV_Transfer_Entry"])).Windows["IV_Transfer_Entry"])).ScrollingWindows["IV_Transfer_Scroll"])).Fields["NORVENOR Item Number"]))));
+					return ((Dex.FieldWithEvents<System.String>)(root.Dictionary.Forms["IV_Transfer_Entry"].Windows["IV_Transfer_Entry"].ScrollingWindows["IV_Transfer_Scroll"].Fields["NORVENOR Item Number"]));
 				}
 			}
 		}

@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_IV_Item_Location_Lookup_Redisplay_Button_CHG"]));
+                return root.Dictionary.Procedures["NORVENOR_IV_Item_Location_Lookup_Redisplay_Button_CHG"];
             }
         }
 
@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_IV_Item_Location_Lookup_Redisplay_Button_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_IV_Item_Location_Lookup_Redisplay_Button_PRE"];
             }
         }
 
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Lookup_Button_1_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Lookup_Button_1_POST"];
             }
         }
 
@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Lookup_Button_1_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Lookup_Button_1_PRE"];
             }
         }
 
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Lookup_Button_2_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Lookup_Button_2_POST"];
             }
         }
 
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Lookup_Button_2_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Lookup_Button_2_PRE"];
             }
         }
 
@@ -541,7 +541,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Next_Button_Window_Area_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Next_Button_Window_Area_PRE"];
             }
         }
 
@@ -625,7 +625,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Previous_Button_Window_Area_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Previous_Button_Window_Area_PRE"];
             }
         }
 
@@ -709,7 +709,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Save_Record_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Save_Record_PRE"];
             }
         }
 
@@ -793,7 +793,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Temp_Location_Code_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Temp_Location_Code_PRE"];
             }
         }
 
@@ -877,7 +877,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Location_Code_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Location_Code_PRE"];
             }
         }
 
@@ -961,7 +961,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Lookup_Button_1_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Lookup_Button_1_POST"];
             }
         }
 
@@ -1045,7 +1045,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Lookup_Button_1_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Lookup_Button_1_PRE"];
             }
         }
 
@@ -1129,7 +1129,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Lookup_Button_2_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Lookup_Button_2_POST"];
             }
         }
 
@@ -1213,7 +1213,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Lookup_Button_2_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Lookup_Button_2_PRE"];
             }
         }
 
@@ -1297,7 +1297,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Next_Button_Toolbar_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Next_Button_Toolbar_PRE"];
             }
         }
 
@@ -1381,7 +1381,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Next_Button_Window_Area_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Next_Button_Window_Area_PRE"];
             }
         }
 
@@ -1465,7 +1465,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_NORVENOR_Item_Number_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_NORVENOR_Item_Number_PRE"];
             }
         }
 
@@ -1549,7 +1549,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Previous_Button_Toolbar_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Previous_Button_Toolbar_PRE"];
             }
         }
 
@@ -1633,7 +1633,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Previous_Button_Window_Area_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_ivItemStockInquiry_Previous_Button_Window_Area_PRE"];
             }
         }
 

@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Invoice_Entry_Vendor_Item_Number_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Invoice_Entry_Vendor_Item_Number_POST"];
             }
         }
 
@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Item_Number_CHG"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Item_Number_CHG"];
             }
         }
 
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Item_Number_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Item_Number_POST"];
             }
         }
 
@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Location_Code_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Location_Code_PRE"];
             }
         }
 
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Lookup_Button_7_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Lookup_Button_7_PRE"];
             }
         }
 
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Vendor_Item_Number_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Vendor_Item_Number_POST"];
             }
         }
 
@@ -541,7 +541,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_PO_Item_Detail_Entry_CopyToWindow_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_PO_Item_Detail_Entry_CopyToWindow_POST"];
             }
         }
 
@@ -625,7 +625,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_PO_Item_Detail_Entry_Vendor_Item_Number_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_PO_Item_Detail_Entry_Vendor_Item_Number_POST"];
             }
         }
 
@@ -709,7 +709,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Receivings_Entry_PO_Line_Number_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Entry_PO_Line_Number_POST"];
             }
         }
 
@@ -793,7 +793,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Receivings_Entry_Vendor_Item_Number_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Entry_Vendor_Item_Number_POST"];
             }
         }
 
@@ -877,7 +877,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Receivings_Entry_Zoom_Button_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Entry_Zoom_Button_POST"];
             }
         }
 
@@ -961,7 +961,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Receivings_Entry_Zoom_Button_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Entry_Zoom_Button_PRE"];
             }
         }
 
@@ -1045,7 +1045,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_CopyToWindow_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_CopyToWindow_POST"];
             }
         }
 
@@ -1129,7 +1129,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_FORM_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_FORM_PRE"];
             }
         }
 
@@ -1213,7 +1213,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Item_Number_CHG"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Item_Number_CHG"];
             }
         }
 
@@ -1297,7 +1297,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Item_Number_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Item_Number_POST"];
             }
         }
 
@@ -1381,7 +1381,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Location_Code_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Location_Code_PRE"];
             }
         }
 
@@ -1465,7 +1465,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Lookup_Button_1_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Lookup_Button_1_PRE"];
             }
         }
 
@@ -1549,7 +1549,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_NORVENOR_Item_Number_CHG"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_NORVENOR_Item_Number_CHG"];
             }
         }
 
@@ -1633,7 +1633,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_PO_Line_Number_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_PO_Line_Number_POST"];
             }
         }
 
@@ -1717,7 +1717,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_SetItemView_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_SetItemView_POST"];
             }
         }
 
@@ -1801,7 +1801,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Vendor_Item_Number_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Vendor_Item_Number_POST"];
             }
         }
 
@@ -1885,7 +1885,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Zoom_Button_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Zoom_Button_POST"];
             }
         }
 
@@ -1969,7 +1969,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Zoom_Button_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Zoom_Button_PRE"];
             }
         }
 
@@ -2053,7 +2053,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_FORM_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_FORM_PRE"];
             }
         }
 
@@ -2137,7 +2137,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Item_Number_CHG"]));
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Item_Number_CHG"];
             }
         }
 
@@ -2221,7 +2221,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Item_Number_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Item_Number_POST"];
             }
         }
 
@@ -2305,7 +2305,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Location_Code_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Location_Code_PRE"];
             }
         }
 
@@ -2389,7 +2389,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Lookup_Buttons_3_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Lookup_Buttons_3_PRE"];
             }
         }
 
@@ -2473,7 +2473,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_NORVENOR_Item_Number_CHG"]));
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_NORVENOR_Item_Number_CHG"];
             }
         }
 
@@ -2557,7 +2557,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Scroll_FILL_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Scroll_FILL_POST"];
             }
         }
 
@@ -2641,7 +2641,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Zoom_Button_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Zoom_Button_POST"];
             }
         }
 
@@ -2725,7 +2725,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Zoom_Button_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Zoom_Button_PRE"];
             }
         }
 
@@ -2809,7 +2809,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_popRequisitionInquiryZoom_FORM_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionInquiryZoom_FORM_PRE"];
             }
         }
 

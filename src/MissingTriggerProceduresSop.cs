@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Entry_Item_Number_CHG"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Item_Number_CHG"];
             }
         }
 
@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Entry_Location_Code_CHG"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Location_Code_CHG"];
             }
         }
 
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Entry_Location_Code_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Location_Code_PRE"];
             }
         }
 
@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Entry_NORVENOR_Item_Number_CHG"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_NORVENOR_Item_Number_CHG"];
             }
         }
 
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Entry_Scroll_FILL_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Scroll_FILL_POST"];
             }
         }
 
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Entry_Scroll_Lookup_Button_1_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Scroll_Lookup_Button_1_POST"];
             }
         }
 
@@ -541,7 +541,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Entry_Zoom_Button_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Zoom_Button_POST"];
             }
         }
 
@@ -625,7 +625,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Entry_Zoom_Button_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Zoom_Button_PRE"];
             }
         }
 
@@ -709,7 +709,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_FORM_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_FORM_PRE"];
             }
         }
 
@@ -793,7 +793,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_Item_Detail_Display_Existing_Record_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_Item_Detail_Display_Existing_Record_POST"];
             }
         }
 
@@ -877,7 +877,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_Item_Detail_FORM_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_Item_Detail_FORM_PRE"];
             }
         }
 
@@ -961,7 +961,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_Scroll_FILL_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_Scroll_FILL_POST"];
             }
         }
 
@@ -1045,7 +1045,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Display_Existing_Record_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Display_Existing_Record_POST"];
             }
         }
 
@@ -1129,7 +1129,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Document_Date_CHG"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Document_Date_CHG"];
             }
         }
 
@@ -1213,7 +1213,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Document_ID_CHG"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Document_ID_CHG"];
             }
         }
 
@@ -1297,7 +1297,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_FORM_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_FORM_PRE"];
             }
         }
 
@@ -1381,7 +1381,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Item_Number_CHG"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Item_Number_CHG"];
             }
         }
 
@@ -1465,7 +1465,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Item_Number_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Item_Number_POST"];
             }
         }
 
@@ -1549,7 +1549,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Location_Code_CHG"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Location_Code_CHG"];
             }
         }
 
@@ -1633,7 +1633,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Location_Code_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Location_Code_PRE"];
             }
         }
 
@@ -1717,7 +1717,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Lookup_Button_3_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Lookup_Button_3_POST"];
             }
         }
 
@@ -1801,7 +1801,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Lookup_Button_3_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Lookup_Button_3_PRE"];
             }
         }
 
@@ -1885,7 +1885,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_NORVENOR_Item_Number_CHG"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_NORVENOR_Item_Number_CHG"];
             }
         }
 
@@ -1969,7 +1969,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Zoom_Button_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Zoom_Button_POST"];
             }
         }
 
@@ -2053,7 +2053,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Zoom_Button_PRE"]));
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Zoom_Button_PRE"];
             }
         }
 

@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["Startup_Custom_Inquiry2"]));
+                return root.Dictionary.Procedures["Startup_Custom_Inquiry2"];
             }
         }
 
@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["Startup_Custom_RLF_Explorer"]));
+                return root.Dictionary.Procedures["Startup_Custom_RLF_Explorer"];
             }
         }
 
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["Startup_Custom_RLF_Inventory"]));
+                return root.Dictionary.Procedures["Startup_Custom_RLF_Inventory"];
             }
         }
 

@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_IV_Item_Maintenance_FORM_MENU_Hide"]));
+                return root.Dictionary.Procedures["WDC_IV_Item_Maintenance_FORM_MENU_Hide"];
             }
         }
 
@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_IV_Item_Maintenance_FORM_MENU_Show"]));
+                return root.Dictionary.Procedures["WDC_IV_Item_Maintenance_FORM_MENU_Show"];
             }
         }
 
@@ -205,7 +205,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_IV_Item_Maintenance_Go_To_Button_CHG"]));
+                return root.Dictionary.Procedures["WDC_IV_Item_Maintenance_Go_To_Button_CHG"];
             }
         }
 
@@ -289,7 +289,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_IV_Item_Maintenance_Item_Number_CHG"]));
+                return root.Dictionary.Procedures["WDC_IV_Item_Maintenance_Item_Number_CHG"];
             }
         }
 
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_IV_Item_Maintenance_Item_Number_PRE"]));
+                return root.Dictionary.Procedures["WDC_IV_Item_Maintenance_Item_Number_PRE"];
             }
         }
 
@@ -457,7 +457,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_IV_Item_Maintenance_Save_Record_POST"]));
+                return root.Dictionary.Procedures["WDC_IV_Item_Maintenance_Save_Record_POST"];
             }
         }
 
@@ -541,7 +541,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_IV_Item_Maintenance_WDC_Costing_Item_Status_CHG"]));
+                return root.Dictionary.Procedures["WDC_IV_Item_Maintenance_WDC_Costing_Item_Status_CHG"];
             }
         }
 
@@ -625,7 +625,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_IV_Item_Maintenance_WDC_Costing_Item_Status_PRE"]));
+                return root.Dictionary.Procedures["WDC_IV_Item_Maintenance_WDC_Costing_Item_Status_PRE"];
             }
         }
 
@@ -709,7 +709,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_IV_Location_Setup_Location_Code_CHG"]));
+                return root.Dictionary.Procedures["WDC_IV_Location_Setup_Location_Code_CHG"];
             }
         }
 
@@ -793,7 +793,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_IV_Location_Setup_Location_Code_PRE"]));
+                return root.Dictionary.Procedures["WDC_IV_Location_Setup_Location_Code_PRE"];
             }
         }
 
@@ -877,7 +877,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_RLF_ASI_IV_Item_Number_Lookup_Filter"]));
+                return root.Dictionary.Procedures["WDC_RLF_ASI_IV_Item_Number_Lookup_Filter"];
             }
         }
 
@@ -961,7 +961,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_RLF_ASI_IV_Item_Number_Lookup_FORM_POST"]));
+                return root.Dictionary.Procedures["WDC_RLF_ASI_IV_Item_Number_Lookup_FORM_POST"];
             }
         }
 
@@ -1045,7 +1045,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_RLF_ASI_IV_Item_Number_Lookup_FORM_PRE"]));
+                return root.Dictionary.Procedures["WDC_RLF_ASI_IV_Item_Number_Lookup_FORM_PRE"];
             }
         }
 
@@ -1129,7 +1129,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_RLF_ivItemCurrMnt_Item_Number_PRE"]));
+                return root.Dictionary.Procedures["WDC_RLF_ivItemCurrMnt_Item_Number_PRE"];
             }
         }
 
@@ -1213,7 +1213,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_RLF_ivItemCurrMnt_Temp_Control_Number_PRE"]));
+                return root.Dictionary.Procedures["WDC_RLF_ivItemCurrMnt_Temp_Control_Number_PRE"];
             }
         }
 
@@ -1297,7 +1297,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_RLF_IV_Item_History_Item_Number_PRE"]));
+                return root.Dictionary.Procedures["WDC_RLF_IV_Item_History_Item_Number_PRE"];
             }
         }
 
@@ -1381,7 +1381,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_RLF_ivItemPriceListMnt_Item_Number_PRE"]));
+                return root.Dictionary.Procedures["WDC_RLF_ivItemPriceListMnt_Item_Number_PRE"];
             }
         }
 
@@ -1465,7 +1465,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_RLF_ivItemPriceListMnt_Temp_Control_Number_PRE"]));
+                return root.Dictionary.Procedures["WDC_RLF_ivItemPriceListMnt_Temp_Control_Number_PRE"];
             }
         }
 
@@ -1549,7 +1549,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_RLF_ivItemPurchMnt_Item_Number_PRE"]));
+                return root.Dictionary.Procedures["WDC_RLF_ivItemPurchMnt_Item_Number_PRE"];
             }
         }
 
@@ -1633,7 +1633,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_RLF_ivItemPurchMnt_Temp_Control_Number_PRE"]));
+                return root.Dictionary.Procedures["WDC_RLF_ivItemPurchMnt_Temp_Control_Number_PRE"];
             }
         }
 
@@ -1717,7 +1717,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_RLF_ivItemSiteBinMstr_FORM_PRE"]));
+                return root.Dictionary.Procedures["WDC_RLF_ivItemSiteBinMstr_FORM_PRE"];
             }
         }
 
@@ -1801,7 +1801,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["WDC_RLF_ivRPItemSiteMnt_Item_Number_PRE"]));
+                return root.Dictionary.Procedures["WDC_RLF_ivRPItemSiteMnt_Item_Number_PRE"];
             }
         }
 

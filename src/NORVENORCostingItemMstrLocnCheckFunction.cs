@@ -94,14 +94,14 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// Assumes every attached handler is an InvokeEventHandler.
         /// </summary>
         override protected void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-            InvokeEventHandler _tmp71 = ((InvokeEventHandler)(handler));
-            _tmp71(this, new InvokeEventArgs(args, returnValue));
+            InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+            typedHandler(this, new InvokeEventArgs(args, returnValue));
         }
 
         public bool Invoke(FieldReadOnly<string> InItem) {
             Argument[] _arguments = new Argument[2];
             // Defaults to false, so an unset return reads as "not found".
-            Field<bool> OutFound = ((bool)(false));
+            Field<bool> OutFound = false;
             _arguments[0] = base.PrimitiveToArgument(((FieldReadOnly<bool>)(OutFound)));
             _arguments[1] = base.PrimitiveToArgument(InItem);
             WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);

@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		protected override void FireInvokeEvent(Argument[] args, Delegate handler)
 		{
 			// Handlers added through the events below are InvokeEventHandler, as this cast needs.
-			InvokeEventHandler obj = (InvokeEventHandler)(object)handler;
+			InvokeEventHandler obj = (InvokeEventHandler)handler;
 			obj(this, new InvokeEventArgs(args));
 		}
 		public void Invoke()

@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		}
 		protected override void FireInvokeEvent(Argument[] args, Delegate handler)
 		{
-			InvokeEventHandler obj = (InvokeEventHandler)(object)handler;
+			InvokeEventHandler obj = (InvokeEventHandler)handler;
 			obj(this, new InvokeEventArgs(args));
 		}
 		public void Invoke()

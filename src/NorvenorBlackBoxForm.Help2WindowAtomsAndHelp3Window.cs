@@ -284,7 +284,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             /// than creating its own.
             /// </summary>
             protected internal Help3Window() : 
-                    base(((BaseNamedCollection<Window>)(root.Dictionary.Forms["NORVENOR_BlackBox"].Windows))["Help3"]) {
+                    base(root.Dictionary.Forms["NORVENOR_BlackBox"].Windows["Help3"]) {
             }
             
             /// <summary>
@@ -354,7 +354,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 // The script is looked up by name on every access rather than cached. Renaming
                 // "InitializeWindowRibbon" or the form "NORVENOR_BlackBox" in the dictionary breaks the
                 // lookup at run time, not at compile time.
-                get { return ((BaseNamedCollection<Script>)(root.Dictionary.Forms["NORVENOR_BlackBox"].Procedures))["InitializeWindowRibbon"]; }
+                get { return root.Dictionary.Forms["NORVENOR_BlackBox"].Procedures["InitializeWindowRibbon"]; }
             }
             /// <summary>
             /// The leading underscore in _Instance is not a CLS-compliant name, so the attribute

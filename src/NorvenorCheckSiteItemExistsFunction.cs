@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
             // Defaults to false, so the method reports "not found" if the script does not set the
             // slot.
-            Microsoft.Dexterity.Bridge.Field<bool> OutExists = ((bool)(false));
+            Microsoft.Dexterity.Bridge.Field<bool> OutExists = false;
             args[0] = this.PrimitiveToArgument(OutExists);
             args[1] = this.PrimitiveToArgument(InItem);
             args[2] = this.PrimitiveToArgument(InSite);

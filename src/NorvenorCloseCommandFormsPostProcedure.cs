@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 // Resolved by name on every access; a missing procedure only shows up when this is
                 // read.
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_CloseCommandForms_POST"]));
+                return root.Dictionary.Procedures["NORVENOR_CloseCommandForms_POST"];
             }
         }
         

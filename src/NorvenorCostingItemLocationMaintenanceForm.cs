@@ -514,7 +514,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (ScrollingWindow)(root.Dictionary.Forms[@"NORVENOR_Costing_Item_Location_Maintenance"].Windows[@"NORVENOR_Costing_Item_Location_Maintenance"].ScrollingWindows[@"NORVENOR_Costing_Item_Location_Maintenance_Scroll"]);
+                    return root.Dictionary.Forms[@"NORVENOR_Costing_Item_Location_Maintenance"].Windows[@"NORVENOR_Costing_Item_Location_Maintenance"].ScrollingWindows[@"NORVENOR_Costing_Item_Location_Maintenance_Scroll"];
                 }
             }
             /// <summary>

@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         public String Invoke(String InItem, out String OutSubstituteItem)
         {
         	FieldReadOnly<String> InItemArg = InItem;
-        	Field<String> OutSubstituteItemArg = (String)string.Empty;
+        	Field<String> OutSubstituteItemArg = string.Empty;
         	String ret = Invoke(InItemArg, ref OutSubstituteItemArg);
         	OutSubstituteItem = OutSubstituteItemArg; 
         	return ret;

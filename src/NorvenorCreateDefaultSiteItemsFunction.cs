@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             // site, since this covers the default site records.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
             // Starts false, so "not created" is returned if the script leaves the slot alone.
-            Microsoft.Dexterity.Bridge.Field<bool> OutCreated = ((bool)(false));
+            Microsoft.Dexterity.Bridge.Field<bool> OutCreated = false;
             args[0] = this.PrimitiveToArgument(OutCreated);
             args[1] = this.PrimitiveToArgument(InItem);
             this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);

@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             // parameter order.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
             // Defaults to false, so "not created" results if the script sets nothing.
-            Microsoft.Dexterity.Bridge.Field<bool> OutCreated = ((bool)(false));
+            Microsoft.Dexterity.Bridge.Field<bool> OutCreated = false;
             args[0] = this.PrimitiveToArgument(OutCreated);
             args[1] = this.PrimitiveToArgument(InItem);
             args[2] = this.PrimitiveToArgument(InSite);

@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
             // Defaults to false, so the item counts as not deletable unless the script reports
             // otherwise.
-            Microsoft.Dexterity.Bridge.Field<bool> OutDeletable = ((bool)(false));
+            Microsoft.Dexterity.Bridge.Field<bool> OutDeletable = false;
             args[0] = this.PrimitiveToArgument(OutDeletable);
             args[1] = this.PrimitiveToArgument(InItem);
             args[2] = this.PrimitiveToArgument(InVerbose);

@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             // parameter's default value when the caller omits it.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
             // Starts false, so "not deleted" is returned unless the script sets slot 0.
-            Microsoft.Dexterity.Bridge.Field<bool> OutDeleted = ((bool)(false));
+            Microsoft.Dexterity.Bridge.Field<bool> OutDeleted = false;
             args[0] = this.PrimitiveToArgument(OutDeleted);
             args[1] = this.PrimitiveToArgument(InItem);
             args[2] = this.PrimitiveToArgument(InVerbose);

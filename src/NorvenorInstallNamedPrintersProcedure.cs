@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Looked up by name on each access, so the name must match the dictionary entry
                 // exactly.
-                return (Script)root.Dictionary.Procedures["NORVENOR_Install_Named_Printers"];
+                return root.Dictionary.Procedures["NORVENOR_Install_Named_Printers"];
             }
         }
 

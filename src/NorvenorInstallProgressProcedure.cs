@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 // Looked up by name on every access, so a rename of the procedure in the
                 // dictionary breaks this wrapper at run time, not at build time.
-                return ((Microsoft.Dexterity.Bridge.Script)(root.Dictionary.Procedures["NORVENOR_Install_Progress"]));
+                return root.Dictionary.Procedures["NORVENOR_Install_Progress"];
             }
         }
         

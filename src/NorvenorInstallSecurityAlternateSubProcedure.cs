@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // The procedure is looked up by name on every access, so the string must match the
                 // dictionary's procedure name exactly.
-                return (Script)root.Dictionary.Procedures["NORVENOR_Install_Security_Alternate_Sub"];
+                return root.Dictionary.Procedures["NORVENOR_Install_Security_Alternate_Sub"];
             }
         }
 

@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Looked up by name on each access, so the string must match the dictionary
                 // exactly.
-                return (Script)root.Dictionary.Procedures["NORVENOR_Install_Tables_System"];
+                return root.Dictionary.Procedures["NORVENOR_Install_Tables_System"];
             }
         }
 

@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Looked up by exact procedure name each time; the name must match the loaded
                 // dictionary.
-                return (Script)root.Dictionary.Procedures["NORVENOR_IV_ItemAllocationInquiry_FORM_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_IV_ItemAllocationInquiry_FORM_PRE"];
             }
         }
         /// <summary>

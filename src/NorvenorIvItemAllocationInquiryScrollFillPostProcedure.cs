@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Resolved by name on each read; a mismatch with the dictionary's procedure name
                 // breaks every invoke and event attach.
-                return (Script)root.Dictionary.Procedures["NORVENOR_IV_ItemAllocationInquiry_Scroll_FILL_POST"];
+                return root.Dictionary.Procedures["NORVENOR_IV_ItemAllocationInquiry_Scroll_FILL_POST"];
             }
         }
         /// <summary>

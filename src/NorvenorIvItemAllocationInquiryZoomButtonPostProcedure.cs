@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Looked up by name each time; the name must match the dictionary's procedure
                 // exactly.
-                return (Script)root.Dictionary.Procedures["NORVENOR_IV_ItemAllocationInquiry_Zoom_Button_POST"];
+                return root.Dictionary.Procedures["NORVENOR_IV_ItemAllocationInquiry_Zoom_Button_POST"];
             }
         }
         /// <summary>

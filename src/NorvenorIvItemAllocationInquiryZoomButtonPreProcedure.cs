@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Resolved by exact name on every read; the dictionary must contain this
                 // procedure.
-                return (Script)root.Dictionary.Procedures["NORVENOR_IV_ItemAllocationInquiry_Zoom_Button_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_IV_ItemAllocationInquiry_Zoom_Button_PRE"];
             }
         }
         /// <summary>

@@ -49,12 +49,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// </summary>
         public event NorvenorIvItemHistoryDisplayExistingRecordPostProcedure.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(((Delegate)(value)), AttachType.Before);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // Removal does not take the attach type, so the same handler is removed whichever
                 // event it was added through.
-                this.RemoveEventHandler(((Delegate)(value)));
+                this.RemoveEventHandler(value);
             }
         }
         
@@ -63,10 +63,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// </summary>
         public event NorvenorIvItemHistoryDisplayExistingRecordPostProcedure.InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(((Delegate)(value)), AttachType.After);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
-                this.RemoveEventHandler(((Delegate)(value)));
+                this.RemoveEventHandler(value);
             }
         }
         

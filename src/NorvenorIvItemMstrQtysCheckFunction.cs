@@ -121,7 +121,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             // Slot 0 carries OutFound back; slot 1 holds the item.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
             // Starts false, so "not found" is returned if the script leaves the slot unset.
-            Microsoft.Dexterity.Bridge.Field<bool> OutFound = ((bool)(false));
+            Microsoft.Dexterity.Bridge.Field<bool> OutFound = false;
             args[0] = this.PrimitiveToArgument(OutFound);
             args[1] = this.PrimitiveToArgument(InItem);
             this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);

@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Resolved by name on every read, so the string must match the dictionary's
                 // procedure name exactly.
-                return (Script)root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Go_To_Button_CHG"];
+                return root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_Go_To_Button_CHG"];
             }
         }
         /// <summary>

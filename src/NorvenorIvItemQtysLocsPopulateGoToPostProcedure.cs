@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Script)root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_PopulateGoTo_POST"];
+                return root.Dictionary.Procedures["NORVENOR_IV_Item_Qtys_Locs_PopulateGoTo_POST"];
             }
         }
         /// <summary>

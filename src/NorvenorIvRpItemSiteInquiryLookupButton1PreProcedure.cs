@@ -52,19 +52,19 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(((System.Delegate)(value)), AttachType.Before);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
-                this.RemoveEventHandler(((System.Delegate)(value)));
+                this.RemoveEventHandler(value);
             }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(((System.Delegate)(value)), AttachType.After);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
-                this.RemoveEventHandler(((System.Delegate)(value)));
+                this.RemoveEventHandler(value);
             }
         }
 

@@ -48,12 +48,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// </summary>
         public event NorvenorIvRpItemSiteInquiryWinPreProcedure.InvokeEventHandler InvokeBeforeOriginal {
             add {
-                this.AddEventHandler(((Delegate)(value)), AttachType.Before);
+                this.AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // Removal does not take the attach type, so the same handler is removed whichever
                 // event it was added through.
-                this.RemoveEventHandler(((Delegate)(value)));
+                this.RemoveEventHandler(value);
             }
         }
         
@@ -62,10 +62,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// </summary>
         public event NorvenorIvRpItemSiteInquiryWinPreProcedure.InvokeEventHandler InvokeAfterOriginal {
             add {
-                this.AddEventHandler(((Delegate)(value)), AttachType.After);
+                this.AddEventHandler(value, AttachType.After);
             }
             remove {
-                this.RemoveEventHandler(((Delegate)(value)));
+                this.RemoveEventHandler(value);
             }
         }
         

@@ -39,7 +39,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Looked up by name on every read, so the name must match the procedure in the
                 // loaded dictionary exactly; no result is cached here.
-                return (Script)root.Dictionary.Procedures["NORVENOR_IV_Site_Item_Assignments_Redisplay_Button_POST"];
+                return root.Dictionary.Procedures["NORVENOR_IV_Site_Item_Assignments_Redisplay_Button_POST"];
             }
         }
         /// <summary>

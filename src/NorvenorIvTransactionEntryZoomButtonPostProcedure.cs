@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		/// </summary>
 		protected override void FireInvokeEvent(Argument[] args, Delegate handler)
 		{
-			InvokeEventHandler del = (InvokeEventHandler)(object)handler;
+			InvokeEventHandler del = (InvokeEventHandler)handler;
 			del(this, new InvokeEventArgs(args));
 		}
 

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     // mismatch between the generic argument and the dictionary field's type shows
                     // up only on first access, not at build time. The same holds for every
                     // accessor below.
-                    return (FieldWithEvents<bool>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"RegisterIncludeInMailList"];
+                    return (FieldWithEvents<bool>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"RegisterIncludeInMailList"];
                 }
             }
 
@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"EMail List"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"EMail List"];
                 }
             }
 
@@ -46,7 +46,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"RegisterPrivacy"];
+                    return (FieldWithEvents<bool>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"RegisterPrivacy"];
                 }
             }
 
@@ -60,7 +60,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (PushButton)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"OK Button"];
+                    return (PushButton)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"OK Button"];
                 }
             }
 
@@ -69,7 +69,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (PushButton)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"Cancel Button"];
+                    return (PushButton)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"Cancel Button"];
                 }
             }
 
@@ -78,7 +78,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (PushButton)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"Zoom Button"];
+                    return (PushButton)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"Zoom Button"];
                 }
             }
 
@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"Location ID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"Location ID"];
                 }
             }
 
@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (PushButton)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"(L) Default Button"];
+                    return (PushButton)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"(L) Default Button"];
                 }
             }
 
@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (PushButton)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"Lookup Button 1"];
+                    return (PushButton)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"Lookup Button 1"];
                 }
             }
 
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"Save Record"];
+                    return (FieldWithEvents<bool>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"Save Record"];
                 }
             }
 
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"(L) WIN_PRE"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"(L) WIN_PRE"];
                 }
             }
 
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"RegisterCustomerID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"RegisterCustomerID"];
                 }
             }
 
@@ -149,7 +149,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"(L) WIN_PRE2"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"(L) WIN_PRE2"];
                 }
             }
 
@@ -158,7 +158,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"(L) EMail"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"(L) EMail"];
                 }
             }
 
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"RegisterAffiliateID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"RegisterAffiliateID"];
                 }
             }
 
@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (PushButton)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"Zoom Button 2"];
+                    return (PushButton)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"Zoom Button 2"];
                 }
             }
 
@@ -189,7 +189,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"Sub Site Mode"];
+                    return (FieldWithEvents<bool>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"Sub Site Mode"];
                 }
             }
 
@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (PushButton)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"Expansion Button"];
+                    return (PushButton)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"Expansion Button"];
                 }
             }
 
@@ -207,7 +207,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (PushButton)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"WindowHelp"];
+                    return (PushButton)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Contact"].Fields[@"WindowHelp"];
                 }
             }
         }
@@ -226,7 +226,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterProductName"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterProductName"];
                 }
             }
 
@@ -240,7 +240,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"(L) Activation Mode"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"(L) Activation Mode"];
                 }
             }
 
@@ -249,7 +249,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterProductKey"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterProductKey"];
                 }
             }
 
@@ -262,7 +262,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"(L) Computer ID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"(L) Computer ID"];
                 }
             }
 
@@ -271,7 +271,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"(L) Computer Name"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"(L) Computer Name"];
                 }
             }
 
@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterComputerKey"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterComputerKey"];
                 }
             }
 
@@ -293,7 +293,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterProductStatusStr"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterProductStatusStr"];
                 }
             }
 
@@ -306,7 +306,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (PushButton)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"OK Button"];
+                    return (PushButton)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"OK Button"];
                 }
             }
 
@@ -315,7 +315,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (PushButton)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"Cancel Button"];
+                    return (PushButton)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"Cancel Button"];
                 }
             }
 
@@ -327,7 +327,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<int>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterProductStatus"];
+                    return (FieldWithEvents<int>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterProductStatus"];
                 }
             }
 
@@ -336,7 +336,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<short>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterProductMode"];
+                    return (FieldWithEvents<short>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterProductMode"];
                 }
             }
 
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterProductVersion"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterProductVersion"];
                 }
             }
 
@@ -357,7 +357,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<DateTime>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterProductExpiry"];
+                    return (FieldWithEvents<DateTime>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterProductExpiry"];
                 }
             }
 
@@ -369,7 +369,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterComputerID"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterComputerID"];
                 }
             }
 
@@ -381,7 +381,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<int>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterProductError"];
+                    return (FieldWithEvents<int>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"RegisterProductError"];
                 }
             }
 
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (PushButton)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"WindowHelp"];
+                    return (PushButton)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Product"].Fields[@"WindowHelp"];
                 }
             }
 
@@ -417,7 +417,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<bool>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Proxy"].Fields[@"(L) CB_ProxyUser"];
+                    return (FieldWithEvents<bool>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Proxy"].Fields[@"(L) CB_ProxyUser"];
                 }
             }
 
@@ -430,7 +430,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Proxy"].Fields[@"ProxyUser"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms[@"NORVENOR_Registration"].Windows[@"NORVENOR_Registration_Proxy"].Fields[@"ProxyUser"];
                 }
             }
 

@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.DictionaryForm)(root.Dictionary.Forms["NORVENOR_Registration"])).Functions["Copy_Contact_To_Window"];
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Copy_Contact_To_Window"];
                 }
             }
             
@@ -572,7 +572,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.DictionaryForm)(root.Dictionary.Forms["NORVENOR_Registration"])).Functions["QLM_AddUser"];
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Functions["QLM_AddUser"];
                 }
             }
             
@@ -987,7 +987,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.DictionaryForm)(root.Dictionary.Forms["NORVENOR_Registration"])).Functions["Release_Key"];
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Release_Key"];
                 }
             }
             

@@ -595,9 +595,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				Microsoft.Dexterity.Bridge.FieldReadOnly<bool> l_InVerbose = (Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)InVerbose;
 				// Starting with an empty string means an unassigned out value comes back empty
 				// rather than null.
-				Microsoft.Dexterity.Bridge.Field<string> l_OutComputerKey = (string)string.Empty;
-				Microsoft.Dexterity.Bridge.Field<string> l_OutComputerId = (string)string.Empty;
-				Microsoft.Dexterity.Bridge.Field<int> l_OutStatus = (int)0;
+				Microsoft.Dexterity.Bridge.Field<string> l_OutComputerKey = string.Empty;
+				Microsoft.Dexterity.Bridge.Field<string> l_OutComputerId = string.Empty;
+				Microsoft.Dexterity.Bridge.Field<int> l_OutStatus = 0;
 				// The caller's flag is copied in, so the function sees it as input before it may
 				// overwrite it.
 				Microsoft.Dexterity.Bridge.Field<bool> l_InoutCustomerValidated = InoutCustomerValidated;

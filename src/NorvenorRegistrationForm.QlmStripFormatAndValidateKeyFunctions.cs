@@ -549,7 +549,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 // The script is looked up by form name and function name on every access, with no
                 // caching. Renaming either one in the dictionary breaks this lookup at run time,
                 // not at compile time.
-                get { return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(root.Dictionary.Forms["NORVENOR_Registration"].Functions))[@"QLM_StripFormat"]; }
+                get { return root.Dictionary.Forms["NORVENOR_Registration"].Functions[@"QLM_StripFormat"]; }
             }
             
             [System.CLSCompliant(false)]
@@ -716,7 +716,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 // The script name must match the form's function name exactly. A mismatch fails
                 // only when the script is looked up.
-                get { return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(root.Dictionary.Forms["NORVENOR_Registration"].Functions))[@"QLM_ValidateKey"]; }
+                get { return root.Dictionary.Forms["NORVENOR_Registration"].Functions[@"QLM_ValidateKey"]; }
             }
             
             /// <summary>

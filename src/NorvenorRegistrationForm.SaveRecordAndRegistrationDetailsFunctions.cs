@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                     // The script is looked up by form and function name each time this is read. If
                     // either name stops existing in the dictionary, the lookup fails at call time,
                     // not at load time.
-                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_Registration"].Functions)["Save_Record"];
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Save_Record"];
                 }
             }
             
@@ -257,7 +257,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] arguments = new global::Microsoft.Dexterity.Bridge.Argument[5];
                 // Slot 0 carries the return value into the script alongside the parameters, so the
                 // array is one longer than the parameter count: 4 parameters give 5 slots.
-                Microsoft.Dexterity.Bridge.Field<bool> result = (bool)false;
+                Microsoft.Dexterity.Bridge.Field<bool> result = false;
                 arguments[0] = this.PrimitiveToArgument<bool>(result);
                 arguments[1] = this.PrimitiveToArgument<short>(InCheckMode);
                 arguments[2] = this.PrimitiveToArgument<short>(InMode);
@@ -377,7 +377,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_Registration"].Functions)["Update_Registration_Details"];
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Update_Registration_Details"];
                 }
             }
             
@@ -486,7 +486,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_Registration"].Functions)["Retrieve_Registration_Details"];
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Retrieve_Registration_Details"];
                 }
             }
             
@@ -529,7 +529,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] arguments = new global::Microsoft.Dexterity.Bridge.Argument[1];
                 // The result starts as false, so false is returned if the script never sets its
                 // output slot.
-                Microsoft.Dexterity.Bridge.Field<bool> result = (bool)false;
+                Microsoft.Dexterity.Bridge.Field<bool> result = false;
                 arguments[0] = this.PrimitiveToArgument<bool>(result);
                 this.WrappedScript.Invoke(arguments);
                 if ((result.IsAnchored == false)) {
@@ -595,7 +595,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
             protected override global::Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_Registration"].Functions)["Compare_Contact_To_Window"];
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Compare_Contact_To_Window"];
                 }
             }
             
@@ -952,7 +952,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
                 get {
                     // The lookup uses the same form name as the other wrappers, so renaming the
                     // form in the dictionary breaks all of them together.
-                    return ((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)((global::Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)root.Dictionary.Forms)["NORVENOR_Registration"].Functions)["Copy_Contact_From_Window"];
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Copy_Contact_From_Window"];
                 }
             }
         }

@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			}
 			protected override Script WrappedScript {
 				get {
-					return (root.Dictionary.Forms["NORVENOR_Registration"] as DictionaryForm).Functions["Get_User_Company"];
+					return root.Dictionary.Forms["NORVENOR_Registration"].Functions["Get_User_Company"];
 				}
 			}
 
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			}
 			protected override Script WrappedScript {
 				get {
-					return (root.Dictionary.Forms["NORVENOR_Registration"] as DictionaryForm).Functions["QLM_ActivateKey"];
+					return root.Dictionary.Forms["NORVENOR_Registration"].Functions["QLM_ActivateKey"];
 				}
 			}
 
@@ -409,7 +409,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			}
 			protected override Script WrappedScript {
 				get {
-					return (root.Dictionary.Forms["NORVENOR_Registration"] as DictionaryForm).Functions["QLM_ActivateKey_Sub"];
+					return root.Dictionary.Forms["NORVENOR_Registration"].Functions["QLM_ActivateKey_Sub"];
 				}
 			}
 

@@ -422,7 +422,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             /// </summary>
             private Microsoft.Dexterity.Bridge.ScrollingWindow scroll {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.ScrollingWindow)(root.Dictionary.Forms["NORVENOR_Registration"].Windows["NORVENOR_Registration"].ScrollingWindows["NORVENOR_Registration_Scroll"]));
+                    return root.Dictionary.Forms["NORVENOR_Registration"].Windows["NORVENOR_Registration"].ScrollingWindows["NORVENOR_Registration_Scroll"];
                 }
             }
             

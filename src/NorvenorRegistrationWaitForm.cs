@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
       CloseWaitWindowProcedure() {
       }
       protected override Script WrappedScript {
-        get { return (Script) root.Dictionary.Forms["NORVENOR_Registration_Wait"].Procedures["Close_Wait_Window"]; }
+        get { return root.Dictionary.Forms["NORVENOR_Registration_Wait"].Procedures["Close_Wait_Window"]; }
       }
 
       [CLSCompliant(false)]
@@ -210,7 +210,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
       InitializeWindowRibbonProcedure() {
       }
       protected override Script WrappedScript {
-        get { return (Script) root.Dictionary.Forms["NORVENOR_Registration_Wait"].Procedures["InitializeWindowRibbon"]; }
+        get { return root.Dictionary.Forms["NORVENOR_Registration_Wait"].Procedures["InitializeWindowRibbon"]; }
       }
 
       [CLSCompliant(false)]
@@ -345,7 +345,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
       OpenWaitWindowProcedure() {
       }
       protected override Script WrappedScript {
-        get { return (Script) root.Dictionary.Forms["NORVENOR_Registration_Wait"].Procedures["Open_Wait_Window"]; }
+        get { return root.Dictionary.Forms["NORVENOR_Registration_Wait"].Procedures["Open_Wait_Window"]; }
       }
 
       [CLSCompliant(false)]

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			get {
 				// An exact-name lookup runs on every read. The name has to match the dictionary's
 				// procedure.
-				return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(root.Dictionary.Procedures))["NORVENOR_Table_IV_Item_MSTR_SAVE_DEL"];
+				return root.Dictionary.Procedures["NORVENOR_Table_IV_Item_MSTR_SAVE_DEL"];
 			}
 		}
 		

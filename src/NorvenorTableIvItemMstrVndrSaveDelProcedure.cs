@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			get {
 				// The procedure is resolved by its exact dictionary name on each read. If the
 				// names diverge, the lookup no longer finds it.
-				return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(root.Dictionary.Procedures))["NORVENOR_Table_IV_Item_MSTR_VNDR_SAVE_DEL"];
+				return root.Dictionary.Procedures["NORVENOR_Table_IV_Item_MSTR_VNDR_SAVE_DEL"];
 			}
 		}
 		

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			get {
 				// Lookup is by exact procedure name on every read. If the name changes in the
 				// dictionary, this lookup stops finding the procedure.
-				return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(root.Dictionary.Procedures))["NORVENOR_Table_ivItemPriceList_SAVE_DEL"];
+				return root.Dictionary.Procedures["NORVENOR_Table_ivItemPriceList_SAVE_DEL"];
 			}
 		}
 		

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			get {
 				// The string must equal the procedure's dictionary name. The lookup repeats on
 				// each access and nothing here caches the result.
-				return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(root.Dictionary.Procedures))["NORVENOR_Table_ivItemProjPhaseOpt_SAVE_DEL"];
+				return root.Dictionary.Procedures["NORVENOR_Table_ivItemProjPhaseOpt_SAVE_DEL"];
 			}
 		}
 		

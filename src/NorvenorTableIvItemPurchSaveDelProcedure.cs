@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			get {
 				// The exact procedure name is resolved each time this property is read. A mismatch
 				// with the dictionary name breaks both Invoke and event hooks.
-				return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(root.Dictionary.Procedures))["NORVENOR_Table_ivItemPurch_SAVE_DEL"];
+				return root.Dictionary.Procedures["NORVENOR_Table_ivItemPurch_SAVE_DEL"];
 			}
 		}
 		

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			get {
 				// This name is matched against the dictionary's procedures on every read. It must
 				// stay identical to the procedure's name there.
-				return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(root.Dictionary.Procedures))["NORVENOR_Table_ivItemSiteBinMstr_SAVE_DEL"];
+				return root.Dictionary.Procedures["NORVENOR_Table_ivItemSiteBinMstr_SAVE_DEL"];
 			}
 		}
 		

@@ -45,7 +45,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			get {
 				// The procedure is found by name on each access. Renaming it in the dictionary
 				// breaks calls and event hooks alike.
-				return ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Script>)(root.Dictionary.Procedures))["NORVENOR_Table_ivItemSiteBinPriority_SAVE_DEL"];
+				return root.Dictionary.Procedures["NORVENOR_Table_ivItemSiteBinPriority_SAVE_DEL"];
 			}
 		}
 		

@@ -161,45 +161,35 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             [OriginalNameAttribute("Search Text")]
             public FieldWithEvents<string> SearchText {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Search Text"];
-                    return ((FieldWithEvents<string>)(var));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Search Text"]));
                 }
             }
             
             [OriginalNameAttribute("Select Button")]
             public PushButton SelectButton {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Select Button"];
-                    return ((PushButton)(var));
+                    return ((PushButton)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Select Button"]));
                 }
             }
             
             [OriginalNameAttribute("Cancel Button")]
             public PushButton CancelButton {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Cancel Button"];
-                    return ((PushButton)(var));
+                    return ((PushButton)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Cancel Button"]));
                 }
             }
             
             [OriginalNameAttribute("New Button")]
             public PushButton NewButton {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["New Button"];
-                    return ((PushButton)(var));
+                    return ((PushButton)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["New Button"]));
                 }
             }
             
             [OriginalNameAttribute("Open Button")]
             public PushButton OpenButton {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Open Button"];
-                    return ((PushButton)(var));
+                    return ((PushButton)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Open Button"]));
                 }
             }
             
@@ -210,99 +200,77 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             [OriginalNameAttribute("Sort By")]
             public SingleSelectList<short> SortBy {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Sort By"];
-                    return ((SingleSelectList<short>)(var));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Sort By"]));
                 }
             }
             
             [OriginalNameAttribute("Note Present Button - Toolbar")]
             public PushButton NotePresentButtonToolbar {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Note Present Button - Toolbar"];
-                    return ((PushButton)(var));
+                    return ((PushButton)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("Note Absent Button - Toolbar")]
             public PushButton NoteAbsentButtonToolbar {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Note Absent Button - Toolbar"];
-                    return ((PushButton)(var));
+                    return ((PushButton)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
             [OriginalNameAttribute("(L) View Button")]
             public SingleSelectList<short> LocalViewButton {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["(L) View Button"];
-                    return ((SingleSelectList<short>)(var));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["(L) View Button"]));
                 }
             }
             
             [OriginalNameAttribute("WindowHelp")]
             public PushButton WindowHelp {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["WindowHelp"];
-                    return ((PushButton)(var));
+                    return ((PushButton)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["WindowHelp"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Column Button 1")]
             public PushButton LocalColumnButton1 {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["(L) Column Button 1"];
-                    return ((PushButton)(var));
+                    return ((PushButton)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["(L) Column Button 1"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Column Button 2")]
             public PushButton LocalColumnButton2 {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["(L) Column Button 2"];
-                    return ((PushButton)(var));
+                    return ((PushButton)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["(L) Column Button 2"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Column Button End")]
             public SingleSelectList<short> LocalColumnButtonEnd {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["(L) Column Button End"];
-                    return ((SingleSelectList<short>)(var));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["(L) Column Button End"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Status String")]
             public FieldWithEvents<string> LocalStatusString {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["(L) Status String"];
-                    return ((FieldWithEvents<string>)(var));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["(L) Status String"]));
                 }
             }
             
             [OriginalNameAttribute("(L) Scrolling Window Shrink Expand Switch")]
             public SingleSelectList<short> LocalScrollingWindowShrinkExpandSwitch {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["(L) Scrolling Window Shrink Expand Switch"];
-                    return ((SingleSelectList<short>)(var));
+                    return ((SingleSelectList<short>)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["(L) Scrolling Window Shrink Expand Switch"]));
                 }
             }
             
             [OriginalNameAttribute("PB_Refresh_Scrolling_Window")]
             public PushButton PbRefreshScrollingWindow {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["PB_Refresh_Scrolling_Window"];
-                    return ((PushButton)(var));
+                    return ((PushButton)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["PB_Refresh_Scrolling_Window"]));
                 }
             }
             
@@ -313,9 +281,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             [OriginalNameAttribute("WindowNote")]
             public Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents WindowNote {
                 get {
-                    Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents var;
-                    var = new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["WindowNote"])));
-                    return var;
+                    return new Microsoft.Dexterity.Applications.DynamicsDictionary.NoteObjectCompositeWithFullEvents(((Microsoft.Dexterity.Bridge.CompositeField)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["WindowNote"])));
                 }
             }
             
@@ -326,27 +292,21 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             [OriginalNameAttribute("Customer Number")]
             public FieldWithEvents<string> CustomerNumber {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Customer Number"];
-                    return ((FieldWithEvents<string>)(var));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Customer Number"]));
                 }
             }
             
             [OriginalNameAttribute("Customer Name")]
             public FieldWithEvents<string> CustomerName {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Customer Name"];
-                    return ((FieldWithEvents<string>)(var));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Customer Name"]));
                 }
             }
             
             [OriginalNameAttribute("Customer Class")]
             public FieldWithEvents<string> CustomerClass {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Customer Class"];
-                    return ((FieldWithEvents<string>)(var));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Customer Class"]));
                 }
             }
             
@@ -357,9 +317,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             [OriginalNameAttribute("Returning")]
             public FieldWithEvents<bool> Returning {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Returning"];
-                    return ((FieldWithEvents<bool>)(var));
+                    return ((FieldWithEvents<bool>)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].Fields["Returning"]));
                 }
             }
         }
@@ -516,36 +474,28 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             [OriginalNameAttribute("Customer Number")]
             public FieldWithEvents<string> CustomerNumber {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].ScrollingWindows["NORVENOR_Template_Lookup_Scroll"].Fields["Customer Number"];
-                    return ((FieldWithEvents<string>)(var));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].ScrollingWindows["NORVENOR_Template_Lookup_Scroll"].Fields["Customer Number"]));
                 }
             }
             
             [OriginalNameAttribute("Customer Name")]
             public FieldWithEvents<string> CustomerName {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].ScrollingWindows["NORVENOR_Template_Lookup_Scroll"].Fields["Customer Name"];
-                    return ((FieldWithEvents<string>)(var));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].ScrollingWindows["NORVENOR_Template_Lookup_Scroll"].Fields["Customer Name"]));
                 }
             }
             
             [OriginalNameAttribute("Customer Class")]
             public FieldWithEvents<string> CustomerClass {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].ScrollingWindows["NORVENOR_Template_Lookup_Scroll"].Fields["Customer Class"];
-                    return ((FieldWithEvents<string>)(var));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].ScrollingWindows["NORVENOR_Template_Lookup_Scroll"].Fields["Customer Class"]));
                 }
             }
             
             [OriginalNameAttribute("Class Description")]
             public FieldWithEvents<string> ClassDescription {
                 get {
-                    FieldBase var;
-                    var = root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].ScrollingWindows["NORVENOR_Template_Lookup_Scroll"].Fields["Class Description"];
-                    return ((FieldWithEvents<string>)(var));
+                    return ((FieldWithEvents<string>)(root.Dictionary.Forms["NORVENOR_Template_Lookup"].Windows["NORVENOR_Template_Lookup"].ScrollingWindows["NORVENOR_Template_Lookup_Scroll"].Fields["Class Description"]));
                 }
             }
         }

@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 [DebuggerStepThrough()]
                 get
                 {
-                    return ((PushButton)((object)(root.Dictionary.Forms["NORVENOR_Template_Setup"].Windows["NORVENOR_Template_Setup"].Fields["OK Button"])));
+                    return ((PushButton)(root.Dictionary.Forms["NORVENOR_Template_Setup"].Windows["NORVENOR_Template_Setup"].Fields["OK Button"]));
                 }
             }
             [OriginalName("Cancel Button")]
@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 [DebuggerStepThrough()]
                 get
                 {
-                    return ((PushButton)((object)(root.Dictionary.Forms["NORVENOR_Template_Setup"].Windows["NORVENOR_Template_Setup"].Fields["Cancel Button"])));
+                    return ((PushButton)(root.Dictionary.Forms["NORVENOR_Template_Setup"].Windows["NORVENOR_Template_Setup"].Fields["Cancel Button"]));
                 }
             }
             [OriginalName("Note Present Button - Toolbar")]
@@ -35,7 +35,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 [DebuggerStepThrough()]
                 get
                 {
-                    return ((PushButton)((object)(root.Dictionary.Forms["NORVENOR_Template_Setup"].Windows["NORVENOR_Template_Setup"].Fields["Note Present Button - Toolbar"])));
+                    return ((PushButton)(root.Dictionary.Forms["NORVENOR_Template_Setup"].Windows["NORVENOR_Template_Setup"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             [OriginalName("Note Absent Button - Toolbar")]
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 [DebuggerStepThrough()]
                 get
                 {
-                    return ((PushButton)((object)(root.Dictionary.Forms["NORVENOR_Template_Setup"].Windows["NORVENOR_Template_Setup"].Fields["Note Absent Button - Toolbar"])));
+                    return ((PushButton)(root.Dictionary.Forms["NORVENOR_Template_Setup"].Windows["NORVENOR_Template_Setup"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             [OriginalName("WindowHelp")]
@@ -53,7 +53,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 [DebuggerStepThrough()]
                 get
                 {
-                    return ((PushButton)((object)(root.Dictionary.Forms["NORVENOR_Template_Setup"].Windows["NORVENOR_Template_Setup"].Fields["WindowHelp"])));
+                    return ((PushButton)(root.Dictionary.Forms["NORVENOR_Template_Setup"].Windows["NORVENOR_Template_Setup"].Fields["WindowHelp"]));
                 }
             }
             [OriginalName("WindowNote")]
@@ -62,7 +62,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 [DebuggerStepThrough()]
                 get
                 {
-                    return new NoteObjectCompositeWithFullEvents(((CompositeField)((object)(root.Dictionary.Forms["NORVENOR_Template_Setup"].Windows["NORVENOR_Template_Setup"].Fields["WindowNote"]))));
+                    return new NoteObjectCompositeWithFullEvents(((CompositeField)(root.Dictionary.Forms["NORVENOR_Template_Setup"].Windows["NORVENOR_Template_Setup"].Fields["WindowNote"])));
                 }
             }
         }

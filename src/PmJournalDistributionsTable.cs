@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 				{
 					if (formName == null)
 					{
-						wrappedTable = (Microsoft.Dexterity.Bridge.Table) root.Dictionary.Tables["PM_Journal_Distributions"];
+						wrappedTable = root.Dictionary.Tables["PM_Journal_Distributions"];
 					}
 					else
 					{
@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 						wrappedTable = root.Dictionary.Forms[formName].Tables["PM_Journal_Distributions"];
 					}
 				}
-				return (Microsoft.Dexterity.Bridge.Table) wrappedTable;
+				return wrappedTable;
 			}
 
 		}

@@ -75,12 +75,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     {
                         // Name must match the dictionary table name exactly, including case and
                         // underscore.
-                        wrappedTable = ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Table>)(root.Dictionary.Tables))["POP_Buyer"];
+                        wrappedTable = root.Dictionary.Tables["POP_Buyer"];
                     }
                     else
                     {
                         // Form lookup first, then the table within that form.
-                        wrappedTable = ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Table>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))[formName].Tables))["POP_Buyer"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["POP_Buyer"];
                     }
                 }
                 return wrappedTable;
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Buyer ID"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["Buyer ID"]);
             }
         }
         
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Description"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["Description"]);
             }
         }
         
@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Note Index is typed as decimal here, unlike the int account indexes elsewhere;
                 // reads and writes must use decimal or the cast fails.
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Note Index"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(WrappedTable.Fields["Note Index"]);
             }
         }
     }

@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // Looked up on every read and not cached; a name that does not match the
                     // dictionary fails at run time.
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms["POP_Inquiry_Invoice_Entry"].Windows["POP_Inquiry_Invoice_Entry"].ScrollingWindows["Line_Scroll"].Fields["NORVENOR Item Number"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["POP_Inquiry_Invoice_Entry"].Windows["POP_Inquiry_Invoice_Entry"].ScrollingWindows["Line_Scroll"].Fields["NORVENOR Item Number"];
                 }
             }
         }

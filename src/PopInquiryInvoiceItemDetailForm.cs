@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 get
                 {
                     // Resolved by name on every read rather than cached.
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms["POP_Inquiry_Invoice_Item_Detail"].Windows["POP_Inquiry_Invoice_Item_Detail"].Fields["NORVENOR Item Number"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["POP_Inquiry_Invoice_Item_Detail"].Windows["POP_Inquiry_Invoice_Item_Detail"].Fields["NORVENOR Item Number"];
                 }
             }
         }

@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 get
                 {
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms["POP_Invoice_Entry"].Windows["POP_Invoice_Entry"].ScrollingWindows["Line_Scroll"].Fields["NORVENOR Item Number"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["POP_Invoice_Entry"].Windows["POP_Invoice_Entry"].ScrollingWindows["Line_Scroll"].Fields["NORVENOR Item Number"];
                 }
             }
         }

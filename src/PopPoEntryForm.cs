@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 {
                     // The double cast through object is needed because the indexer's static type
                     // is not directly convertible to the generic field type.
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms["POP_PO_Entry"].Windows["POP_PO_Entry"].ScrollingWindows["Line_Scroll"].Fields["NORVENOR Item Number"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["POP_PO_Entry"].Windows["POP_PO_Entry"].ScrollingWindows["Line_Scroll"].Fields["NORVENOR Item Number"];
                 }
             }
         }

@@ -94,14 +94,14 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                     {
                         // Dictionary-level lookup by the table's technical name; the string must
                         // match the name in the host dictionary exactly.
-                        wrappedTable = ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Table>)(root.Dictionary.Tables))["popPOPrepaymentWorkHist"];
+                        wrappedTable = root.Dictionary.Tables["popPOPrepaymentWorkHist"];
                     }
                     else
                     {
                         // Form-level lookup: first finds the form by formName, then the table
                         // within that form's table list, giving the form's own instance of the
                         // table.
-                        wrappedTable = ((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.Table>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.DictionaryForm>)(root.Dictionary.Forms))[formName].Tables))["popPOPrepaymentWorkHist"];
+                        wrappedTable = root.Dictionary.Forms[formName].Tables["popPOPrepaymentWorkHist"];
                     }
                 }
                 return wrappedTable;
@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 // Each field property looks up the field by its display name on every read; the
                 // name must match the OriginalNameAttribute text and the cast must match the
                 // field's storage type or the cast fails.
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["PO Number"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["PO Number"]);
             }
         }
         
@@ -153,7 +153,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Payment Number"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["Payment Number"]);
             }
         }
         
@@ -168,7 +168,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Stored as a short; the meaning of each value is defined by the host application,
                 // not by this proxy.
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Prepayment Source"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(WrappedTable.Fields["Prepayment Source"]);
             }
         }
         
@@ -181,7 +181,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Payment Entry Type"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(WrappedTable.Fields["Payment Entry Type"]);
             }
         }
         
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Amounts are decimals. The fields with an "Originating" prefix are separate
                 // fields from the ones without it and are read and written independently.
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Prepayment Amount"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(WrappedTable.Fields["Prepayment Amount"]);
             }
         }
         
@@ -209,7 +209,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Originating Prepayment Amount"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(WrappedTable.Fields["Originating Prepayment Amount"]);
             }
         }
         
@@ -222,7 +222,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Applied Amount"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(WrappedTable.Fields["Applied Amount"]);
             }
         }
         
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Originating Applied Amount"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(WrappedTable.Fields["Originating Applied Amount"]);
             }
         }
         
@@ -248,7 +248,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Current Trx Amount"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(WrappedTable.Fields["Current Trx Amount"]);
             }
         }
         
@@ -261,7 +261,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Originating Current Trx Amount"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(WrappedTable.Fields["Originating Current Trx Amount"]);
             }
         }
         
@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Discount Taken Amount"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(WrappedTable.Fields["Discount Taken Amount"]);
             }
         }
         
@@ -287,7 +287,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Originating Discount Taken Amount"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(WrappedTable.Fields["Originating Discount Taken Amount"]);
             }
         }
         
@@ -300,7 +300,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Checkbook ID"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["Checkbook ID"]);
             }
         }
         
@@ -313,7 +313,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Card Name"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["Card Name"]);
             }
         }
         
@@ -326,7 +326,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Check Number"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["Check Number"]);
             }
         }
         
@@ -339,7 +339,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Document Number"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["Document Number"]);
             }
         }
         
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Control Type"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(WrappedTable.Fields["Control Type"]);
             }
         }
         
@@ -367,7 +367,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Account index fields are ints that refer to account records; the account number
                 // itself is not stored in this table.
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Prepayment Account Index"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(WrappedTable.Fields["Prepayment Account Index"]);
             }
         }
         
@@ -380,7 +380,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Cash Account Index"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(WrappedTable.Fields["Cash Account Index"]);
             }
         }
         
@@ -393,7 +393,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Account Payable Account Index"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<int>)(WrappedTable.Fields["Account Payable Account Index"]);
             }
         }
         
@@ -408,7 +408,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // Date fields come back as System.DateTime; Time is a separate field with its own
                 // DateTime value.
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["GL Posting Date"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(WrappedTable.Fields["GL Posting Date"]);
             }
         }
         
@@ -421,7 +421,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Batch Number"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["Batch Number"]);
             }
         }
         
@@ -434,7 +434,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Batch Source"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["Batch Source"]);
             }
         }
         
@@ -447,7 +447,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["TRX Source"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["TRX Source"]);
             }
         }
         
@@ -460,7 +460,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Posting Status"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(WrappedTable.Fields["Posting Status"]);
             }
         }
         
@@ -474,7 +474,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             get
             {
                 // Boolean field; the host stores it as a check box.
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Voided"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<bool>)(WrappedTable.Fields["Voided"]);
             }
         }
         
@@ -487,7 +487,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Currency ID"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["Currency ID"]);
             }
         }
         
@@ -500,7 +500,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Currency Index"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(WrappedTable.Fields["Currency Index"]);
             }
         }
         
@@ -513,7 +513,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Rate Type ID"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["Rate Type ID"]);
             }
         }
         
@@ -526,7 +526,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Exchange Table ID"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<string>)(WrappedTable.Fields["Exchange Table ID"]);
             }
         }
         
@@ -539,7 +539,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Exchange Rate"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(WrappedTable.Fields["Exchange Rate"]);
             }
         }
         
@@ -552,7 +552,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Exchange Date"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(WrappedTable.Fields["Exchange Date"]);
             }
         }
         
@@ -565,7 +565,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Time"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<System.DateTime>)(WrappedTable.Fields["Time"]);
             }
         }
         
@@ -578,7 +578,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Rate Calc Method"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(WrappedTable.Fields["Rate Calc Method"]);
             }
         }
         
@@ -591,7 +591,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["Denomination Exchange Rate"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<decimal>)(WrappedTable.Fields["Denomination Exchange Rate"]);
             }
         }
         
@@ -604,7 +604,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         {
             get
             {
-                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(((Microsoft.Dexterity.Bridge.BaseNamedCollection<Microsoft.Dexterity.Bridge.FieldBase>)(WrappedTable.Fields))["MC Transaction State"]);
+                return (Microsoft.Dexterity.Bridge.FieldReadWrite<short>)(WrappedTable.Fields["MC Transaction State"]);
             }
         }
     }

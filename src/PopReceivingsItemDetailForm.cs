@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
                 get
                 {
                     // Resolved anew on every read rather than cached.
-                    return (FieldWithEvents<string>)(object)root.Dictionary.Forms["POP_Receivings_Item_Detail"].Windows["POP_Receivings_Item_Detail"].Fields["NORVENOR Item Number"];
+                    return (FieldWithEvents<string>)root.Dictionary.Forms["POP_Receivings_Item_Detail"].Windows["POP_Receivings_Item_Detail"].Fields["NORVENOR Item Number"];
                 }
             }
         }

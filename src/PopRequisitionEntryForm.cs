@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			[OriginalName("NORVENOR Item Number")]
 			public FieldWithEvents<System.String> NorvenorItemNumber {
 				get {
-					return ((FieldWithEvents<System.String>)((object)(root.Dictionary.Forms["popRequisitionEntry"].Windows["popRequisitionEntry"].ScrollingWindows["LineScroll"].Fields["NORVENOR Item Number"])));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["popRequisitionEntry"].Windows["popRequisitionEntry"].ScrollingWindows["LineScroll"].Fields["NORVENOR Item Number"]));
 				}
 			}
 		}

@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 			[OriginalName("NORVENOR Item Number")]
 			public FieldWithEvents<System.String> NorvenorItemNumber {
 				get {
-					return ((FieldWithEvents<System.String>)((object)(root.Dictionary.Forms["popRequisitionInquiryZoom"].Windows["popRequisitionInquiryZoom"].ScrollingWindows["LineScroll"].Fields["NORVENOR Item Number"])));
+					return ((FieldWithEvents<System.String>)(root.Dictionary.Forms["popRequisitionInquiryZoom"].Windows["popRequisitionInquiryZoom"].ScrollingWindows["LineScroll"].Fields["NORVENOR Item Number"]));
 				}
 			}
 		}

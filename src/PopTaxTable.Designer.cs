@@ -10,15 +10,15 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         private global::Microsoft.Dexterity.Bridge.Table wrappedTable;
 
         public PopTaxTable Clone() {
-            PopTaxTable sc = new PopTaxTable();
-            sc.wrappedTable = this.WrappedTable.Clone();
-            return sc;
+            PopTaxTable clone = new PopTaxTable();
+            clone.wrappedTable = this.WrappedTable.Clone();
+            return clone;
         }
 
         public PopTaxTable Clone(global::Microsoft.Dexterity.Bridge.TableReferenceValue arg) {
-            PopTaxTable sc = new PopTaxTable();
-            sc.wrappedTable = this.WrappedTable.Clone(arg);
-            return sc;
+            PopTaxTable clone = new PopTaxTable();
+            clone.wrappedTable = this.WrappedTable.Clone(arg);
+            return clone;
         }
         
         internal PopTaxTable(string formName) {
@@ -32,10 +32,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             get {
                 if ((this.wrappedTable == null)) {
                     if ((this.formName == null)) {
-                        this.wrappedTable = ((global::Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Tables["POP_Tax"]));
+                        this.wrappedTable = root.Dictionary.Tables["POP_Tax"];
                     }
                     else {
-                        this.wrappedTable = ((global::Microsoft.Dexterity.Bridge.Table)(root.Dictionary.Forms[this.formName].Tables["POP_Tax"]));
+                        this.wrappedTable = root.Dictionary.Forms[this.formName].Tables["POP_Tax"];
                     }
                 }
                 return this.wrappedTable;

@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // The name must match the dictionary's procedure exactly, because it is looked up
                 // on each access.
-                return (Script)root.Dictionary.Procedures["Set_Environment_Custom"];
+                return root.Dictionary.Procedures["Set_Environment_Custom"];
             }
         }
 

@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 					// The lookup skips the ScrollingWindows step. It goes form, window, field, and
 					// is resolved on every read. The names must match the dictionary exactly, and
 					// the field is cast as a string field.
-					return ((Dex.FieldWithEvents<System.String>)(((Dex.FieldBase)(((Dex.Window)(((Dex.DictionaryForm)(root.Dictionary.Forms["SOP_QTY_Shortage_Entry"])).Windows["SOP_QTY_Shortage_Entry"])).Fields["NORVENOR Item Number"]))));
+					return ((Dex.FieldWithEvents<System.String>)(root.Dictionary.Forms["SOP_QTY_Shortage_Entry"].Windows["SOP_QTY_Shortage_Entry"].Fields["NORVENOR Item Number"]));
 				}
 			}
 		}

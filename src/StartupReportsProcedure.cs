@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
             {
                 // The name must match the dictionary's procedure name exactly, because it is
                 // looked up on each access.
-                return (Script)root.Dictionary.Procedures["Startup_Reports"];
+                return root.Dictionary.Procedures["Startup_Reports"];
             }
         }
 

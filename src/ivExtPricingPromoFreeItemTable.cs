@@ -24,7 +24,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		    // The clone gets its own table buffer, so moving through records on the copy leaves
 		    // this instance's current record alone; formName is not copied, but it is not needed
 		    // once wrappedTable is set.
-		    cloned.wrappedTable = (Table)this.WrappedTable.Clone();
+		    cloned.wrappedTable = this.WrappedTable.Clone();
 		    return cloned;
 		}
 		
@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 					    IvExtPricingPromoFreeItemTable cloned = new IvExtPricingPromoFreeItemTable();
 					    // Same as Clone(), but the copy is bound to the table reference passed in
 					    // rather than to this instance's table.
-					    cloned.wrappedTable = (Table)this.WrappedTable.Clone(arg);
+					    cloned.wrappedTable = this.WrappedTable.Clone(arg);
 					    return cloned;
 					}
 					 

@@ -22,14 +22,14 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		    IvItemClassIncludeInCatalogTable cloned = new IvItemClassIncludeInCatalogTable();
 		    // The clone gets its own record buffer, so this instance's current record stays where
 		    // it is.
-		    cloned.wrappedTable = (Table)this.WrappedTable.Clone();
+		    cloned.wrappedTable = this.WrappedTable.Clone();
 		    return cloned;
 		}
 		
 					public IvItemClassIncludeInCatalogTable Clone(TableReferenceValue arg)
 					{
 					    IvItemClassIncludeInCatalogTable cloned = new IvItemClassIncludeInCatalogTable();
-					    cloned.wrappedTable = (Table)this.WrappedTable.Clone(arg);
+					    cloned.wrappedTable = this.WrappedTable.Clone(arg);
 					    return cloned;
 					}
 					 

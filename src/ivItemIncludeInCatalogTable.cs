@@ -22,14 +22,14 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		    IvItemIncludeInCatalogTable cloned = new IvItemIncludeInCatalogTable();
 		    // The clone gets its own buffer bound to the same table, so it does not move this
 		    // instance's current record.
-		    cloned.wrappedTable = (Table)this.WrappedTable.Clone();
+		    cloned.wrappedTable = this.WrappedTable.Clone();
 		    return cloned;
 		}
 		
 					public IvItemIncludeInCatalogTable Clone(TableReferenceValue arg)
 					{
 					    IvItemIncludeInCatalogTable cloned = new IvItemIncludeInCatalogTable();
-					    cloned.wrappedTable = (Table)this.WrappedTable.Clone(arg);
+					    cloned.wrappedTable = this.WrappedTable.Clone(arg);
 					    return cloned;
 					}
 					 

@@ -22,14 +22,14 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		    IvSuggestSalesSetupHdrTable cloned = new IvSuggestSalesSetupHdrTable();
 		    // The copy has its own record buffer and the global or form binding already resolved,
 		    // so formName is not carried over.
-		    cloned.wrappedTable = (Table)this.WrappedTable.Clone();
+		    cloned.wrappedTable = this.WrappedTable.Clone();
 		    return cloned;
 		}
 		
 					public IvSuggestSalesSetupHdrTable Clone(TableReferenceValue arg)
 					{
 					    IvSuggestSalesSetupHdrTable cloned = new IvSuggestSalesSetupHdrTable();
-					    cloned.wrappedTable = (Table)this.WrappedTable.Clone(arg);
+					    cloned.wrappedTable = this.WrappedTable.Clone(arg);
 					    return cloned;
 					}
 					 

@@ -22,14 +22,14 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		    IvSuggestSalesSetupLineTable cloned = new IvSuggestSalesSetupLineTable();
 		    // The clone gets its own buffer, so it can walk the lines while this instance holds
 		    // its current record.
-		    cloned.wrappedTable = (Table)this.WrappedTable.Clone();
+		    cloned.wrappedTable = this.WrappedTable.Clone();
 		    return cloned;
 		}
 		
 					public IvSuggestSalesSetupLineTable Clone(TableReferenceValue arg)
 					{
 					    IvSuggestSalesSetupLineTable cloned = new IvSuggestSalesSetupLineTable();
-					    cloned.wrappedTable = (Table)this.WrappedTable.Clone(arg);
+					    cloned.wrappedTable = this.WrappedTable.Clone(arg);
 					    return cloned;
 					}
 					 

@@ -22,14 +22,14 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		    IvSuggestSalesSetupLineTempTable cloned = new IvSuggestSalesSetupLineTempTable();
 		    // The clone gets its own buffer; formName is not copied because the table is already
 		    // resolved.
-		    cloned.wrappedTable = (Table)this.WrappedTable.Clone();
+		    cloned.wrappedTable = this.WrappedTable.Clone();
 		    return cloned;
 		}
 		
 					public IvSuggestSalesSetupLineTempTable Clone(TableReferenceValue arg)
 					{
 					    IvSuggestSalesSetupLineTempTable cloned = new IvSuggestSalesSetupLineTempTable();
-					    cloned.wrappedTable = (Table)this.WrappedTable.Clone(arg);
+					    cloned.wrappedTable = this.WrappedTable.Clone(arg);
 					    return cloned;
 					}
 					 

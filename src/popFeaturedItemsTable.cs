@@ -23,14 +23,14 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		{
 		    PopFeaturedItemsTable cloned = new PopFeaturedItemsTable();
 		    // The copy has its own buffer, so it can read records independently of this instance.
-		    cloned.wrappedTable = (Table)this.WrappedTable.Clone();
+		    cloned.wrappedTable = this.WrappedTable.Clone();
 		    return cloned;
 		}
 		
 					public PopFeaturedItemsTable Clone(TableReferenceValue arg)
 					{
 					    PopFeaturedItemsTable cloned = new PopFeaturedItemsTable();
-					    cloned.wrappedTable = (Table)this.WrappedTable.Clone(arg);
+					    cloned.wrappedTable = this.WrappedTable.Clone(arg);
 					    return cloned;
 					}
 					 
