@@ -13,18 +13,18 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
   {
     public IvStockCalendarTable Clone()
     {
-      IvStockCalendarTable _t = new IvStockCalendarTable();
+      IvStockCalendarTable clone = new IvStockCalendarTable();
       // The clone gets its own copy of the wrapped table, so record buffers are not shared with
       // the source.
-      _t.wrappedTable = WrappedTable.Clone();
-      return _t;
+      clone.wrappedTable = WrappedTable.Clone();
+      return clone;
     }
 
     public IvStockCalendarTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg)
     {
-      IvStockCalendarTable _t = new IvStockCalendarTable();
-      _t.wrappedTable = WrappedTable.Clone(arg);
-      return _t;
+      IvStockCalendarTable clone = new IvStockCalendarTable();
+      clone.wrappedTable = WrappedTable.Clone(arg);
+      return clone;
     }
 
     internal IvStockCalendarTable(string formName)

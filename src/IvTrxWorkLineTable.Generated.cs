@@ -10,29 +10,29 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 	public class IvTrxWorkLineTable : TableProxy {
 		private string formName;
 		
-		private static @IvTrxWorkLineTable instance;
+		private static IvTrxWorkLineTable instance;
 		
 		private Microsoft.Dexterity.Bridge.Table wrappedTable;
 		
 		/// <summary>
 		/// The copy keeps the resolved table but drops formName, so it is bound from the start.
 		/// </summary>
-		public @IvTrxWorkLineTable Clone() {
-			@IvTrxWorkLineTable r = new @IvTrxWorkLineTable();
-			r.wrappedTable = WrappedTable.Clone();
-			return r;
+		public IvTrxWorkLineTable Clone() {
+			IvTrxWorkLineTable clone = new IvTrxWorkLineTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
 		}
 		
-		public @IvTrxWorkLineTable Clone(TableReferenceValue arg) {
-			@IvTrxWorkLineTable r = new @IvTrxWorkLineTable();
-			r.wrappedTable = WrappedTable.Clone(arg);
-			return r;
+		public IvTrxWorkLineTable Clone(TableReferenceValue arg) {
+			IvTrxWorkLineTable clone = new IvTrxWorkLineTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
 		}
 		
 		/// <summary>
 		/// Pass a form name to reach the form-local table; null gives the dictionary table.
 		/// </summary>
-		internal @IvTrxWorkLineTable(string formName) {
+		internal IvTrxWorkLineTable(string formName) {
 			this.formName = formName;
 		}
 		
@@ -61,12 +61,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 		/// Lazily created shared instance on the main dictionary, with no locking around creation.
 		/// </summary>
 		[CLSCompliant(false)]
-		public static @IvTrxWorkLineTable _Instance
+		public static IvTrxWorkLineTable _Instance
 		{
 			get
 			{
 				if ((instance == null)) {
-					instance = new @IvTrxWorkLineTable();
+					instance = new IvTrxWorkLineTable();
 				}
 				return instance;
 			}

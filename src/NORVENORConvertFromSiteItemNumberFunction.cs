@@ -120,8 +120,8 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// instances were attached through the events above.
         /// </summary>
         override protected void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-            InvokeEventHandler _tmpA = ((InvokeEventHandler)(handler));
-            _tmpA(this, new InvokeEventArgs(args, returnValue));
+            InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+            typedHandler(this, new InvokeEventArgs(args, returnValue));
         }
 
         /// <summary>
@@ -152,11 +152,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// leaves unset comes back empty, not null.
         /// </summary>
         public string Invoke(string InItem, out string OutSite) {
-            FieldReadOnly<string> _tmpB = ((FieldReadOnly<string>)(InItem));
-            Field<string> _tmpC = ((Field<string>)(string.Empty));
-            string _tmpD = this.Invoke(_tmpB, ref _tmpC);
-            OutSite = ((string)(_tmpC));
-            return _tmpD;
+            FieldReadOnly<string> item = ((FieldReadOnly<string>)(InItem));
+            Field<string> site = ((Field<string>)(string.Empty));
+            string result = this.Invoke(item, ref site);
+            OutSite = ((string)(site));
+            return result;
         }
     }
 }

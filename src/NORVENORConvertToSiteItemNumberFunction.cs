@@ -107,8 +107,8 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// Assumes every attached handler is an InvokeEventHandler.
         /// </summary>
         override protected void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-            InvokeEventHandler _tmp64 = ((InvokeEventHandler)(handler));
-            _tmp64(this, new InvokeEventArgs(args, returnValue));
+            InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+            typedHandler(this, new InvokeEventArgs(args, returnValue));
         }
 
         /// <summary>

@@ -101,8 +101,8 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// Assumes every attached handler is an InvokeEventHandler.
         /// </summary>
         override protected void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-            InvokeEventHandler _tmp753 = ((InvokeEventHandler)(handler));
-            _tmp753(this, new InvokeEventArgs(args, returnValue));
+            InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+            typedHandler(this, new InvokeEventArgs(args, returnValue));
         }
 
         public short Invoke(FieldReadOnly<string> InItem, FieldReadOnly<string> InSite) {

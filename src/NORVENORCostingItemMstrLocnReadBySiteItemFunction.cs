@@ -120,8 +120,8 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// Assumes every attached handler is an InvokeEventHandler.
         /// </summary>
         override protected void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-            InvokeEventHandler _tmp816 = ((InvokeEventHandler)(handler));
-            _tmp816(this, new InvokeEventArgs(args, returnValue));
+            InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+            typedHandler(this, new InvokeEventArgs(args, returnValue));
         }
 
         /// <summary>
@@ -156,13 +156,13 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// empty, not null.
         /// </summary>
         public short Invoke(string InSubstituteItem, out string OutItem, out string OutSite) {
-            FieldReadOnly<string> _tmp824 = ((FieldReadOnly<string>)(InSubstituteItem));
-            Field<string> _tmp825 = ((Field<string>)(string.Empty));
-            Field<string> _tmp826 = ((Field<string>)(string.Empty));
-            short _tmp827 = this.Invoke(_tmp824, ref _tmp825, ref _tmp826);
-            OutItem = ((string)(_tmp825));
-            OutSite = ((string)(_tmp826));
-            return _tmp827;
+            FieldReadOnly<string> substituteItem = ((FieldReadOnly<string>)(InSubstituteItem));
+            Field<string> item = ((Field<string>)(string.Empty));
+            Field<string> site = ((Field<string>)(string.Empty));
+            short result = this.Invoke(substituteItem, ref item, ref site);
+            OutItem = ((string)(item));
+            OutSite = ((string)(site));
+            return result;
         }
     }
 }

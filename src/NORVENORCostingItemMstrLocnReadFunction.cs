@@ -116,8 +116,8 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// Assumes every attached handler is an InvokeEventHandler.
         /// </summary>
         override protected void FireInvokeEvent(Argument[] args, Argument returnValue, Delegate handler) {
-            InvokeEventHandler _tmp797 = ((InvokeEventHandler)(handler));
-            _tmp797(this, new InvokeEventArgs(args, returnValue));
+            InvokeEventHandler typedHandler = ((InvokeEventHandler)(handler));
+            typedHandler(this, new InvokeEventArgs(args, returnValue));
         }
 
         /// <summary>
@@ -149,12 +149,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// empty if the script does not set it.
         /// </summary>
         public short Invoke(string InItem, string InSite, out string OutSubstituteItem) {
-            FieldReadOnly<string> _tmp7F = ((FieldReadOnly<string>)(InItem));
-            FieldReadOnly<string> _tmp80 = ((FieldReadOnly<string>)(InSite));
-            Field<string> _tmp81 = ((Field<string>)(string.Empty));
-            short _tmp82 = this.Invoke(_tmp7F, _tmp80, ref _tmp81);
-            OutSubstituteItem = ((string)(_tmp81));
-            return _tmp82;
+            FieldReadOnly<string> item = ((FieldReadOnly<string>)(InItem));
+            FieldReadOnly<string> site = ((FieldReadOnly<string>)(InSite));
+            Field<string> substituteItem = ((Field<string>)(string.Empty));
+            short result = this.Invoke(item, site, ref substituteItem);
+            OutSubstituteItem = ((string)(substituteItem));
+            return result;
         }
     }
 }

@@ -1,7 +1,6 @@
 #pragma warning disable 109
 using System;
 using Microsoft.Dexterity.Bridge;
-using frnt = Microsoft.Dexterity.Applications;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {

@@ -80,9 +80,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<short> NDisplayItemBy) {
             // The array length and slot order must match the procedure's single parameter.
-            Microsoft.Dexterity.Bridge.Argument[] _stubArgs = new Microsoft.Dexterity.Bridge.Argument[1];
-            _stubArgs[0] = base.PrimitiveToArgument(NDisplayItemBy);
-            WrappedScript.Invoke(_stubArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
+            args[0] = base.PrimitiveToArgument(NDisplayItemBy);
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

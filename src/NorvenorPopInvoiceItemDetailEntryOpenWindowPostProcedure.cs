@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 		}
 		
 		/// <summary>
-		/// Utility function used to call the correct event handler dlegate.
+		/// Utility function used to call the correct event handler delegate.
 		/// </summary>
 		protected override void FireInvokeEvent(Argument[] args, Delegate handler)
 		{

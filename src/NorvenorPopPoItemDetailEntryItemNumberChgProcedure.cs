@@ -82,8 +82,8 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
         public void Invoke() {
             // The procedure takes no parameters, so an empty argument array is passed.
-            Microsoft.Dexterity.Bridge.Argument[] _stubArgs = new Microsoft.Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(_stubArgs, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
+            WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {

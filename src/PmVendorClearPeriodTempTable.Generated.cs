@@ -11,7 +11,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 	public class PmVendorClearPeriodTempTable : TableProxy {
 		private string formName;
 		
-		private static @PmVendorClearPeriodTempTable instance;
+		private static PmVendorClearPeriodTempTable instance;
 		
 		private Microsoft.Dexterity.Bridge.Table wrappedTable;
 		
@@ -19,27 +19,27 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 		/// The clone copies the bound table but not formName, so it never rebinds; WrappedTable is
 		/// resolved here first if it was still unbound.
 		/// </summary>
-		public @PmVendorClearPeriodTempTable Clone() {
-			@PmVendorClearPeriodTempTable r = new @PmVendorClearPeriodTempTable();
-			r.wrappedTable = WrappedTable.Clone();
-			return r;
+		public PmVendorClearPeriodTempTable Clone() {
+			PmVendorClearPeriodTempTable clone = new PmVendorClearPeriodTempTable();
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
 		}
 		
 		/// <summary>
 		/// Same as Clone(), but the copy is made against the given table reference instead of the
 		/// current one.
 		/// </summary>
-		public @PmVendorClearPeriodTempTable Clone(TableReferenceValue arg) {
-			@PmVendorClearPeriodTempTable r = new @PmVendorClearPeriodTempTable();
-			r.wrappedTable = WrappedTable.Clone(arg);
-			return r;
+		public PmVendorClearPeriodTempTable Clone(TableReferenceValue arg) {
+			PmVendorClearPeriodTempTable clone = new PmVendorClearPeriodTempTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
 		}
 		
 		/// <summary>
 		/// A non-null formName binds to that form's copy of the table rather than the
 		/// dictionary-level one.
 		/// </summary>
-		internal @PmVendorClearPeriodTempTable(string formName) {
+		internal PmVendorClearPeriodTempTable(string formName) {
 			this.formName = formName;
 		}
 		
@@ -73,12 +73,12 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 		/// locked, so two threads racing here can each build one.
 		/// </summary>
 		[CLSCompliant(false)]
-		public static @PmVendorClearPeriodTempTable _Instance
+		public static PmVendorClearPeriodTempTable _Instance
 		{
 			get
 			{
 				if ((instance == null)) {
-					instance = new @PmVendorClearPeriodTempTable();
+					instance = new PmVendorClearPeriodTempTable();
 				}
 				return instance;
 			}

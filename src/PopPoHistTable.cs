@@ -23,9 +23,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         /// </summary>
         public PopPoHistTable Clone()
         {
-            PopPoHistTable rv = new PopPoHistTable();
-            rv.wrappedTable = this.WrappedTable.Clone();
-            return rv;
+            PopPoHistTable clone = new PopPoHistTable();
+            clone.wrappedTable = this.WrappedTable.Clone();
+            return clone;
         }
 
         /// <summary>
@@ -35,9 +35,9 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
         /// </summary>
         public PopPoHistTable Clone(Dex.TableReferenceValue arg)
         {
-            PopPoHistTable rv = new PopPoHistTable();
-            rv.wrappedTable = this.WrappedTable.Clone(arg);
-            return rv;
+            PopPoHistTable clone = new PopPoHistTable();
+            clone.wrappedTable = this.WrappedTable.Clone(arg);
+            return clone;
         }
 
         /// <summary>

@@ -1,11 +1,7 @@
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {
+    using System;
     using Microsoft.Dexterity.Bridge;
-    using CLSCompliant = System.CLSCompliantAttribute;
-    using ArrayField = Microsoft.Dexterity.Bridge.ArrayField;
-    using Table = Microsoft.Dexterity.Bridge.Table;
-    using TableProxy = Microsoft.Dexterity.Bridge.TableProxy;
-    using TableReferenceValue = Microsoft.Dexterity.Bridge.TableReferenceValue;
 
     /// <summary>
     /// Typed proxy over the POP_ReceiptHist table. Each property reads its field from WrappedTable

@@ -9,20 +9,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 		public PopReceiptTable Clone() {
 			// The private constructor leaves formName null. That does no harm because wrappedTable
 			// is assigned directly below, so the lazy getter never consults formName for a clone.
-			PopReceiptTable rev = new PopReceiptTable();
+			PopReceiptTable clone = new PopReceiptTable();
 			// Going through WrappedTable rather than the field forces the source table to be
 			// resolved first. This means cloning a proxy that has never been used still works.
-			rev.wrappedTable = WrappedTable.Clone();
-			return rev;
+			clone.wrappedTable = WrappedTable.Clone();
+			return clone;
 		}
 		/// <summary>
 		/// Same as Clone(), but the clone is created from the given table reference by the bridge's
 		/// Clone overload. The result is still a fresh proxy that holds its own Table object.
 		/// </summary>
 		public PopReceiptTable Clone(TableReferenceValue arg) {
-			PopReceiptTable rev = new PopReceiptTable();
-			rev.wrappedTable = WrappedTable.Clone(arg);
-			return rev;
+			PopReceiptTable clone = new PopReceiptTable();
+			clone.wrappedTable = WrappedTable.Clone(arg);
+			return clone;
 		}
 		/// <summary>
 		/// Internal so that only this assembly can bind the proxy to a form's table. A null

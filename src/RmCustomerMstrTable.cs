@@ -58,14 +58,14 @@ public class RmCustomerMstrTable : TableProxy
         // The clone is built through the parameterless constructor, so its formName stays null.
         // The wrappedTable assigned on the next line is what decides which table it addresses, not
         // formName.
-        var ca = new RmCustomerMstrTable();
+        var clone = new RmCustomerMstrTable();
         // Reading WrappedTable on the source here forces the source to resolve its own table first
         // if it has not done so yet. The copy produced by that table's Clone is stored directly,
         // so the new proxy never repeats the dictionary lookup.
-        ca.wrappedTable = this.WrappedTable.Clone();
+        clone.wrappedTable = this.WrappedTable.Clone();
         // The returned proxy and this one wrap separate Table objects from then on. This proxy is
         // left unchanged by the call.
-        return ca;
+        return clone;
     }
 
     /// <summary>
@@ -75,13 +75,13 @@ public class RmCustomerMstrTable : TableProxy
     {
         // As with the parameterless Clone, formName on the new proxy remains null, and the wrapped
         // table set below fixes its target.
-        var ca = new RmCustomerMstrTable();
+        var clone = new RmCustomerMstrTable();
         // The supplied table reference is passed to the wrapped table's Clone overload, which
         // produces the table instance the new proxy wraps. This proxy keeps its own wrapped table.
-        ca.wrappedTable = this.WrappedTable.Clone(arg);
+        clone.wrappedTable = this.WrappedTable.Clone(arg);
         // The caller receives a new proxy each time, and the singleton reached through _Instance
         // is never handed out by this method.
-        return ca;
+        return clone;
     }
 
     /// <summary>Gets the wrapped table.</summary>

@@ -1,5 +1,5 @@
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
-    using DexBridgeAttr=Microsoft.Dexterity.Bridge;
+    using Dex=Microsoft.Dexterity.Bridge;
 
     /// <summary>
     /// Typed proxy over the SOP_HDR_HIST table. Each property looks its column up by its dictionary
@@ -66,7 +66,7 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// single table buffer for its whole life. With no form name it uses the dictionary-level
         /// table; otherwise it uses the copy owned by the named form.
         /// </summary>
-        protected override DexBridgeAttr.Table WrappedTable
+        protected override Dex.Table WrappedTable
         {
             get
             {

@@ -23,11 +23,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             // Reading this.WrappedTable here first forces the source proxy to bind its own table
             // if it has not yet. Cloning a never-used proxy therefore binds the source as a side
             // effect.
-            SopHdrWorkTable _ret = new SopHdrWorkTable();
+            SopHdrWorkTable clone = new SopHdrWorkTable();
             // The copy gets its own table object through Clone and has formName null. It depends
             // only on the cloned table, never on the source's form name.
-            _ret.wrappedTable = this.WrappedTable.Clone();
-            return _ret;
+            clone.wrappedTable = this.WrappedTable.Clone();
+            return clone;
         }
 
         /// <summary>
@@ -37,11 +37,11 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         /// <param name="arg">Table Reference Value</param>
         /// <returns>A SopHdrWorkTable copy</returns>
         public SopHdrWorkTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg) {
-            SopHdrWorkTable _ret = new SopHdrWorkTable();
+            SopHdrWorkTable clone = new SopHdrWorkTable();
             // Same as Clone(), but the cloned table is tied to the given table reference value.
             // The copy then works with that referenced buffer instead of a fresh one.
-            _ret.wrappedTable = this.WrappedTable.Clone(arg);
-            return _ret;
+            clone.wrappedTable = this.WrappedTable.Clone(arg);
+            return clone;
         }
 
         /// <summary>

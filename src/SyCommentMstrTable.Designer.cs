@@ -1,4 +1,3 @@
-using Comment = System.ComponentModel.DescriptionAttribute;
 using System.Security.Permissions;
 using System;
 using System.ComponentModel;

@@ -1,5 +1,4 @@
 using System.Security;
-using Dic = System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Applications;
 

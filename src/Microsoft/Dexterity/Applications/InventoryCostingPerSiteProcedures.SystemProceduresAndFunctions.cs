@@ -1,5 +1,5 @@
 namespace Microsoft.Dexterity.Applications {
-	using Dicv = Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
+	using Dict = Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
 
 	public sealed partial class InventoryCostingPerSite {
 		public partial class InventoryCostingPerSiteProcedures {
@@ -10,12 +10,12 @@ namespace Microsoft.Dexterity.Applications {
 			/// freely, but a change to the attribute text alone breaks the link.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivBinQuantityInquiry_FORM_PRE")]
-			public Dicv.NorvenorIvBinQuantityInquiryFormPreProcedure NorvenorIvBinQuantityInquiryFormPre {
+			public Dict.NorvenorIvBinQuantityInquiryFormPreProcedure NorvenorIvBinQuantityInquiryFormPre {
 				get {
 					// This returns the static _Instance field of the procedure type rather than
 					// building a new object. Every read of this property therefore yields whatever
 					// that one field holds, and callers share it.
-					return Dicv.NorvenorIvBinQuantityInquiryFormPreProcedure._Instance;
+					return Dict.NorvenorIvBinQuantityInquiryFormPreProcedure._Instance;
 				}
 			}
 
@@ -25,30 +25,30 @@ namespace Microsoft.Dexterity.Applications {
 			/// underscores. Both forms must stay in step if the dictionary name changes.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivBinQuantityInquiry_ivLotAttributeBinInquiry_Display_Existing_Record_POST")]
-			public Dicv.NorvenorIvBinQuantityInquiryIvLotAttributeBinInquiryDisplayExistingRecordPostProcedure NorvenorIvBinQuantityInquiryIvLotAttributeBinInquiryDisplayExistingRecordPost {
+			public Dict.NorvenorIvBinQuantityInquiryIvLotAttributeBinInquiryDisplayExistingRecordPostProcedure NorvenorIvBinQuantityInquiryIvLotAttributeBinInquiryDisplayExistingRecordPost {
 				get {
-					return Dicv.NorvenorIvBinQuantityInquiryIvLotAttributeBinInquiryDisplayExistingRecordPostProcedure._Instance;
+					return Dict.NorvenorIvBinQuantityInquiryIvLotAttributeBinInquiryDisplayExistingRecordPostProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivBinQuantityInquiry_ivLotBinInquiry_Display_Existing_Record_PRE")]
-			public Dicv.NorvenorIvBinQuantityInquiryIvLotBinInquiryDisplayExistingRecordPreProcedure NorvenorIvBinQuantityInquiryIvLotBinInquiryDisplayExistingRecordPre {
+			public Dict.NorvenorIvBinQuantityInquiryIvLotBinInquiryDisplayExistingRecordPreProcedure NorvenorIvBinQuantityInquiryIvLotBinInquiryDisplayExistingRecordPre {
 				get {
-					return Dicv.NorvenorIvBinQuantityInquiryIvLotBinInquiryDisplayExistingRecordPreProcedure._Instance;
+					return Dict.NorvenorIvBinQuantityInquiryIvLotBinInquiryDisplayExistingRecordPreProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivBinQuantityInquiry_ivSerialBinInquiry_Display_Existing_Record_PRE")]
-			public Dicv.NorvenorIvBinQuantityInquiryIvSerialBinInquiryDisplayExistingRecordPreProcedure NorvenorIvBinQuantityInquiryIvSerialBinInquiryDisplayExistingRecordPre {
+			public Dict.NorvenorIvBinQuantityInquiryIvSerialBinInquiryDisplayExistingRecordPreProcedure NorvenorIvBinQuantityInquiryIvSerialBinInquiryDisplayExistingRecordPre {
 				get {
-					return Dicv.NorvenorIvBinQuantityInquiryIvSerialBinInquiryDisplayExistingRecordPreProcedure._Instance;
+					return Dict.NorvenorIvBinQuantityInquiryIvSerialBinInquiryDisplayExistingRecordPreProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivBinQuantityInquiry_Redisplay_Button_POST")]
-			public Dicv.NorvenorIvBinQuantityInquiryRedisplayButtonPostProcedure NorvenorIvBinQuantityInquiryRedisplayButtonPost {
+			public Dict.NorvenorIvBinQuantityInquiryRedisplayButtonPostProcedure NorvenorIvBinQuantityInquiryRedisplayButtonPost {
 				get {
-					return Dicv.NorvenorIvBinQuantityInquiryRedisplayButtonPostProcedure._Instance;
+					return Dict.NorvenorIvBinQuantityInquiryRedisplayButtonPostProcedure._Instance;
 				}
 			}
 
@@ -58,37 +58,37 @@ namespace Microsoft.Dexterity.Applications {
 			/// the other.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivBinQuantityInquiry_Redisplay_Button_PRE")]
-			public Dicv.NorvenorIvBinQuantityInquiryRedisplayButtonPreProcedure NorvenorIvBinQuantityInquiryRedisplayButtonPre {
+			public Dict.NorvenorIvBinQuantityInquiryRedisplayButtonPreProcedure NorvenorIvBinQuantityInquiryRedisplayButtonPre {
 				get {
-					return Dicv.NorvenorIvBinQuantityInquiryRedisplayButtonPreProcedure._Instance;
+					return Dict.NorvenorIvBinQuantityInquiryRedisplayButtonPreProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivBinQuantityInquiry_Scroll_FILL_POST")]
-			public Dicv.NorvenorIvBinQuantityInquiryScrollFillPostProcedure NorvenorIvBinQuantityInquiryScrollFillPost {
+			public Dict.NorvenorIvBinQuantityInquiryScrollFillPostProcedure NorvenorIvBinQuantityInquiryScrollFillPost {
 				get {
-					return Dicv.NorvenorIvBinQuantityInquiryScrollFillPostProcedure._Instance;
+					return Dict.NorvenorIvBinQuantityInquiryScrollFillPostProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivBinQuantityInquiry_Zoom_Button_POST")]
-			public Dicv.NorvenorIvBinQuantityInquiryZoomButtonPostProcedure NorvenorIvBinQuantityInquiryZoomButtonPost {
+			public Dict.NorvenorIvBinQuantityInquiryZoomButtonPostProcedure NorvenorIvBinQuantityInquiryZoomButtonPost {
 				get {
-					return Dicv.NorvenorIvBinQuantityInquiryZoomButtonPostProcedure._Instance;
+					return Dict.NorvenorIvBinQuantityInquiryZoomButtonPostProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_ivBinQuantityInquiry_Zoom_Button_PRE")]
-			public Dicv.NorvenorIvBinQuantityInquiryZoomButtonPreProcedure NorvenorIvBinQuantityInquiryZoomButtonPre {
+			public Dict.NorvenorIvBinQuantityInquiryZoomButtonPreProcedure NorvenorIvBinQuantityInquiryZoomButtonPre {
 				get {
-					return Dicv.NorvenorIvBinQuantityInquiryZoomButtonPreProcedure._Instance;
+					return Dict.NorvenorIvBinQuantityInquiryZoomButtonPreProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_POP_Invoice_Entry_OldItem_CHG")]
-			public Dicv.NorvenorPopInvoiceEntryOldItemChgProcedure NorvenorPopInvoiceEntryOldItemChg {
+			public Dict.NorvenorPopInvoiceEntryOldItemChgProcedure NorvenorPopInvoiceEntryOldItemChg {
 				get {
-					return Dicv.NorvenorPopInvoiceEntryOldItemChgProcedure._Instance;
+					return Dict.NorvenorPopInvoiceEntryOldItemChgProcedure._Instance;
 				}
 			}
 
@@ -97,9 +97,9 @@ namespace Microsoft.Dexterity.Applications {
 			/// by itself. Any effect happens when the caller invokes the returned object.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_RunApplication")]
-			public Dicv.NorvenorRunApplicationProcedure NorvenorRunApplication {
+			public Dict.NorvenorRunApplicationProcedure NorvenorRunApplication {
 				get {
-					return Dicv.NorvenorRunApplicationProcedure._Instance;
+					return Dict.NorvenorRunApplicationProcedure._Instance;
 				}
 			}
 
@@ -108,30 +108,30 @@ namespace Microsoft.Dexterity.Applications {
 			/// although the order of properties in this class decides nothing at run time.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Unchunk_Pre")]
-			public Dicv.NorvenorUnchunkPreProcedure NorvenorUnchunkPre {
+			public Dict.NorvenorUnchunkPreProcedure NorvenorUnchunkPre {
 				get {
-					return Dicv.NorvenorUnchunkPreProcedure._Instance;
+					return Dict.NorvenorUnchunkPreProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Unchunk_Post")]
-			public Dicv.NorvenorUnchunkPostProcedure NorvenorUnchunkPost {
+			public Dict.NorvenorUnchunkPostProcedure NorvenorUnchunkPost {
 				get {
-					return Dicv.NorvenorUnchunkPostProcedure._Instance;
+					return Dict.NorvenorUnchunkPostProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Main_Menu_FORM_PRE")]
-			public Dicv.NorvenorMainMenuFormPreProcedure NorvenorMainMenuFormPre {
+			public Dict.NorvenorMainMenuFormPreProcedure NorvenorMainMenuFormPre {
 				get {
-					return Dicv.NorvenorMainMenuFormPreProcedure._Instance;
+					return Dict.NorvenorMainMenuFormPreProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Toolbar_FORM_PRE")]
-			public Dicv.NorvenorToolbarFormPreProcedure NorvenorToolbarFormPre {
+			public Dict.NorvenorToolbarFormPreProcedure NorvenorToolbarFormPre {
 				get {
-					return Dicv.NorvenorToolbarFormPreProcedure._Instance;
+					return Dict.NorvenorToolbarFormPreProcedure._Instance;
 				}
 			}
 
@@ -140,30 +140,30 @@ namespace Microsoft.Dexterity.Applications {
 			/// taken literally, so do not add the prefix to it.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("Set_Environment_Custom_Sub")]
-			public Dicv.SetEnvironmentCustomSubProcedure SetEnvironmentCustomSub {
+			public Dict.SetEnvironmentCustomSubProcedure SetEnvironmentCustomSub {
 				get {
-					return Dicv.SetEnvironmentCustomSubProcedure._Instance;
+					return Dict.SetEnvironmentCustomSubProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Dex_ini_LastRunSystem")]
-			public Dicv.NorvenorDexIniLastRunSystemProcedure NorvenorDexIniLastRunSystem {
+			public Dict.NorvenorDexIniLastRunSystemProcedure NorvenorDexIniLastRunSystem {
 				get {
-					return Dicv.NorvenorDexIniLastRunSystemProcedure._Instance;
+					return Dict.NorvenorDexIniLastRunSystemProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Dex_ini_LastRunUser")]
-			public Dicv.NorvenorDexIniLastRunUserProcedure NorvenorDexIniLastRunUser {
+			public Dict.NorvenorDexIniLastRunUserProcedure NorvenorDexIniLastRunUser {
 				get {
-					return Dicv.NorvenorDexIniLastRunUserProcedure._Instance;
+					return Dict.NorvenorDexIniLastRunUserProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Update_Registration_Details")]
-			public Dicv.NorvenorUpdateRegistrationDetailsProcedure NorvenorUpdateRegistrationDetails {
+			public Dict.NorvenorUpdateRegistrationDetailsProcedure NorvenorUpdateRegistrationDetails {
 				get {
-					return Dicv.NorvenorUpdateRegistrationDetailsProcedure._Instance;
+					return Dict.NorvenorUpdateRegistrationDetailsProcedure._Instance;
 				}
 			}
 
@@ -173,86 +173,86 @@ namespace Microsoft.Dexterity.Applications {
 			/// letter case or the DLL part.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("GetUserNameA@advapi32.dll")]
-			public Dicv.GetUserNameAAdvapi32DllProcedure GetUserNameAAdvapi32Dll {
+			public Dict.GetUserNameAAdvapi32DllProcedure GetUserNameAAdvapi32Dll {
 				get {
-					return Dicv.GetUserNameAAdvapi32DllProcedure._Instance;
+					return Dict.GetUserNameAAdvapi32DllProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Retrieve_Registration_Details")]
-			public Dicv.NorvenorRetrieveRegistrationDetailsProcedure NorvenorRetrieveRegistrationDetails {
+			public Dict.NorvenorRetrieveRegistrationDetailsProcedure NorvenorRetrieveRegistrationDetails {
 				get {
-					return Dicv.NorvenorRetrieveRegistrationDetailsProcedure._Instance;
+					return Dict.NorvenorRetrieveRegistrationDetailsProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Registration_SY_Registration_SAVE")]
-			public Dicv.NorvenorRegistrationSyRegistrationSaveProcedure NorvenorRegistrationSyRegistrationSave {
+			public Dict.NorvenorRegistrationSyRegistrationSaveProcedure NorvenorRegistrationSyRegistrationSave {
 				get {
-					return Dicv.NorvenorRegistrationSyRegistrationSaveProcedure._Instance;
+					return Dict.NorvenorRegistrationSyRegistrationSaveProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_SOP_Item_Inquiry_Find_Button_POST")]
-			public Dicv.NorvenorSopItemInquiryFindButtonPostProcedure NorvenorSopItemInquiryFindButtonPost {
+			public Dict.NorvenorSopItemInquiryFindButtonPostProcedure NorvenorSopItemInquiryFindButtonPost {
 				get {
-					return Dicv.NorvenorSopItemInquiryFindButtonPostProcedure._Instance;
+					return Dict.NorvenorSopItemInquiryFindButtonPostProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_SOP_Item_Inquiry_Find_Button_PRE")]
-			public Dicv.NorvenorSopItemInquiryFindButtonPreProcedure NorvenorSopItemInquiryFindButtonPre {
+			public Dict.NorvenorSopItemInquiryFindButtonPreProcedure NorvenorSopItemInquiryFindButtonPre {
 				get {
-					return Dicv.NorvenorSopItemInquiryFindButtonPreProcedure._Instance;
+					return Dict.NorvenorSopItemInquiryFindButtonPreProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_SOP_Item_Inquiry_Redisplay_Button_POST")]
-			public Dicv.NorvenorSopItemInquiryRedisplayButtonPostProcedure NorvenorSopItemInquiryRedisplayButtonPost {
+			public Dict.NorvenorSopItemInquiryRedisplayButtonPostProcedure NorvenorSopItemInquiryRedisplayButtonPost {
 				get {
-					return Dicv.NorvenorSopItemInquiryRedisplayButtonPostProcedure._Instance;
+					return Dict.NorvenorSopItemInquiryRedisplayButtonPostProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_SOP_Item_Inquiry_Redisplay_Button_PRE")]
-			public Dicv.NorvenorSopItemInquiryRedisplayButtonPreProcedure NorvenorSopItemInquiryRedisplayButtonPre {
+			public Dict.NorvenorSopItemInquiryRedisplayButtonPreProcedure NorvenorSopItemInquiryRedisplayButtonPre {
 				get {
-					return Dicv.NorvenorSopItemInquiryRedisplayButtonPreProcedure._Instance;
+					return Dict.NorvenorSopItemInquiryRedisplayButtonPreProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Customization_Maintenance_Package_Imported")]
-			public Dicv.NorvenorCustomizationMaintenancePackageImportedProcedure NorvenorCustomizationMaintenancePackageImported {
+			public Dict.NorvenorCustomizationMaintenancePackageImportedProcedure NorvenorCustomizationMaintenancePackageImported {
 				get {
-					return Dicv.NorvenorCustomizationMaintenancePackageImportedProcedure._Instance;
+					return Dict.NorvenorCustomizationMaintenancePackageImportedProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Dex_ini_Install")]
-			public Dicv.NorvenorDexIniInstallProcedure NorvenorDexIniInstall {
+			public Dict.NorvenorDexIniInstallProcedure NorvenorDexIniInstall {
 				get {
-					return Dicv.NorvenorDexIniInstallProcedure._Instance;
+					return Dict.NorvenorDexIniInstallProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Exit_After_Processes")]
-			public Dicv.NorvenorExitAfterProcessesProcedure NorvenorExitAfterProcesses {
+			public Dict.NorvenorExitAfterProcessesProcedure NorvenorExitAfterProcesses {
 				get {
-					return Dicv.NorvenorExitAfterProcessesProcedure._Instance;
+					return Dict.NorvenorExitAfterProcessesProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Exit_After_Processes_Background")]
-			public Dicv.NorvenorExitAfterProcessesBackgroundProcedure NorvenorExitAfterProcessesBackground {
+			public Dict.NorvenorExitAfterProcessesBackgroundProcedure NorvenorExitAfterProcessesBackground {
 				get {
-					return Dicv.NorvenorExitAfterProcessesBackgroundProcedure._Instance;
+					return Dict.NorvenorExitAfterProcessesBackgroundProcedure._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Exit_After_Processes_Notify")]
-			public Dicv.NorvenorExitAfterProcessesNotifyProcedure NorvenorExitAfterProcessesNotify {
+			public Dict.NorvenorExitAfterProcessesNotifyProcedure NorvenorExitAfterProcessesNotify {
 				get {
-					return Dicv.NorvenorExitAfterProcessesNotifyProcedure._Instance;
+					return Dict.NorvenorExitAfterProcessesNotifyProcedure._Instance;
 				}
 			}
 		}
@@ -271,72 +271,72 @@ namespace Microsoft.Dexterity.Applications {
 			/// The split between the two classes follows the kind of script, not its subject.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Get_Version_Info_System")]
-			public Dicv.NorvenorGetVersionInfoSystemFunction NorvenorGetVersionInfoSystem {
+			public Dict.NorvenorGetVersionInfoSystemFunction NorvenorGetVersionInfoSystem {
 				get {
-					return Dicv.NorvenorGetVersionInfoSystemFunction._Instance;
+					return Dict.NorvenorGetVersionInfoSystemFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Get_Version_Info_Company")]
-			public Dicv.NorvenorGetVersionInfoCompanyFunction NorvenorGetVersionInfoCompany {
+			public Dict.NorvenorGetVersionInfoCompanyFunction NorvenorGetVersionInfoCompany {
 				get {
-					return Dicv.NorvenorGetVersionInfoCompanyFunction._Instance;
+					return Dict.NorvenorGetVersionInfoCompanyFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Grant_Table_Access")]
-			public Dicv.NorvenorGrantTableAccessFunction NorvenorGrantTableAccess {
+			public Dict.NorvenorGrantTableAccessFunction NorvenorGrantTableAccess {
 				get {
-					return Dicv.NorvenorGrantTableAccessFunction._Instance;
+					return Dict.NorvenorGrantTableAccessFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Check_Installed_System")]
-			public Dicv.NorvenorCheckInstalledSystemFunction NorvenorCheckInstalledSystem {
+			public Dict.NorvenorCheckInstalledSystemFunction NorvenorCheckInstalledSystem {
 				get {
-					return Dicv.NorvenorCheckInstalledSystemFunction._Instance;
+					return Dict.NorvenorCheckInstalledSystemFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Check_Installed_Company")]
-			public Dicv.NorvenorCheckInstalledCompanyFunction NorvenorCheckInstalledCompany {
+			public Dict.NorvenorCheckInstalledCompanyFunction NorvenorCheckInstalledCompany {
 				get {
-					return Dicv.NorvenorCheckInstalledCompanyFunction._Instance;
+					return Dict.NorvenorCheckInstalledCompanyFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Create_Tables_Sub_System")]
-			public Dicv.NorvenorCreateTablesSubSystemFunction NorvenorCreateTablesSubSystem {
+			public Dict.NorvenorCreateTablesSubSystemFunction NorvenorCreateTablesSubSystem {
 				get {
-					return Dicv.NorvenorCreateTablesSubSystemFunction._Instance;
+					return Dict.NorvenorCreateTablesSubSystemFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Create_Tables_Sub_Company")]
-			public Dicv.NorvenorCreateTablesSubCompanyFunction NorvenorCreateTablesSubCompany {
+			public Dict.NorvenorCreateTablesSubCompanyFunction NorvenorCreateTablesSubCompany {
 				get {
-					return Dicv.NorvenorCreateTablesSubCompanyFunction._Instance;
+					return Dict.NorvenorCreateTablesSubCompanyFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_SQLSaUser")]
-			public Dicv.NorvenorSqlSaUserFunction NorvenorSqlSaUser {
+			public Dict.NorvenorSqlSaUserFunction NorvenorSqlSaUser {
 				get {
-					return Dicv.NorvenorSqlSaUserFunction._Instance;
+					return Dict.NorvenorSqlSaUserFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_rw_ReportEnd_POST")]
-			public Dicv.NorvenorRwReportEndPostFunction NorvenorRwReportEndPost {
+			public Dict.NorvenorRwReportEndPostFunction NorvenorRwReportEndPost {
 				get {
-					return Dicv.NorvenorRwReportEndPostFunction._Instance;
+					return Dict.NorvenorRwReportEndPostFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Check_Security_Alternate")]
-			public Dicv.NorvenorCheckSecurityAlternateFunction NorvenorCheckSecurityAlternate {
+			public Dict.NorvenorCheckSecurityAlternateFunction NorvenorCheckSecurityAlternate {
 				get {
-					return Dicv.NorvenorCheckSecurityAlternateFunction._Instance;
+					return Dict.NorvenorCheckSecurityAlternateFunction._Instance;
 				}
 			}
 
@@ -345,44 +345,44 @@ namespace Microsoft.Dexterity.Applications {
 			/// capitalises its first letter, and the same holds for the five entries that follow.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("iifc")]
-			public Dicv.IifcFunction Iifc {
+			public Dict.IifcFunction Iifc {
 				get {
-					return Dicv.IifcFunction._Instance;
+					return Dict.IifcFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("iifd")]
-			public Dicv.IifdFunction Iifd {
+			public Dict.IifdFunction Iifd {
 				get {
-					return Dicv.IifdFunction._Instance;
+					return Dict.IifdFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("iifi")]
-			public Dicv.IifiFunction Iifi {
+			public Dict.IifiFunction Iifi {
 				get {
-					return Dicv.IifiFunction._Instance;
+					return Dict.IifiFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("iifl")]
-			public Dicv.IiflFunction Iifl {
+			public Dict.IiflFunction Iifl {
 				get {
-					return Dicv.IiflFunction._Instance;
+					return Dict.IiflFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("iifs")]
-			public Dicv.IifsFunction Iifs {
+			public Dict.IifsFunction Iifs {
 				get {
-					return Dicv.IifsFunction._Instance;
+					return Dict.IifsFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("iift")]
-			public Dicv.IiftFunction Iift {
+			public Dict.IiftFunction Iift {
 				get {
-					return Dicv.IiftFunction._Instance;
+					return Dict.IiftFunction._Instance;
 				}
 			}
 
@@ -392,23 +392,23 @@ namespace Microsoft.Dexterity.Applications {
 			/// properties are capitalised.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("left")]
-			public Dicv.LeftFunction Left {
+			public Dict.LeftFunction Left {
 				get {
-					return Dicv.LeftFunction._Instance;
+					return Dict.LeftFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("right")]
-			public Dicv.RightFunction Right {
+			public Dict.RightFunction Right {
 				get {
-					return Dicv.RightFunction._Instance;
+					return Dict.RightFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("proper")]
-			public Dicv.ProperFunction Proper {
+			public Dict.ProperFunction Proper {
 				get {
-					return Dicv.ProperFunction._Instance;
+					return Dict.ProperFunction._Instance;
 				}
 			}
 
@@ -418,16 +418,16 @@ namespace Microsoft.Dexterity.Applications {
 			/// because each one is only a typed accessor.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Set_Pathnames_Company")]
-			public Dicv.NorvenorSetPathnamesCompanyFunction NorvenorSetPathnamesCompany {
+			public Dict.NorvenorSetPathnamesCompanyFunction NorvenorSetPathnamesCompany {
 				get {
-					return Dicv.NorvenorSetPathnamesCompanyFunction._Instance;
+					return Dict.NorvenorSetPathnamesCompanyFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Set_Pathnames_System")]
-			public Dicv.NorvenorSetPathnamesSystemFunction NorvenorSetPathnamesSystem {
+			public Dict.NorvenorSetPathnamesSystemFunction NorvenorSetPathnamesSystem {
 				get {
-					return Dicv.NorvenorSetPathnamesSystemFunction._Instance;
+					return Dict.NorvenorSetPathnamesSystemFunction._Instance;
 				}
 			}
 
@@ -436,58 +436,58 @@ namespace Microsoft.Dexterity.Applications {
 			/// Keep both attribute strings exact, since one name is a prefix of the other.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Check_Installed_Menus_Sub")]
-			public Dicv.NorvenorCheckInstalledMenusSubFunction NorvenorCheckInstalledMenusSub {
+			public Dict.NorvenorCheckInstalledMenusSubFunction NorvenorCheckInstalledMenusSub {
 				get {
-					return Dicv.NorvenorCheckInstalledMenusSubFunction._Instance;
+					return Dict.NorvenorCheckInstalledMenusSubFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Check_Installed_Menus")]
-			public Dicv.NorvenorCheckInstalledMenusFunction NorvenorCheckInstalledMenus {
+			public Dict.NorvenorCheckInstalledMenusFunction NorvenorCheckInstalledMenus {
 				get {
-					return Dicv.NorvenorCheckInstalledMenusFunction._Instance;
+					return Dict.NorvenorCheckInstalledMenusFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_rw_ReportStart_POST")]
-			public Dicv.NorvenorRwReportStartPostFunction NorvenorRwReportStartPost {
+			public Dict.NorvenorRwReportStartPostFunction NorvenorRwReportStartPost {
 				get {
-					return Dicv.NorvenorRwReportStartPostFunction._Instance;
+					return Dict.NorvenorRwReportStartPostFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_rw_TableHeaderCurrency_POST")]
-			public Dicv.NorvenorRwTableHeaderCurrencyPostFunction NorvenorRwTableHeaderCurrencyPost {
+			public Dict.NorvenorRwTableHeaderCurrencyPostFunction NorvenorRwTableHeaderCurrencyPost {
 				get {
-					return Dicv.NorvenorRwTableHeaderCurrencyPostFunction._Instance;
+					return Dict.NorvenorRwTableHeaderCurrencyPostFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_rw_TableHeaderString_POST")]
-			public Dicv.NorvenorRwTableHeaderStringPostFunction NorvenorRwTableHeaderStringPost {
+			public Dict.NorvenorRwTableHeaderStringPostFunction NorvenorRwTableHeaderStringPost {
 				get {
-					return Dicv.NorvenorRwTableHeaderStringPostFunction._Instance;
+					return Dict.NorvenorRwTableHeaderStringPostFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_rw_TableLineCurrency_POST")]
-			public Dicv.NorvenorRwTableLineCurrencyPostFunction NorvenorRwTableLineCurrencyPost {
+			public Dict.NorvenorRwTableLineCurrencyPostFunction NorvenorRwTableLineCurrencyPost {
 				get {
-					return Dicv.NorvenorRwTableLineCurrencyPostFunction._Instance;
+					return Dict.NorvenorRwTableLineCurrencyPostFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_rw_TableLineString_POST")]
-			public Dicv.NorvenorRwTableLineStringPostFunction NorvenorRwTableLineStringPost {
+			public Dict.NorvenorRwTableLineStringPostFunction NorvenorRwTableLineStringPost {
 				get {
-					return Dicv.NorvenorRwTableLineStringPostFunction._Instance;
+					return Dict.NorvenorRwTableLineStringPostFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Remove_From_Launch_File")]
-			public Dicv.NorvenorRemoveFromLaunchFileFunction NorvenorRemoveFromLaunchFile {
+			public Dict.NorvenorRemoveFromLaunchFileFunction NorvenorRemoveFromLaunchFile {
 				get {
-					return Dicv.NorvenorRemoveFromLaunchFileFunction._Instance;
+					return Dict.NorvenorRemoveFromLaunchFileFunction._Instance;
 				}
 			}
 
@@ -496,44 +496,44 @@ namespace Microsoft.Dexterity.Applications {
 			/// one System each. Keep each pair aligned if a name is changed.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Delete_Tables_Sub_Company")]
-			public Dicv.NorvenorDeleteTablesSubCompanyFunction NorvenorDeleteTablesSubCompany {
+			public Dict.NorvenorDeleteTablesSubCompanyFunction NorvenorDeleteTablesSubCompany {
 				get {
-					return Dicv.NorvenorDeleteTablesSubCompanyFunction._Instance;
+					return Dict.NorvenorDeleteTablesSubCompanyFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Delete_Tables_Sub_System")]
-			public Dicv.NorvenorDeleteTablesSubSystemFunction NorvenorDeleteTablesSubSystem {
+			public Dict.NorvenorDeleteTablesSubSystemFunction NorvenorDeleteTablesSubSystem {
 				get {
-					return Dicv.NorvenorDeleteTablesSubSystemFunction._Instance;
+					return Dict.NorvenorDeleteTablesSubSystemFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Exclude_From_Security")]
-			public Dicv.NorvenorExcludeFromSecurityFunction NorvenorExcludeFromSecurity {
+			public Dict.NorvenorExcludeFromSecurityFunction NorvenorExcludeFromSecurity {
 				get {
-					return Dicv.NorvenorExcludeFromSecurityFunction._Instance;
+					return Dict.NorvenorExcludeFromSecurityFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_GetSystemDatabaseName")]
-			public Dicv.NorvenorGetSystemDatabaseNameFunction NorvenorGetSystemDatabaseName {
+			public Dict.NorvenorGetSystemDatabaseNameFunction NorvenorGetSystemDatabaseName {
 				get {
-					return Dicv.NorvenorGetSystemDatabaseNameFunction._Instance;
+					return Dict.NorvenorGetSystemDatabaseNameFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_UAC_Test")]
-			public Dicv.NorvenorUacTestFunction NorvenorUacTest {
+			public Dict.NorvenorUacTestFunction NorvenorUacTest {
 				get {
-					return Dicv.NorvenorUacTestFunction._Instance;
+					return Dict.NorvenorUacTestFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_IsWebClient")]
-			public Dicv.NorvenorIsWebClientFunction NorvenorIsWebClient {
+			public Dict.NorvenorIsWebClientFunction NorvenorIsWebClient {
 				get {
-					return Dicv.NorvenorIsWebClientFunction._Instance;
+					return Dict.NorvenorIsWebClientFunction._Instance;
 				}
 			}
 
@@ -542,23 +542,23 @@ namespace Microsoft.Dexterity.Applications {
 			/// Each returns its own function instance, and none of them calls another.
 			/// </summary>
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Costing_Item_MSTR_Delete")]
-			public Dicv.NorvenorCostingItemMstrDeleteFunction NorvenorCostingItemMstrDelete {
+			public Dict.NorvenorCostingItemMstrDeleteFunction NorvenorCostingItemMstrDelete {
 				get {
-					return Dicv.NorvenorCostingItemMstrDeleteFunction._Instance;
+					return Dict.NorvenorCostingItemMstrDeleteFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Costing_Item_MSTR_Read")]
-			public Dicv.NorvenorCostingItemMstrReadFunction NorvenorCostingItemMstrRead {
+			public Dict.NorvenorCostingItemMstrReadFunction NorvenorCostingItemMstrRead {
 				get {
-					return Dicv.NorvenorCostingItemMstrReadFunction._Instance;
+					return Dict.NorvenorCostingItemMstrReadFunction._Instance;
 				}
 			}
 
 			[Microsoft.Dexterity.Bridge.OriginalNameAttribute("NORVENOR_Costing_Item_MSTR_Write")]
-			public Dicv.NorvenorCostingItemMstrWriteFunction NorvenorCostingItemMstrWrite {
+			public Dict.NorvenorCostingItemMstrWriteFunction NorvenorCostingItemMstrWrite {
 				get {
-					return Dicv.NorvenorCostingItemMstrWriteFunction._Instance;
+					return Dict.NorvenorCostingItemMstrWriteFunction._Instance;
 				}
 			}
 		}

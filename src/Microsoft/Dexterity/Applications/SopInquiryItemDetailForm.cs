@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Microsoft.Dexterity.Bridge;
-using StringDictionary = System.Collections.Generic.Dictionary<string, string>;
 
 namespace Microsoft.Dexterity.Applications {
 	namespace InventoryCostingPerSiteDictionary {
