@@ -1,6 +1,5 @@
-// Wrappers for window and field trigger procedures of inventory item windows (location lookup, quantities/locations, stock inquiry): the accessors in
-// InventoryCostingPerSiteProcedures.cs, InventoryCostingPerSiteStartup.cs name them, and no other file defined them. They take no parameters and have the
-// shape of their neighbours (see NorvenorCloseCommandFormsPostProcedure.cs).
+// Wrappers for the window and field trigger procedures of the inventory item windows (location lookup,
+// quantities/locations, stock inquiry). They take no parameters.
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
     // Script: NORVENOR_IV_Item_Location_Lookup_Redisplay_Button_CHG

@@ -1,6 +1,5 @@
-// Wrappers for window and field trigger procedures of WDC_ triggers on item maintenance, location setup and the lookup filters: the accessors in
-// InventoryCostingPerSite.WdcProcedures.cs name them, and no other file defined them. They take no parameters and have the
-// shape of their neighbours (see NorvenorCloseCommandFormsPostProcedure.cs).
+// Wrappers for the WDC_ trigger procedures on item maintenance, location setup and the lookup filters.
+// They take no parameters.
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
     // Script: WDC_IV_Item_Maintenance_FORM_MENU_Hide

@@ -1,6 +1,4 @@
-// Wrappers for window and field trigger procedures of the startup custom procedures: the accessors in
-// InventoryCostingPerSite.WdcProcedures.cs, InventoryCostingPerSite.ItemAndOrderProcedures.cs name them, and no other file defined them. They take no parameters and have the
-// shape of their neighbours (see NorvenorCloseCommandFormsPostProcedure.cs).
+// Wrappers for the startup custom procedures. They take no parameters.
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
     // Script: Startup_Custom_Inquiry2

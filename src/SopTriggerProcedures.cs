@@ -1,12 +1,11 @@
-// Wrappers for window and field trigger procedures of purchasing windows (PO entry, invoice entry, receivings, requisitions): the accessors in
-// InventoryCostingPerSite.ItemAndOrderProcedures.cs, InventoryCostingPerSite.ReceivingsAndInvoiceProcedures.cs, InventoryCostingPerSite.RequisitionAndInquiryProcedures.cs, InventoryCostingPerSiteProcedures.cs name them, and no other file defined them. They take no parameters and have the
-// shape of their neighbours (see NorvenorCloseCommandFormsPostProcedure.cs).
+// Wrappers for the window and field trigger procedures of the sales windows (entry, inquiry, item detail).
+// They take no parameters.
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
-    // Script: NORVENOR_POP_Invoice_Entry_Vendor_Item_Number_POST
-    public class NorvenorPopInvoiceEntryVendorItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Entry_Item_Number_CHG
+    public class NorvenorSopEntryItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopInvoiceEntryVendorItemNumberPostProcedure instance;
+        private static NorvenorSopEntryItemNumberChgProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -32,20 +31,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopInvoiceEntryVendorItemNumberPostProcedure() {
+        private NorvenorSopEntryItemNumberChgProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Invoice_Entry_Vendor_Item_Number_POST"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Item_Number_CHG"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopInvoiceEntryVendorItemNumberPostProcedure _Instance {
+        public static NorvenorSopEntryItemNumberChgProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopInvoiceEntryVendorItemNumberPostProcedure();
+                    instance = new NorvenorSopEntryItemNumberChgProcedure();
                 }
                 return instance;
             }
@@ -87,10 +86,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_PO_Entry_Item_Number_CHG
-    public class NorvenorPopPoEntryItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Entry_Location_Code_CHG
+    public class NorvenorSopEntryLocationCodeChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopPoEntryItemNumberChgProcedure instance;
+        private static NorvenorSopEntryLocationCodeChgProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -116,20 +115,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopPoEntryItemNumberChgProcedure() {
+        private NorvenorSopEntryLocationCodeChgProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Item_Number_CHG"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Location_Code_CHG"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopPoEntryItemNumberChgProcedure _Instance {
+        public static NorvenorSopEntryLocationCodeChgProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopPoEntryItemNumberChgProcedure();
+                    instance = new NorvenorSopEntryLocationCodeChgProcedure();
                 }
                 return instance;
             }
@@ -171,10 +170,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_PO_Entry_Item_Number_POST
-    public class NorvenorPopPoEntryItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Entry_Location_Code_PRE
+    public class NorvenorSopEntryLocationCodePreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopPoEntryItemNumberPostProcedure instance;
+        private static NorvenorSopEntryLocationCodePreProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -200,20 +199,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopPoEntryItemNumberPostProcedure() {
+        private NorvenorSopEntryLocationCodePreProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Item_Number_POST"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Location_Code_PRE"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopPoEntryItemNumberPostProcedure _Instance {
+        public static NorvenorSopEntryLocationCodePreProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopPoEntryItemNumberPostProcedure();
+                    instance = new NorvenorSopEntryLocationCodePreProcedure();
                 }
                 return instance;
             }
@@ -255,10 +254,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_PO_Entry_Location_Code_PRE
-    public class NorvenorPopPoEntryLocationCodePreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Entry_NORVENOR_Item_Number_CHG
+    public class NorvenorSopEntryNorvenorItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopPoEntryLocationCodePreProcedure instance;
+        private static NorvenorSopEntryNorvenorItemNumberChgProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -284,20 +283,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopPoEntryLocationCodePreProcedure() {
+        private NorvenorSopEntryNorvenorItemNumberChgProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Location_Code_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_NORVENOR_Item_Number_CHG"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopPoEntryLocationCodePreProcedure _Instance {
+        public static NorvenorSopEntryNorvenorItemNumberChgProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopPoEntryLocationCodePreProcedure();
+                    instance = new NorvenorSopEntryNorvenorItemNumberChgProcedure();
                 }
                 return instance;
             }
@@ -339,10 +338,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_PO_Entry_Lookup_Button_7_PRE
-    public class NorvenorPopPoEntryLookupButton7PreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Entry_Scroll_FILL_POST
+    public class NorvenorSopEntryScrollFillPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopPoEntryLookupButton7PreProcedure instance;
+        private static NorvenorSopEntryScrollFillPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -368,20 +367,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopPoEntryLookupButton7PreProcedure() {
+        private NorvenorSopEntryScrollFillPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Lookup_Button_7_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Scroll_FILL_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopPoEntryLookupButton7PreProcedure _Instance {
+        public static NorvenorSopEntryScrollFillPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopPoEntryLookupButton7PreProcedure();
+                    instance = new NorvenorSopEntryScrollFillPostProcedure();
                 }
                 return instance;
             }
@@ -423,10 +422,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_PO_Entry_Vendor_Item_Number_POST
-    public class NorvenorPopPoEntryVendorItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Entry_Scroll_Lookup_Button_1_POST
+    public class NorvenorSopEntryScrollLookupButton1PostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopPoEntryVendorItemNumberPostProcedure instance;
+        private static NorvenorSopEntryScrollLookupButton1PostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -452,20 +451,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopPoEntryVendorItemNumberPostProcedure() {
+        private NorvenorSopEntryScrollLookupButton1PostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Vendor_Item_Number_POST"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Scroll_Lookup_Button_1_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopPoEntryVendorItemNumberPostProcedure _Instance {
+        public static NorvenorSopEntryScrollLookupButton1PostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopPoEntryVendorItemNumberPostProcedure();
+                    instance = new NorvenorSopEntryScrollLookupButton1PostProcedure();
                 }
                 return instance;
             }
@@ -507,10 +506,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_PO_Item_Detail_Entry_CopyToWindow_POST
-    public class NorvenorPopPoItemDetailEntryCopyToWindowPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Entry_Zoom_Button_POST
+    public class NorvenorSopEntryZoomButtonPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopPoItemDetailEntryCopyToWindowPostProcedure instance;
+        private static NorvenorSopEntryZoomButtonPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -536,20 +535,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopPoItemDetailEntryCopyToWindowPostProcedure() {
+        private NorvenorSopEntryZoomButtonPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_PO_Item_Detail_Entry_CopyToWindow_POST"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Zoom_Button_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopPoItemDetailEntryCopyToWindowPostProcedure _Instance {
+        public static NorvenorSopEntryZoomButtonPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopPoItemDetailEntryCopyToWindowPostProcedure();
+                    instance = new NorvenorSopEntryZoomButtonPostProcedure();
                 }
                 return instance;
             }
@@ -591,10 +590,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_PO_Item_Detail_Entry_Vendor_Item_Number_POST
-    public class NorvenorPopPoItemDetailEntryVendorItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Entry_Zoom_Button_PRE
+    public class NorvenorSopEntryZoomButtonPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopPoItemDetailEntryVendorItemNumberPostProcedure instance;
+        private static NorvenorSopEntryZoomButtonPreProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -620,20 +619,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopPoItemDetailEntryVendorItemNumberPostProcedure() {
+        private NorvenorSopEntryZoomButtonPreProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_PO_Item_Detail_Entry_Vendor_Item_Number_POST"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Zoom_Button_PRE"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopPoItemDetailEntryVendorItemNumberPostProcedure _Instance {
+        public static NorvenorSopEntryZoomButtonPreProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopPoItemDetailEntryVendorItemNumberPostProcedure();
+                    instance = new NorvenorSopEntryZoomButtonPreProcedure();
                 }
                 return instance;
             }
@@ -675,10 +674,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_Receivings_Entry_PO_Line_Number_POST
-    public class NorvenorPopReceivingsEntryPoLineNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Inquiry_FORM_PRE
+    public class NorvenorSopInquiryFormPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopReceivingsEntryPoLineNumberPostProcedure instance;
+        private static NorvenorSopInquiryFormPreProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -704,20 +703,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopReceivingsEntryPoLineNumberPostProcedure() {
+        private NorvenorSopInquiryFormPreProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Entry_PO_Line_Number_POST"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_FORM_PRE"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopReceivingsEntryPoLineNumberPostProcedure _Instance {
+        public static NorvenorSopInquiryFormPreProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopReceivingsEntryPoLineNumberPostProcedure();
+                    instance = new NorvenorSopInquiryFormPreProcedure();
                 }
                 return instance;
             }
@@ -759,10 +758,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_Receivings_Entry_Vendor_Item_Number_POST
-    public class NorvenorPopReceivingsEntryVendorItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Inquiry_Item_Detail_Display_Existing_Record_POST
+    public class NorvenorSopInquiryItemDetailDisplayExistingRecordPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopReceivingsEntryVendorItemNumberPostProcedure instance;
+        private static NorvenorSopInquiryItemDetailDisplayExistingRecordPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -788,20 +787,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopReceivingsEntryVendorItemNumberPostProcedure() {
+        private NorvenorSopInquiryItemDetailDisplayExistingRecordPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Entry_Vendor_Item_Number_POST"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_Item_Detail_Display_Existing_Record_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopReceivingsEntryVendorItemNumberPostProcedure _Instance {
+        public static NorvenorSopInquiryItemDetailDisplayExistingRecordPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopReceivingsEntryVendorItemNumberPostProcedure();
+                    instance = new NorvenorSopInquiryItemDetailDisplayExistingRecordPostProcedure();
                 }
                 return instance;
             }
@@ -843,10 +842,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_Receivings_Entry_Zoom_Button_POST
-    public class NorvenorPopReceivingsEntryZoomButtonPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Inquiry_Item_Detail_FORM_PRE
+    public class NorvenorSopInquiryItemDetailFormPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopReceivingsEntryZoomButtonPostProcedure instance;
+        private static NorvenorSopInquiryItemDetailFormPreProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -872,20 +871,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopReceivingsEntryZoomButtonPostProcedure() {
+        private NorvenorSopInquiryItemDetailFormPreProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Entry_Zoom_Button_POST"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_Item_Detail_FORM_PRE"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopReceivingsEntryZoomButtonPostProcedure _Instance {
+        public static NorvenorSopInquiryItemDetailFormPreProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopReceivingsEntryZoomButtonPostProcedure();
+                    instance = new NorvenorSopInquiryItemDetailFormPreProcedure();
                 }
                 return instance;
             }
@@ -927,10 +926,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_Receivings_Entry_Zoom_Button_PRE
-    public class NorvenorPopReceivingsEntryZoomButtonPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Inquiry_Scroll_FILL_POST
+    public class NorvenorSopInquiryScrollFillPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopReceivingsEntryZoomButtonPreProcedure instance;
+        private static NorvenorSopInquiryScrollFillPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -956,20 +955,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopReceivingsEntryZoomButtonPreProcedure() {
+        private NorvenorSopInquiryScrollFillPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Entry_Zoom_Button_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_Scroll_FILL_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopReceivingsEntryZoomButtonPreProcedure _Instance {
+        public static NorvenorSopInquiryScrollFillPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopReceivingsEntryZoomButtonPreProcedure();
+                    instance = new NorvenorSopInquiryScrollFillPostProcedure();
                 }
                 return instance;
             }
@@ -1011,10 +1010,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_Receivings_Item_Detail_CopyToWindow_POST
-    public class NorvenorPopReceivingsItemDetailCopyToWindowPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Item_Detail_Display_Existing_Record_POST
+    public class NorvenorSopItemDetailDisplayExistingRecordPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopReceivingsItemDetailCopyToWindowPostProcedure instance;
+        private static NorvenorSopItemDetailDisplayExistingRecordPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1040,20 +1039,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopReceivingsItemDetailCopyToWindowPostProcedure() {
+        private NorvenorSopItemDetailDisplayExistingRecordPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_CopyToWindow_POST"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Display_Existing_Record_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopReceivingsItemDetailCopyToWindowPostProcedure _Instance {
+        public static NorvenorSopItemDetailDisplayExistingRecordPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopReceivingsItemDetailCopyToWindowPostProcedure();
+                    instance = new NorvenorSopItemDetailDisplayExistingRecordPostProcedure();
                 }
                 return instance;
             }
@@ -1095,10 +1094,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_Receivings_Item_Detail_FORM_PRE
-    public class NorvenorPopReceivingsItemDetailFormPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Item_Detail_Document_Date_CHG
+    public class NorvenorSopItemDetailDocumentDateChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopReceivingsItemDetailFormPreProcedure instance;
+        private static NorvenorSopItemDetailDocumentDateChgProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1124,20 +1123,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopReceivingsItemDetailFormPreProcedure() {
+        private NorvenorSopItemDetailDocumentDateChgProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_FORM_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Document_Date_CHG"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopReceivingsItemDetailFormPreProcedure _Instance {
+        public static NorvenorSopItemDetailDocumentDateChgProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopReceivingsItemDetailFormPreProcedure();
+                    instance = new NorvenorSopItemDetailDocumentDateChgProcedure();
                 }
                 return instance;
             }
@@ -1179,10 +1178,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_Receivings_Item_Detail_Item_Number_CHG
-    public class NorvenorPopReceivingsItemDetailItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Item_Detail_Document_ID_CHG
+    public class NorvenorSopItemDetailDocumentIdChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopReceivingsItemDetailItemNumberChgProcedure instance;
+        private static NorvenorSopItemDetailDocumentIdChgProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1208,20 +1207,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopReceivingsItemDetailItemNumberChgProcedure() {
+        private NorvenorSopItemDetailDocumentIdChgProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Item_Number_CHG"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Document_ID_CHG"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopReceivingsItemDetailItemNumberChgProcedure _Instance {
+        public static NorvenorSopItemDetailDocumentIdChgProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopReceivingsItemDetailItemNumberChgProcedure();
+                    instance = new NorvenorSopItemDetailDocumentIdChgProcedure();
                 }
                 return instance;
             }
@@ -1263,10 +1262,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_Receivings_Item_Detail_Item_Number_POST
-    public class NorvenorPopReceivingsItemDetailItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Item_Detail_FORM_PRE
+    public class NorvenorSopItemDetailFormPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopReceivingsItemDetailItemNumberPostProcedure instance;
+        private static NorvenorSopItemDetailFormPreProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1292,20 +1291,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopReceivingsItemDetailItemNumberPostProcedure() {
+        private NorvenorSopItemDetailFormPreProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Item_Number_POST"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_FORM_PRE"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopReceivingsItemDetailItemNumberPostProcedure _Instance {
+        public static NorvenorSopItemDetailFormPreProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopReceivingsItemDetailItemNumberPostProcedure();
+                    instance = new NorvenorSopItemDetailFormPreProcedure();
                 }
                 return instance;
             }
@@ -1347,10 +1346,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_Receivings_Item_Detail_Location_Code_PRE
-    public class NorvenorPopReceivingsItemDetailLocationCodePreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Item_Detail_Item_Number_CHG
+    public class NorvenorSopItemDetailItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopReceivingsItemDetailLocationCodePreProcedure instance;
+        private static NorvenorSopItemDetailItemNumberChgProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1376,20 +1375,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopReceivingsItemDetailLocationCodePreProcedure() {
+        private NorvenorSopItemDetailItemNumberChgProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Location_Code_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Item_Number_CHG"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopReceivingsItemDetailLocationCodePreProcedure _Instance {
+        public static NorvenorSopItemDetailItemNumberChgProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopReceivingsItemDetailLocationCodePreProcedure();
+                    instance = new NorvenorSopItemDetailItemNumberChgProcedure();
                 }
                 return instance;
             }
@@ -1431,10 +1430,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_Receivings_Item_Detail_Lookup_Button_1_PRE
-    public class NorvenorPopReceivingsItemDetailLookupButton1PreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Item_Detail_Item_Number_POST
+    public class NorvenorSopItemDetailItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopReceivingsItemDetailLookupButton1PreProcedure instance;
+        private static NorvenorSopItemDetailItemNumberPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1460,20 +1459,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopReceivingsItemDetailLookupButton1PreProcedure() {
+        private NorvenorSopItemDetailItemNumberPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Lookup_Button_1_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Item_Number_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopReceivingsItemDetailLookupButton1PreProcedure _Instance {
+        public static NorvenorSopItemDetailItemNumberPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopReceivingsItemDetailLookupButton1PreProcedure();
+                    instance = new NorvenorSopItemDetailItemNumberPostProcedure();
                 }
                 return instance;
             }
@@ -1515,10 +1514,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_Receivings_Item_Detail_NORVENOR_Item_Number_CHG
-    public class NorvenorPopReceivingsItemDetailNorvenorItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Item_Detail_Location_Code_CHG
+    public class NorvenorSopItemDetailLocationCodeChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopReceivingsItemDetailNorvenorItemNumberChgProcedure instance;
+        private static NorvenorSopItemDetailLocationCodeChgProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1544,20 +1543,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopReceivingsItemDetailNorvenorItemNumberChgProcedure() {
+        private NorvenorSopItemDetailLocationCodeChgProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_NORVENOR_Item_Number_CHG"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Location_Code_CHG"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopReceivingsItemDetailNorvenorItemNumberChgProcedure _Instance {
+        public static NorvenorSopItemDetailLocationCodeChgProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopReceivingsItemDetailNorvenorItemNumberChgProcedure();
+                    instance = new NorvenorSopItemDetailLocationCodeChgProcedure();
                 }
                 return instance;
             }
@@ -1599,10 +1598,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_Receivings_Item_Detail_PO_Line_Number_POST
-    public class NorvenorPopReceivingsItemDetailPoLineNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Item_Detail_Location_Code_PRE
+    public class NorvenorSopItemDetailLocationCodePreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopReceivingsItemDetailPoLineNumberPostProcedure instance;
+        private static NorvenorSopItemDetailLocationCodePreProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1628,20 +1627,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopReceivingsItemDetailPoLineNumberPostProcedure() {
+        private NorvenorSopItemDetailLocationCodePreProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_PO_Line_Number_POST"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Location_Code_PRE"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopReceivingsItemDetailPoLineNumberPostProcedure _Instance {
+        public static NorvenorSopItemDetailLocationCodePreProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopReceivingsItemDetailPoLineNumberPostProcedure();
+                    instance = new NorvenorSopItemDetailLocationCodePreProcedure();
                 }
                 return instance;
             }
@@ -1683,10 +1682,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_Receivings_Item_Detail_SetItemView_POST
-    public class NorvenorPopReceivingsItemDetailSetItemViewPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Item_Detail_Lookup_Button_3_POST
+    public class NorvenorSopItemDetailLookupButton3PostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopReceivingsItemDetailSetItemViewPostProcedure instance;
+        private static NorvenorSopItemDetailLookupButton3PostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1712,20 +1711,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopReceivingsItemDetailSetItemViewPostProcedure() {
+        private NorvenorSopItemDetailLookupButton3PostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_SetItemView_POST"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Lookup_Button_3_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopReceivingsItemDetailSetItemViewPostProcedure _Instance {
+        public static NorvenorSopItemDetailLookupButton3PostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopReceivingsItemDetailSetItemViewPostProcedure();
+                    instance = new NorvenorSopItemDetailLookupButton3PostProcedure();
                 }
                 return instance;
             }
@@ -1767,10 +1766,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_Receivings_Item_Detail_Vendor_Item_Number_POST
-    public class NorvenorPopReceivingsItemDetailVendorItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Item_Detail_Lookup_Button_3_PRE
+    public class NorvenorSopItemDetailLookupButton3PreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopReceivingsItemDetailVendorItemNumberPostProcedure instance;
+        private static NorvenorSopItemDetailLookupButton3PreProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1796,20 +1795,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopReceivingsItemDetailVendorItemNumberPostProcedure() {
+        private NorvenorSopItemDetailLookupButton3PreProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Vendor_Item_Number_POST"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Lookup_Button_3_PRE"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopReceivingsItemDetailVendorItemNumberPostProcedure _Instance {
+        public static NorvenorSopItemDetailLookupButton3PreProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopReceivingsItemDetailVendorItemNumberPostProcedure();
+                    instance = new NorvenorSopItemDetailLookupButton3PreProcedure();
                 }
                 return instance;
             }
@@ -1851,10 +1850,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_Receivings_Item_Detail_Zoom_Button_POST
-    public class NorvenorPopReceivingsItemDetailZoomButtonPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Item_Detail_NORVENOR_Item_Number_CHG
+    public class NorvenorSopItemDetailNorvenorItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopReceivingsItemDetailZoomButtonPostProcedure instance;
+        private static NorvenorSopItemDetailNorvenorItemNumberChgProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1880,20 +1879,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopReceivingsItemDetailZoomButtonPostProcedure() {
+        private NorvenorSopItemDetailNorvenorItemNumberChgProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Zoom_Button_POST"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_NORVENOR_Item_Number_CHG"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopReceivingsItemDetailZoomButtonPostProcedure _Instance {
+        public static NorvenorSopItemDetailNorvenorItemNumberChgProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopReceivingsItemDetailZoomButtonPostProcedure();
+                    instance = new NorvenorSopItemDetailNorvenorItemNumberChgProcedure();
                 }
                 return instance;
             }
@@ -1935,10 +1934,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_POP_Receivings_Item_Detail_Zoom_Button_PRE
-    public class NorvenorPopReceivingsItemDetailZoomButtonPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Item_Detail_Zoom_Button_POST
+    public class NorvenorSopItemDetailZoomButtonPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopReceivingsItemDetailZoomButtonPreProcedure instance;
+        private static NorvenorSopItemDetailZoomButtonPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1964,20 +1963,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopReceivingsItemDetailZoomButtonPreProcedure() {
+        private NorvenorSopItemDetailZoomButtonPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Zoom_Button_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Zoom_Button_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopReceivingsItemDetailZoomButtonPreProcedure _Instance {
+        public static NorvenorSopItemDetailZoomButtonPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopReceivingsItemDetailZoomButtonPreProcedure();
+                    instance = new NorvenorSopItemDetailZoomButtonPostProcedure();
                 }
                 return instance;
             }
@@ -2019,94 +2018,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_popRequisitionEntry_FORM_PRE
-    public class NorvenorPopRequisitionEntryFormPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_SOP_Item_Detail_Zoom_Button_PRE
+    public class NorvenorSopItemDetailZoomButtonPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorPopRequisitionEntryFormPreProcedure instance;
-
-        private System.Collections.Generic.Dictionary<string, string> userProperties;
-
-        private string documentation;
-
-        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-
-        public event InvokeEventHandler InvokeBeforeOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        public event InvokeEventHandler InvokeAfterOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        private NorvenorPopRequisitionEntryFormPreProcedure() {
-        }
-
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-            get {
-                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_FORM_PRE"];
-            }
-        }
-
-        [System.CLSCompliant(false)]
-        public static NorvenorPopRequisitionEntryFormPreProcedure _Instance {
-            get {
-                if ((instance == null)) {
-                    instance = new NorvenorPopRequisitionEntryFormPreProcedure();
-                }
-                return instance;
-            }
-        }
-
-        public System.Collections.Generic.Dictionary<string, string> UserProperties {
-            get {
-                if ((userProperties == null)) {
-                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
-                }
-                return this.userProperties;
-            }
-        }
-
-        public string Documentation {
-            get {
-                if ((this.documentation == null)) {
-                    this.documentation = "";
-                }
-                return this.documentation;
-            }
-        }
-
-        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
-            handler_cast(this, new InvokeEventArgs(args));
-        }
-
-        public void Invoke() {
-            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-        }
-
-        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
-
-            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
-                    base(args) {
-            }
-        }
-    }
-
-    // Script: NORVENOR_popRequisitionEntry_Item_Number_CHG
-    public class NorvenorPopRequisitionEntryItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
-
-        private static NorvenorPopRequisitionEntryItemNumberChgProcedure instance;
+        private static NorvenorSopItemDetailZoomButtonPreProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -2132,692 +2047,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorPopRequisitionEntryItemNumberChgProcedure() {
+        private NorvenorSopItemDetailZoomButtonPreProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Item_Number_CHG"];
+                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Zoom_Button_PRE"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorPopRequisitionEntryItemNumberChgProcedure _Instance {
+        public static NorvenorSopItemDetailZoomButtonPreProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorPopRequisitionEntryItemNumberChgProcedure();
-                }
-                return instance;
-            }
-        }
-
-        public System.Collections.Generic.Dictionary<string, string> UserProperties {
-            get {
-                if ((userProperties == null)) {
-                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
-                }
-                return this.userProperties;
-            }
-        }
-
-        public string Documentation {
-            get {
-                if ((this.documentation == null)) {
-                    this.documentation = "";
-                }
-                return this.documentation;
-            }
-        }
-
-        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
-            handler_cast(this, new InvokeEventArgs(args));
-        }
-
-        public void Invoke() {
-            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-        }
-
-        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
-
-            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
-                    base(args) {
-            }
-        }
-    }
-
-    // Script: NORVENOR_popRequisitionEntry_Item_Number_POST
-    public class NorvenorPopRequisitionEntryItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
-
-        private static NorvenorPopRequisitionEntryItemNumberPostProcedure instance;
-
-        private System.Collections.Generic.Dictionary<string, string> userProperties;
-
-        private string documentation;
-
-        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-
-        public event InvokeEventHandler InvokeBeforeOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        public event InvokeEventHandler InvokeAfterOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        private NorvenorPopRequisitionEntryItemNumberPostProcedure() {
-        }
-
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-            get {
-                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Item_Number_POST"];
-            }
-        }
-
-        [System.CLSCompliant(false)]
-        public static NorvenorPopRequisitionEntryItemNumberPostProcedure _Instance {
-            get {
-                if ((instance == null)) {
-                    instance = new NorvenorPopRequisitionEntryItemNumberPostProcedure();
-                }
-                return instance;
-            }
-        }
-
-        public System.Collections.Generic.Dictionary<string, string> UserProperties {
-            get {
-                if ((userProperties == null)) {
-                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
-                }
-                return this.userProperties;
-            }
-        }
-
-        public string Documentation {
-            get {
-                if ((this.documentation == null)) {
-                    this.documentation = "";
-                }
-                return this.documentation;
-            }
-        }
-
-        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
-            handler_cast(this, new InvokeEventArgs(args));
-        }
-
-        public void Invoke() {
-            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-        }
-
-        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
-
-            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
-                    base(args) {
-            }
-        }
-    }
-
-    // Script: NORVENOR_popRequisitionEntry_Location_Code_PRE
-    public class NorvenorPopRequisitionEntryLocationCodePreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
-
-        private static NorvenorPopRequisitionEntryLocationCodePreProcedure instance;
-
-        private System.Collections.Generic.Dictionary<string, string> userProperties;
-
-        private string documentation;
-
-        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-
-        public event InvokeEventHandler InvokeBeforeOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        public event InvokeEventHandler InvokeAfterOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        private NorvenorPopRequisitionEntryLocationCodePreProcedure() {
-        }
-
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-            get {
-                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Location_Code_PRE"];
-            }
-        }
-
-        [System.CLSCompliant(false)]
-        public static NorvenorPopRequisitionEntryLocationCodePreProcedure _Instance {
-            get {
-                if ((instance == null)) {
-                    instance = new NorvenorPopRequisitionEntryLocationCodePreProcedure();
-                }
-                return instance;
-            }
-        }
-
-        public System.Collections.Generic.Dictionary<string, string> UserProperties {
-            get {
-                if ((userProperties == null)) {
-                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
-                }
-                return this.userProperties;
-            }
-        }
-
-        public string Documentation {
-            get {
-                if ((this.documentation == null)) {
-                    this.documentation = "";
-                }
-                return this.documentation;
-            }
-        }
-
-        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
-            handler_cast(this, new InvokeEventArgs(args));
-        }
-
-        public void Invoke() {
-            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-        }
-
-        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
-
-            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
-                    base(args) {
-            }
-        }
-    }
-
-    // Script: NORVENOR_popRequisitionEntry_Lookup_Buttons_3_PRE
-    public class NorvenorPopRequisitionEntryLookupButtons3PreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
-
-        private static NorvenorPopRequisitionEntryLookupButtons3PreProcedure instance;
-
-        private System.Collections.Generic.Dictionary<string, string> userProperties;
-
-        private string documentation;
-
-        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-
-        public event InvokeEventHandler InvokeBeforeOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        public event InvokeEventHandler InvokeAfterOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        private NorvenorPopRequisitionEntryLookupButtons3PreProcedure() {
-        }
-
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-            get {
-                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Lookup_Buttons_3_PRE"];
-            }
-        }
-
-        [System.CLSCompliant(false)]
-        public static NorvenorPopRequisitionEntryLookupButtons3PreProcedure _Instance {
-            get {
-                if ((instance == null)) {
-                    instance = new NorvenorPopRequisitionEntryLookupButtons3PreProcedure();
-                }
-                return instance;
-            }
-        }
-
-        public System.Collections.Generic.Dictionary<string, string> UserProperties {
-            get {
-                if ((userProperties == null)) {
-                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
-                }
-                return this.userProperties;
-            }
-        }
-
-        public string Documentation {
-            get {
-                if ((this.documentation == null)) {
-                    this.documentation = "";
-                }
-                return this.documentation;
-            }
-        }
-
-        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
-            handler_cast(this, new InvokeEventArgs(args));
-        }
-
-        public void Invoke() {
-            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-        }
-
-        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
-
-            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
-                    base(args) {
-            }
-        }
-    }
-
-    // Script: NORVENOR_popRequisitionEntry_NORVENOR_Item_Number_CHG
-    public class NorvenorPopRequisitionEntryNorvenorItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
-
-        private static NorvenorPopRequisitionEntryNorvenorItemNumberChgProcedure instance;
-
-        private System.Collections.Generic.Dictionary<string, string> userProperties;
-
-        private string documentation;
-
-        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-
-        public event InvokeEventHandler InvokeBeforeOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        public event InvokeEventHandler InvokeAfterOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        private NorvenorPopRequisitionEntryNorvenorItemNumberChgProcedure() {
-        }
-
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-            get {
-                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_NORVENOR_Item_Number_CHG"];
-            }
-        }
-
-        [System.CLSCompliant(false)]
-        public static NorvenorPopRequisitionEntryNorvenorItemNumberChgProcedure _Instance {
-            get {
-                if ((instance == null)) {
-                    instance = new NorvenorPopRequisitionEntryNorvenorItemNumberChgProcedure();
-                }
-                return instance;
-            }
-        }
-
-        public System.Collections.Generic.Dictionary<string, string> UserProperties {
-            get {
-                if ((userProperties == null)) {
-                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
-                }
-                return this.userProperties;
-            }
-        }
-
-        public string Documentation {
-            get {
-                if ((this.documentation == null)) {
-                    this.documentation = "";
-                }
-                return this.documentation;
-            }
-        }
-
-        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
-            handler_cast(this, new InvokeEventArgs(args));
-        }
-
-        public void Invoke() {
-            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-        }
-
-        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
-
-            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
-                    base(args) {
-            }
-        }
-    }
-
-    // Script: NORVENOR_popRequisitionEntry_Scroll_FILL_POST
-    public class NorvenorPopRequisitionEntryScrollFillPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
-
-        private static NorvenorPopRequisitionEntryScrollFillPostProcedure instance;
-
-        private System.Collections.Generic.Dictionary<string, string> userProperties;
-
-        private string documentation;
-
-        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-
-        public event InvokeEventHandler InvokeBeforeOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        public event InvokeEventHandler InvokeAfterOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        private NorvenorPopRequisitionEntryScrollFillPostProcedure() {
-        }
-
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-            get {
-                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Scroll_FILL_POST"];
-            }
-        }
-
-        [System.CLSCompliant(false)]
-        public static NorvenorPopRequisitionEntryScrollFillPostProcedure _Instance {
-            get {
-                if ((instance == null)) {
-                    instance = new NorvenorPopRequisitionEntryScrollFillPostProcedure();
-                }
-                return instance;
-            }
-        }
-
-        public System.Collections.Generic.Dictionary<string, string> UserProperties {
-            get {
-                if ((userProperties == null)) {
-                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
-                }
-                return this.userProperties;
-            }
-        }
-
-        public string Documentation {
-            get {
-                if ((this.documentation == null)) {
-                    this.documentation = "";
-                }
-                return this.documentation;
-            }
-        }
-
-        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
-            handler_cast(this, new InvokeEventArgs(args));
-        }
-
-        public void Invoke() {
-            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-        }
-
-        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
-
-            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
-                    base(args) {
-            }
-        }
-    }
-
-    // Script: NORVENOR_popRequisitionEntry_Zoom_Button_POST
-    public class NorvenorPopRequisitionEntryZoomButtonPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
-
-        private static NorvenorPopRequisitionEntryZoomButtonPostProcedure instance;
-
-        private System.Collections.Generic.Dictionary<string, string> userProperties;
-
-        private string documentation;
-
-        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-
-        public event InvokeEventHandler InvokeBeforeOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        public event InvokeEventHandler InvokeAfterOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        private NorvenorPopRequisitionEntryZoomButtonPostProcedure() {
-        }
-
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-            get {
-                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Zoom_Button_POST"];
-            }
-        }
-
-        [System.CLSCompliant(false)]
-        public static NorvenorPopRequisitionEntryZoomButtonPostProcedure _Instance {
-            get {
-                if ((instance == null)) {
-                    instance = new NorvenorPopRequisitionEntryZoomButtonPostProcedure();
-                }
-                return instance;
-            }
-        }
-
-        public System.Collections.Generic.Dictionary<string, string> UserProperties {
-            get {
-                if ((userProperties == null)) {
-                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
-                }
-                return this.userProperties;
-            }
-        }
-
-        public string Documentation {
-            get {
-                if ((this.documentation == null)) {
-                    this.documentation = "";
-                }
-                return this.documentation;
-            }
-        }
-
-        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
-            handler_cast(this, new InvokeEventArgs(args));
-        }
-
-        public void Invoke() {
-            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-        }
-
-        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
-
-            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
-                    base(args) {
-            }
-        }
-    }
-
-    // Script: NORVENOR_popRequisitionEntry_Zoom_Button_PRE
-    public class NorvenorPopRequisitionEntryZoomButtonPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
-
-        private static NorvenorPopRequisitionEntryZoomButtonPreProcedure instance;
-
-        private System.Collections.Generic.Dictionary<string, string> userProperties;
-
-        private string documentation;
-
-        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-
-        public event InvokeEventHandler InvokeBeforeOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        public event InvokeEventHandler InvokeAfterOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        private NorvenorPopRequisitionEntryZoomButtonPreProcedure() {
-        }
-
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-            get {
-                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Zoom_Button_PRE"];
-            }
-        }
-
-        [System.CLSCompliant(false)]
-        public static NorvenorPopRequisitionEntryZoomButtonPreProcedure _Instance {
-            get {
-                if ((instance == null)) {
-                    instance = new NorvenorPopRequisitionEntryZoomButtonPreProcedure();
-                }
-                return instance;
-            }
-        }
-
-        public System.Collections.Generic.Dictionary<string, string> UserProperties {
-            get {
-                if ((userProperties == null)) {
-                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
-                }
-                return this.userProperties;
-            }
-        }
-
-        public string Documentation {
-            get {
-                if ((this.documentation == null)) {
-                    this.documentation = "";
-                }
-                return this.documentation;
-            }
-        }
-
-        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
-            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
-            handler_cast(this, new InvokeEventArgs(args));
-        }
-
-        public void Invoke() {
-            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
-        }
-
-        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
-
-            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
-                    base(args) {
-            }
-        }
-    }
-
-    // Script: NORVENOR_popRequisitionInquiryZoom_FORM_PRE
-    public class NorvenorPopRequisitionInquiryZoomFormPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
-
-        private static NorvenorPopRequisitionInquiryZoomFormPreProcedure instance;
-
-        private System.Collections.Generic.Dictionary<string, string> userProperties;
-
-        private string documentation;
-
-        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-
-        public event InvokeEventHandler InvokeBeforeOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        public event InvokeEventHandler InvokeAfterOriginal {
-            add {
-                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
-            }
-            remove {
-                RemoveEventHandler(value);
-            }
-        }
-
-        private NorvenorPopRequisitionInquiryZoomFormPreProcedure() {
-        }
-
-        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
-            get {
-                return root.Dictionary.Procedures["NORVENOR_popRequisitionInquiryZoom_FORM_PRE"];
-            }
-        }
-
-        [System.CLSCompliant(false)]
-        public static NorvenorPopRequisitionInquiryZoomFormPreProcedure _Instance {
-            get {
-                if ((instance == null)) {
-                    instance = new NorvenorPopRequisitionInquiryZoomFormPreProcedure();
+                    instance = new NorvenorSopItemDetailZoomButtonPreProcedure();
                 }
                 return instance;
             }

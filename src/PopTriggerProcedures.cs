@@ -1,12 +1,11 @@
-// Wrappers for window and field trigger procedures of sales windows (entry, inquiry, item detail): the accessors in
-// InventoryCostingPerSite.ItemAndOrderProcedures.cs, InventoryCostingPerSiteProcedures.cs name them, and no other file defined them. They take no parameters and have the
-// shape of their neighbours (see NorvenorCloseCommandFormsPostProcedure.cs).
+// Wrappers for the window and field trigger procedures of the purchasing windows (PO entry, invoice entry,
+// receivings, requisitions). They take no parameters.
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
 
-    // Script: NORVENOR_SOP_Entry_Item_Number_CHG
-    public class NorvenorSopEntryItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Invoice_Entry_Vendor_Item_Number_POST
+    public class NorvenorPopInvoiceEntryVendorItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopEntryItemNumberChgProcedure instance;
+        private static NorvenorPopInvoiceEntryVendorItemNumberPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -32,20 +31,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopEntryItemNumberChgProcedure() {
+        private NorvenorPopInvoiceEntryVendorItemNumberPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Item_Number_CHG"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Invoice_Entry_Vendor_Item_Number_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopEntryItemNumberChgProcedure _Instance {
+        public static NorvenorPopInvoiceEntryVendorItemNumberPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopEntryItemNumberChgProcedure();
+                    instance = new NorvenorPopInvoiceEntryVendorItemNumberPostProcedure();
                 }
                 return instance;
             }
@@ -87,10 +86,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Entry_Location_Code_CHG
-    public class NorvenorSopEntryLocationCodeChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_PO_Entry_Item_Number_CHG
+    public class NorvenorPopPoEntryItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopEntryLocationCodeChgProcedure instance;
+        private static NorvenorPopPoEntryItemNumberChgProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -116,20 +115,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopEntryLocationCodeChgProcedure() {
+        private NorvenorPopPoEntryItemNumberChgProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Location_Code_CHG"];
+                return root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Item_Number_CHG"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopEntryLocationCodeChgProcedure _Instance {
+        public static NorvenorPopPoEntryItemNumberChgProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopEntryLocationCodeChgProcedure();
+                    instance = new NorvenorPopPoEntryItemNumberChgProcedure();
                 }
                 return instance;
             }
@@ -171,10 +170,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Entry_Location_Code_PRE
-    public class NorvenorSopEntryLocationCodePreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_PO_Entry_Item_Number_POST
+    public class NorvenorPopPoEntryItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopEntryLocationCodePreProcedure instance;
+        private static NorvenorPopPoEntryItemNumberPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -200,20 +199,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopEntryLocationCodePreProcedure() {
+        private NorvenorPopPoEntryItemNumberPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Location_Code_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Item_Number_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopEntryLocationCodePreProcedure _Instance {
+        public static NorvenorPopPoEntryItemNumberPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopEntryLocationCodePreProcedure();
+                    instance = new NorvenorPopPoEntryItemNumberPostProcedure();
                 }
                 return instance;
             }
@@ -255,10 +254,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Entry_NORVENOR_Item_Number_CHG
-    public class NorvenorSopEntryNorvenorItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_PO_Entry_Location_Code_PRE
+    public class NorvenorPopPoEntryLocationCodePreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopEntryNorvenorItemNumberChgProcedure instance;
+        private static NorvenorPopPoEntryLocationCodePreProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -284,20 +283,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopEntryNorvenorItemNumberChgProcedure() {
+        private NorvenorPopPoEntryLocationCodePreProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_NORVENOR_Item_Number_CHG"];
+                return root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Location_Code_PRE"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopEntryNorvenorItemNumberChgProcedure _Instance {
+        public static NorvenorPopPoEntryLocationCodePreProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopEntryNorvenorItemNumberChgProcedure();
+                    instance = new NorvenorPopPoEntryLocationCodePreProcedure();
                 }
                 return instance;
             }
@@ -339,10 +338,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Entry_Scroll_FILL_POST
-    public class NorvenorSopEntryScrollFillPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_PO_Entry_Lookup_Button_7_PRE
+    public class NorvenorPopPoEntryLookupButton7PreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopEntryScrollFillPostProcedure instance;
+        private static NorvenorPopPoEntryLookupButton7PreProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -368,20 +367,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopEntryScrollFillPostProcedure() {
+        private NorvenorPopPoEntryLookupButton7PreProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Scroll_FILL_POST"];
+                return root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Lookup_Button_7_PRE"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopEntryScrollFillPostProcedure _Instance {
+        public static NorvenorPopPoEntryLookupButton7PreProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopEntryScrollFillPostProcedure();
+                    instance = new NorvenorPopPoEntryLookupButton7PreProcedure();
                 }
                 return instance;
             }
@@ -423,10 +422,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Entry_Scroll_Lookup_Button_1_POST
-    public class NorvenorSopEntryScrollLookupButton1PostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_PO_Entry_Vendor_Item_Number_POST
+    public class NorvenorPopPoEntryVendorItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopEntryScrollLookupButton1PostProcedure instance;
+        private static NorvenorPopPoEntryVendorItemNumberPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -452,20 +451,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopEntryScrollLookupButton1PostProcedure() {
+        private NorvenorPopPoEntryVendorItemNumberPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Scroll_Lookup_Button_1_POST"];
+                return root.Dictionary.Procedures["NORVENOR_POP_PO_Entry_Vendor_Item_Number_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopEntryScrollLookupButton1PostProcedure _Instance {
+        public static NorvenorPopPoEntryVendorItemNumberPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopEntryScrollLookupButton1PostProcedure();
+                    instance = new NorvenorPopPoEntryVendorItemNumberPostProcedure();
                 }
                 return instance;
             }
@@ -507,10 +506,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Entry_Zoom_Button_POST
-    public class NorvenorSopEntryZoomButtonPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_PO_Item_Detail_Entry_CopyToWindow_POST
+    public class NorvenorPopPoItemDetailEntryCopyToWindowPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopEntryZoomButtonPostProcedure instance;
+        private static NorvenorPopPoItemDetailEntryCopyToWindowPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -536,20 +535,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopEntryZoomButtonPostProcedure() {
+        private NorvenorPopPoItemDetailEntryCopyToWindowPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Zoom_Button_POST"];
+                return root.Dictionary.Procedures["NORVENOR_POP_PO_Item_Detail_Entry_CopyToWindow_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopEntryZoomButtonPostProcedure _Instance {
+        public static NorvenorPopPoItemDetailEntryCopyToWindowPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopEntryZoomButtonPostProcedure();
+                    instance = new NorvenorPopPoItemDetailEntryCopyToWindowPostProcedure();
                 }
                 return instance;
             }
@@ -591,10 +590,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Entry_Zoom_Button_PRE
-    public class NorvenorSopEntryZoomButtonPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_PO_Item_Detail_Entry_Vendor_Item_Number_POST
+    public class NorvenorPopPoItemDetailEntryVendorItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopEntryZoomButtonPreProcedure instance;
+        private static NorvenorPopPoItemDetailEntryVendorItemNumberPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -620,20 +619,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopEntryZoomButtonPreProcedure() {
+        private NorvenorPopPoItemDetailEntryVendorItemNumberPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Entry_Zoom_Button_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_POP_PO_Item_Detail_Entry_Vendor_Item_Number_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopEntryZoomButtonPreProcedure _Instance {
+        public static NorvenorPopPoItemDetailEntryVendorItemNumberPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopEntryZoomButtonPreProcedure();
+                    instance = new NorvenorPopPoItemDetailEntryVendorItemNumberPostProcedure();
                 }
                 return instance;
             }
@@ -675,10 +674,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Inquiry_FORM_PRE
-    public class NorvenorSopInquiryFormPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Receivings_Entry_PO_Line_Number_POST
+    public class NorvenorPopReceivingsEntryPoLineNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopInquiryFormPreProcedure instance;
+        private static NorvenorPopReceivingsEntryPoLineNumberPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -704,20 +703,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopInquiryFormPreProcedure() {
+        private NorvenorPopReceivingsEntryPoLineNumberPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_FORM_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Entry_PO_Line_Number_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopInquiryFormPreProcedure _Instance {
+        public static NorvenorPopReceivingsEntryPoLineNumberPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopInquiryFormPreProcedure();
+                    instance = new NorvenorPopReceivingsEntryPoLineNumberPostProcedure();
                 }
                 return instance;
             }
@@ -759,10 +758,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Inquiry_Item_Detail_Display_Existing_Record_POST
-    public class NorvenorSopInquiryItemDetailDisplayExistingRecordPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Receivings_Entry_Vendor_Item_Number_POST
+    public class NorvenorPopReceivingsEntryVendorItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopInquiryItemDetailDisplayExistingRecordPostProcedure instance;
+        private static NorvenorPopReceivingsEntryVendorItemNumberPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -788,20 +787,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopInquiryItemDetailDisplayExistingRecordPostProcedure() {
+        private NorvenorPopReceivingsEntryVendorItemNumberPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_Item_Detail_Display_Existing_Record_POST"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Entry_Vendor_Item_Number_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopInquiryItemDetailDisplayExistingRecordPostProcedure _Instance {
+        public static NorvenorPopReceivingsEntryVendorItemNumberPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopInquiryItemDetailDisplayExistingRecordPostProcedure();
+                    instance = new NorvenorPopReceivingsEntryVendorItemNumberPostProcedure();
                 }
                 return instance;
             }
@@ -843,10 +842,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Inquiry_Item_Detail_FORM_PRE
-    public class NorvenorSopInquiryItemDetailFormPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Receivings_Entry_Zoom_Button_POST
+    public class NorvenorPopReceivingsEntryZoomButtonPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopInquiryItemDetailFormPreProcedure instance;
+        private static NorvenorPopReceivingsEntryZoomButtonPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -872,20 +871,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopInquiryItemDetailFormPreProcedure() {
+        private NorvenorPopReceivingsEntryZoomButtonPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_Item_Detail_FORM_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Entry_Zoom_Button_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopInquiryItemDetailFormPreProcedure _Instance {
+        public static NorvenorPopReceivingsEntryZoomButtonPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopInquiryItemDetailFormPreProcedure();
+                    instance = new NorvenorPopReceivingsEntryZoomButtonPostProcedure();
                 }
                 return instance;
             }
@@ -927,10 +926,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Inquiry_Scroll_FILL_POST
-    public class NorvenorSopInquiryScrollFillPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Receivings_Entry_Zoom_Button_PRE
+    public class NorvenorPopReceivingsEntryZoomButtonPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopInquiryScrollFillPostProcedure instance;
+        private static NorvenorPopReceivingsEntryZoomButtonPreProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -956,20 +955,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopInquiryScrollFillPostProcedure() {
+        private NorvenorPopReceivingsEntryZoomButtonPreProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Inquiry_Scroll_FILL_POST"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Entry_Zoom_Button_PRE"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopInquiryScrollFillPostProcedure _Instance {
+        public static NorvenorPopReceivingsEntryZoomButtonPreProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopInquiryScrollFillPostProcedure();
+                    instance = new NorvenorPopReceivingsEntryZoomButtonPreProcedure();
                 }
                 return instance;
             }
@@ -1011,10 +1010,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Item_Detail_Display_Existing_Record_POST
-    public class NorvenorSopItemDetailDisplayExistingRecordPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Receivings_Item_Detail_CopyToWindow_POST
+    public class NorvenorPopReceivingsItemDetailCopyToWindowPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopItemDetailDisplayExistingRecordPostProcedure instance;
+        private static NorvenorPopReceivingsItemDetailCopyToWindowPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1040,20 +1039,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopItemDetailDisplayExistingRecordPostProcedure() {
+        private NorvenorPopReceivingsItemDetailCopyToWindowPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Display_Existing_Record_POST"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_CopyToWindow_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopItemDetailDisplayExistingRecordPostProcedure _Instance {
+        public static NorvenorPopReceivingsItemDetailCopyToWindowPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopItemDetailDisplayExistingRecordPostProcedure();
+                    instance = new NorvenorPopReceivingsItemDetailCopyToWindowPostProcedure();
                 }
                 return instance;
             }
@@ -1095,10 +1094,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Item_Detail_Document_Date_CHG
-    public class NorvenorSopItemDetailDocumentDateChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Receivings_Item_Detail_FORM_PRE
+    public class NorvenorPopReceivingsItemDetailFormPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopItemDetailDocumentDateChgProcedure instance;
+        private static NorvenorPopReceivingsItemDetailFormPreProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1124,20 +1123,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopItemDetailDocumentDateChgProcedure() {
+        private NorvenorPopReceivingsItemDetailFormPreProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Document_Date_CHG"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_FORM_PRE"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopItemDetailDocumentDateChgProcedure _Instance {
+        public static NorvenorPopReceivingsItemDetailFormPreProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopItemDetailDocumentDateChgProcedure();
+                    instance = new NorvenorPopReceivingsItemDetailFormPreProcedure();
                 }
                 return instance;
             }
@@ -1179,10 +1178,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Item_Detail_Document_ID_CHG
-    public class NorvenorSopItemDetailDocumentIdChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Receivings_Item_Detail_Item_Number_CHG
+    public class NorvenorPopReceivingsItemDetailItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopItemDetailDocumentIdChgProcedure instance;
+        private static NorvenorPopReceivingsItemDetailItemNumberChgProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1208,20 +1207,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopItemDetailDocumentIdChgProcedure() {
+        private NorvenorPopReceivingsItemDetailItemNumberChgProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Document_ID_CHG"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Item_Number_CHG"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopItemDetailDocumentIdChgProcedure _Instance {
+        public static NorvenorPopReceivingsItemDetailItemNumberChgProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopItemDetailDocumentIdChgProcedure();
+                    instance = new NorvenorPopReceivingsItemDetailItemNumberChgProcedure();
                 }
                 return instance;
             }
@@ -1263,10 +1262,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Item_Detail_FORM_PRE
-    public class NorvenorSopItemDetailFormPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Receivings_Item_Detail_Item_Number_POST
+    public class NorvenorPopReceivingsItemDetailItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopItemDetailFormPreProcedure instance;
+        private static NorvenorPopReceivingsItemDetailItemNumberPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1292,20 +1291,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopItemDetailFormPreProcedure() {
+        private NorvenorPopReceivingsItemDetailItemNumberPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_FORM_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Item_Number_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopItemDetailFormPreProcedure _Instance {
+        public static NorvenorPopReceivingsItemDetailItemNumberPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopItemDetailFormPreProcedure();
+                    instance = new NorvenorPopReceivingsItemDetailItemNumberPostProcedure();
                 }
                 return instance;
             }
@@ -1347,10 +1346,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Item_Detail_Item_Number_CHG
-    public class NorvenorSopItemDetailItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Receivings_Item_Detail_Location_Code_PRE
+    public class NorvenorPopReceivingsItemDetailLocationCodePreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopItemDetailItemNumberChgProcedure instance;
+        private static NorvenorPopReceivingsItemDetailLocationCodePreProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1376,20 +1375,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopItemDetailItemNumberChgProcedure() {
+        private NorvenorPopReceivingsItemDetailLocationCodePreProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Item_Number_CHG"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Location_Code_PRE"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopItemDetailItemNumberChgProcedure _Instance {
+        public static NorvenorPopReceivingsItemDetailLocationCodePreProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopItemDetailItemNumberChgProcedure();
+                    instance = new NorvenorPopReceivingsItemDetailLocationCodePreProcedure();
                 }
                 return instance;
             }
@@ -1431,10 +1430,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Item_Detail_Item_Number_POST
-    public class NorvenorSopItemDetailItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Receivings_Item_Detail_Lookup_Button_1_PRE
+    public class NorvenorPopReceivingsItemDetailLookupButton1PreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopItemDetailItemNumberPostProcedure instance;
+        private static NorvenorPopReceivingsItemDetailLookupButton1PreProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1460,20 +1459,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopItemDetailItemNumberPostProcedure() {
+        private NorvenorPopReceivingsItemDetailLookupButton1PreProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Item_Number_POST"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Lookup_Button_1_PRE"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopItemDetailItemNumberPostProcedure _Instance {
+        public static NorvenorPopReceivingsItemDetailLookupButton1PreProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopItemDetailItemNumberPostProcedure();
+                    instance = new NorvenorPopReceivingsItemDetailLookupButton1PreProcedure();
                 }
                 return instance;
             }
@@ -1515,10 +1514,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Item_Detail_Location_Code_CHG
-    public class NorvenorSopItemDetailLocationCodeChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Receivings_Item_Detail_NORVENOR_Item_Number_CHG
+    public class NorvenorPopReceivingsItemDetailNorvenorItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopItemDetailLocationCodeChgProcedure instance;
+        private static NorvenorPopReceivingsItemDetailNorvenorItemNumberChgProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1544,20 +1543,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopItemDetailLocationCodeChgProcedure() {
+        private NorvenorPopReceivingsItemDetailNorvenorItemNumberChgProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Location_Code_CHG"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_NORVENOR_Item_Number_CHG"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopItemDetailLocationCodeChgProcedure _Instance {
+        public static NorvenorPopReceivingsItemDetailNorvenorItemNumberChgProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopItemDetailLocationCodeChgProcedure();
+                    instance = new NorvenorPopReceivingsItemDetailNorvenorItemNumberChgProcedure();
                 }
                 return instance;
             }
@@ -1599,10 +1598,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Item_Detail_Location_Code_PRE
-    public class NorvenorSopItemDetailLocationCodePreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Receivings_Item_Detail_PO_Line_Number_POST
+    public class NorvenorPopReceivingsItemDetailPoLineNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopItemDetailLocationCodePreProcedure instance;
+        private static NorvenorPopReceivingsItemDetailPoLineNumberPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1628,20 +1627,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopItemDetailLocationCodePreProcedure() {
+        private NorvenorPopReceivingsItemDetailPoLineNumberPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Location_Code_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_PO_Line_Number_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopItemDetailLocationCodePreProcedure _Instance {
+        public static NorvenorPopReceivingsItemDetailPoLineNumberPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopItemDetailLocationCodePreProcedure();
+                    instance = new NorvenorPopReceivingsItemDetailPoLineNumberPostProcedure();
                 }
                 return instance;
             }
@@ -1683,10 +1682,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Item_Detail_Lookup_Button_3_POST
-    public class NorvenorSopItemDetailLookupButton3PostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Receivings_Item_Detail_SetItemView_POST
+    public class NorvenorPopReceivingsItemDetailSetItemViewPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopItemDetailLookupButton3PostProcedure instance;
+        private static NorvenorPopReceivingsItemDetailSetItemViewPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1712,20 +1711,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopItemDetailLookupButton3PostProcedure() {
+        private NorvenorPopReceivingsItemDetailSetItemViewPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Lookup_Button_3_POST"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_SetItemView_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopItemDetailLookupButton3PostProcedure _Instance {
+        public static NorvenorPopReceivingsItemDetailSetItemViewPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopItemDetailLookupButton3PostProcedure();
+                    instance = new NorvenorPopReceivingsItemDetailSetItemViewPostProcedure();
                 }
                 return instance;
             }
@@ -1767,10 +1766,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Item_Detail_Lookup_Button_3_PRE
-    public class NorvenorSopItemDetailLookupButton3PreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Receivings_Item_Detail_Vendor_Item_Number_POST
+    public class NorvenorPopReceivingsItemDetailVendorItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopItemDetailLookupButton3PreProcedure instance;
+        private static NorvenorPopReceivingsItemDetailVendorItemNumberPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1796,20 +1795,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopItemDetailLookupButton3PreProcedure() {
+        private NorvenorPopReceivingsItemDetailVendorItemNumberPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Lookup_Button_3_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Vendor_Item_Number_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopItemDetailLookupButton3PreProcedure _Instance {
+        public static NorvenorPopReceivingsItemDetailVendorItemNumberPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopItemDetailLookupButton3PreProcedure();
+                    instance = new NorvenorPopReceivingsItemDetailVendorItemNumberPostProcedure();
                 }
                 return instance;
             }
@@ -1851,10 +1850,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Item_Detail_NORVENOR_Item_Number_CHG
-    public class NorvenorSopItemDetailNorvenorItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Receivings_Item_Detail_Zoom_Button_POST
+    public class NorvenorPopReceivingsItemDetailZoomButtonPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopItemDetailNorvenorItemNumberChgProcedure instance;
+        private static NorvenorPopReceivingsItemDetailZoomButtonPostProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1880,20 +1879,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopItemDetailNorvenorItemNumberChgProcedure() {
+        private NorvenorPopReceivingsItemDetailZoomButtonPostProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_NORVENOR_Item_Number_CHG"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Zoom_Button_POST"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopItemDetailNorvenorItemNumberChgProcedure _Instance {
+        public static NorvenorPopReceivingsItemDetailZoomButtonPostProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopItemDetailNorvenorItemNumberChgProcedure();
+                    instance = new NorvenorPopReceivingsItemDetailZoomButtonPostProcedure();
                 }
                 return instance;
             }
@@ -1935,10 +1934,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Item_Detail_Zoom_Button_POST
-    public class NorvenorSopItemDetailZoomButtonPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_POP_Receivings_Item_Detail_Zoom_Button_PRE
+    public class NorvenorPopReceivingsItemDetailZoomButtonPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopItemDetailZoomButtonPostProcedure instance;
+        private static NorvenorPopReceivingsItemDetailZoomButtonPreProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -1964,20 +1963,20 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopItemDetailZoomButtonPostProcedure() {
+        private NorvenorPopReceivingsItemDetailZoomButtonPreProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Zoom_Button_POST"];
+                return root.Dictionary.Procedures["NORVENOR_POP_Receivings_Item_Detail_Zoom_Button_PRE"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopItemDetailZoomButtonPostProcedure _Instance {
+        public static NorvenorPopReceivingsItemDetailZoomButtonPreProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopItemDetailZoomButtonPostProcedure();
+                    instance = new NorvenorPopReceivingsItemDetailZoomButtonPreProcedure();
                 }
                 return instance;
             }
@@ -2019,10 +2018,10 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
         }
     }
 
-    // Script: NORVENOR_SOP_Item_Detail_Zoom_Button_PRE
-    public class NorvenorSopItemDetailZoomButtonPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+    // Script: NORVENOR_popRequisitionEntry_FORM_PRE
+    public class NorvenorPopRequisitionEntryFormPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
 
-        private static NorvenorSopItemDetailZoomButtonPreProcedure instance;
+        private static NorvenorPopRequisitionEntryFormPreProcedure instance;
 
         private System.Collections.Generic.Dictionary<string, string> userProperties;
 
@@ -2048,20 +2047,776 @@ namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary {
             }
         }
 
-        private NorvenorSopItemDetailZoomButtonPreProcedure() {
+        private NorvenorPopRequisitionEntryFormPreProcedure() {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
             get {
-                return root.Dictionary.Procedures["NORVENOR_SOP_Item_Detail_Zoom_Button_PRE"];
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_FORM_PRE"];
             }
         }
 
         [System.CLSCompliant(false)]
-        public static NorvenorSopItemDetailZoomButtonPreProcedure _Instance {
+        public static NorvenorPopRequisitionEntryFormPreProcedure _Instance {
             get {
                 if ((instance == null)) {
-                    instance = new NorvenorSopItemDetailZoomButtonPreProcedure();
+                    instance = new NorvenorPopRequisitionEntryFormPreProcedure();
+                }
+                return instance;
+            }
+        }
+
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((userProperties == null)) {
+                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
+                }
+                return this.userProperties;
+            }
+        }
+
+        public string Documentation {
+            get {
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
+            handler_cast(this, new InvokeEventArgs(args));
+        }
+
+        public void Invoke() {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+        }
+
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
+                    base(args) {
+            }
+        }
+    }
+
+    // Script: NORVENOR_popRequisitionEntry_Item_Number_CHG
+    public class NorvenorPopRequisitionEntryItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+
+        private static NorvenorPopRequisitionEntryItemNumberChgProcedure instance;
+
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+
+        private string documentation;
+
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        private NorvenorPopRequisitionEntryItemNumberChgProcedure() {
+        }
+
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Item_Number_CHG"];
+            }
+        }
+
+        [System.CLSCompliant(false)]
+        public static NorvenorPopRequisitionEntryItemNumberChgProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new NorvenorPopRequisitionEntryItemNumberChgProcedure();
+                }
+                return instance;
+            }
+        }
+
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((userProperties == null)) {
+                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
+                }
+                return this.userProperties;
+            }
+        }
+
+        public string Documentation {
+            get {
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
+            handler_cast(this, new InvokeEventArgs(args));
+        }
+
+        public void Invoke() {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+        }
+
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
+                    base(args) {
+            }
+        }
+    }
+
+    // Script: NORVENOR_popRequisitionEntry_Item_Number_POST
+    public class NorvenorPopRequisitionEntryItemNumberPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+
+        private static NorvenorPopRequisitionEntryItemNumberPostProcedure instance;
+
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+
+        private string documentation;
+
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        private NorvenorPopRequisitionEntryItemNumberPostProcedure() {
+        }
+
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Item_Number_POST"];
+            }
+        }
+
+        [System.CLSCompliant(false)]
+        public static NorvenorPopRequisitionEntryItemNumberPostProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new NorvenorPopRequisitionEntryItemNumberPostProcedure();
+                }
+                return instance;
+            }
+        }
+
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((userProperties == null)) {
+                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
+                }
+                return this.userProperties;
+            }
+        }
+
+        public string Documentation {
+            get {
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
+            handler_cast(this, new InvokeEventArgs(args));
+        }
+
+        public void Invoke() {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+        }
+
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
+                    base(args) {
+            }
+        }
+    }
+
+    // Script: NORVENOR_popRequisitionEntry_Location_Code_PRE
+    public class NorvenorPopRequisitionEntryLocationCodePreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+
+        private static NorvenorPopRequisitionEntryLocationCodePreProcedure instance;
+
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+
+        private string documentation;
+
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        private NorvenorPopRequisitionEntryLocationCodePreProcedure() {
+        }
+
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Location_Code_PRE"];
+            }
+        }
+
+        [System.CLSCompliant(false)]
+        public static NorvenorPopRequisitionEntryLocationCodePreProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new NorvenorPopRequisitionEntryLocationCodePreProcedure();
+                }
+                return instance;
+            }
+        }
+
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((userProperties == null)) {
+                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
+                }
+                return this.userProperties;
+            }
+        }
+
+        public string Documentation {
+            get {
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
+            handler_cast(this, new InvokeEventArgs(args));
+        }
+
+        public void Invoke() {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+        }
+
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
+                    base(args) {
+            }
+        }
+    }
+
+    // Script: NORVENOR_popRequisitionEntry_Lookup_Buttons_3_PRE
+    public class NorvenorPopRequisitionEntryLookupButtons3PreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+
+        private static NorvenorPopRequisitionEntryLookupButtons3PreProcedure instance;
+
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+
+        private string documentation;
+
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        private NorvenorPopRequisitionEntryLookupButtons3PreProcedure() {
+        }
+
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Lookup_Buttons_3_PRE"];
+            }
+        }
+
+        [System.CLSCompliant(false)]
+        public static NorvenorPopRequisitionEntryLookupButtons3PreProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new NorvenorPopRequisitionEntryLookupButtons3PreProcedure();
+                }
+                return instance;
+            }
+        }
+
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((userProperties == null)) {
+                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
+                }
+                return this.userProperties;
+            }
+        }
+
+        public string Documentation {
+            get {
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
+            handler_cast(this, new InvokeEventArgs(args));
+        }
+
+        public void Invoke() {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+        }
+
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
+                    base(args) {
+            }
+        }
+    }
+
+    // Script: NORVENOR_popRequisitionEntry_NORVENOR_Item_Number_CHG
+    public class NorvenorPopRequisitionEntryNorvenorItemNumberChgProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+
+        private static NorvenorPopRequisitionEntryNorvenorItemNumberChgProcedure instance;
+
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+
+        private string documentation;
+
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        private NorvenorPopRequisitionEntryNorvenorItemNumberChgProcedure() {
+        }
+
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_NORVENOR_Item_Number_CHG"];
+            }
+        }
+
+        [System.CLSCompliant(false)]
+        public static NorvenorPopRequisitionEntryNorvenorItemNumberChgProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new NorvenorPopRequisitionEntryNorvenorItemNumberChgProcedure();
+                }
+                return instance;
+            }
+        }
+
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((userProperties == null)) {
+                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
+                }
+                return this.userProperties;
+            }
+        }
+
+        public string Documentation {
+            get {
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
+            handler_cast(this, new InvokeEventArgs(args));
+        }
+
+        public void Invoke() {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+        }
+
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
+                    base(args) {
+            }
+        }
+    }
+
+    // Script: NORVENOR_popRequisitionEntry_Scroll_FILL_POST
+    public class NorvenorPopRequisitionEntryScrollFillPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+
+        private static NorvenorPopRequisitionEntryScrollFillPostProcedure instance;
+
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+
+        private string documentation;
+
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        private NorvenorPopRequisitionEntryScrollFillPostProcedure() {
+        }
+
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Scroll_FILL_POST"];
+            }
+        }
+
+        [System.CLSCompliant(false)]
+        public static NorvenorPopRequisitionEntryScrollFillPostProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new NorvenorPopRequisitionEntryScrollFillPostProcedure();
+                }
+                return instance;
+            }
+        }
+
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((userProperties == null)) {
+                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
+                }
+                return this.userProperties;
+            }
+        }
+
+        public string Documentation {
+            get {
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
+            handler_cast(this, new InvokeEventArgs(args));
+        }
+
+        public void Invoke() {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+        }
+
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
+                    base(args) {
+            }
+        }
+    }
+
+    // Script: NORVENOR_popRequisitionEntry_Zoom_Button_POST
+    public class NorvenorPopRequisitionEntryZoomButtonPostProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+
+        private static NorvenorPopRequisitionEntryZoomButtonPostProcedure instance;
+
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+
+        private string documentation;
+
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        private NorvenorPopRequisitionEntryZoomButtonPostProcedure() {
+        }
+
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Zoom_Button_POST"];
+            }
+        }
+
+        [System.CLSCompliant(false)]
+        public static NorvenorPopRequisitionEntryZoomButtonPostProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new NorvenorPopRequisitionEntryZoomButtonPostProcedure();
+                }
+                return instance;
+            }
+        }
+
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((userProperties == null)) {
+                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
+                }
+                return this.userProperties;
+            }
+        }
+
+        public string Documentation {
+            get {
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
+            handler_cast(this, new InvokeEventArgs(args));
+        }
+
+        public void Invoke() {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+        }
+
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
+                    base(args) {
+            }
+        }
+    }
+
+    // Script: NORVENOR_popRequisitionEntry_Zoom_Button_PRE
+    public class NorvenorPopRequisitionEntryZoomButtonPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+
+        private static NorvenorPopRequisitionEntryZoomButtonPreProcedure instance;
+
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+
+        private string documentation;
+
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        private NorvenorPopRequisitionEntryZoomButtonPreProcedure() {
+        }
+
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionEntry_Zoom_Button_PRE"];
+            }
+        }
+
+        [System.CLSCompliant(false)]
+        public static NorvenorPopRequisitionEntryZoomButtonPreProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new NorvenorPopRequisitionEntryZoomButtonPreProcedure();
+                }
+                return instance;
+            }
+        }
+
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((userProperties == null)) {
+                    this.userProperties = new System.Collections.Generic.Dictionary<string, string>();
+                }
+                return this.userProperties;
+            }
+        }
+
+        public string Documentation {
+            get {
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            InvokeEventHandler handler_cast = ((InvokeEventHandler)(handler));
+            handler_cast(this, new InvokeEventArgs(args));
+        }
+
+        public void Invoke() {
+            Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
+            this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
+        }
+
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs {
+
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) :
+                    base(args) {
+            }
+        }
+    }
+
+    // Script: NORVENOR_popRequisitionInquiryZoom_FORM_PRE
+    public class NorvenorPopRequisitionInquiryZoomFormPreProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+
+        private static NorvenorPopRequisitionInquiryZoomFormPreProcedure instance;
+
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+
+        private string documentation;
+
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            remove {
+                RemoveEventHandler(value);
+            }
+        }
+
+        private NorvenorPopRequisitionInquiryZoomFormPreProcedure() {
+        }
+
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
+            get {
+                return root.Dictionary.Procedures["NORVENOR_popRequisitionInquiryZoom_FORM_PRE"];
+            }
+        }
+
+        [System.CLSCompliant(false)]
+        public static NorvenorPopRequisitionInquiryZoomFormPreProcedure _Instance {
+            get {
+                if ((instance == null)) {
+                    instance = new NorvenorPopRequisitionInquiryZoomFormPreProcedure();
                 }
                 return instance;
             }
