@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Dex = Microsoft.Dexterity.Bridge;
-using Dict = Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary;
 
 namespace Microsoft.Dexterity.Applications.InventoryCostingPerSiteDictionary
 {
